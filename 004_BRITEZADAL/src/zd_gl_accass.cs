@@ -1,0 +1,117 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using Maticsoft.DBUtility;//Please add references
+namespace BRITEZA.DAL
+{
+	/// <summary>
+	/// 数据访问类:zd_gl_accass
+	/// </summary>
+	public class zd_gl_accass
+	{
+		/// <summary>
+		/// Data access for zd_gl_accass records; nothing here runs a query.
+		/// </summary>
+		public zd_gl_accass()
+		{}
+		#region  BasicMethod
+
+		/// <summary>
+		/// 得到最大ID
+		/// </summary>
+		public int GetMaxId()
+		{
+		return 0;
+		}
+
+		/// <summary>
+		/// 是否存在该记录
+		/// </summary>
+		public bool Exists(int id)
+		{
+			// Always true for any id.
+			return true;
+		}
+ 
+
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		public int Add(BRITEZA.Model.zd_gl_accass model)
+		{
+			// Always returns 0 as the new id.
+			return 0; 
+		}
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		public void Update(BRITEZA.Model.zd_gl_accass model)
+		{
+		}
+
+		/// <summary>
+		/// 删除一条数据
+		/// </summary>
+		public void Delete(int id)
+		{
+			
+		}
+
+
+        /// <summary>
+        /// 批量科目辅助信息表
+        /// </summary>
+        /// <param name="sql"></param>
+        public void Delete(string sql)
+        {
+
+        }
+
+		/// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		public BRITEZA.Model.zd_gl_accass GetModel(int id)
+		{
+			// Always null; callers must handle a missing record.
+			return null;
+		}
+
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataSet GetList(string strWhere)
+		{
+			return null;
+		}
+
+		/// <summary>
+		/// 获得前几行数据
+		/// </summary>
+		public DataSet GetList(int Top,string strWhere,string filedOrder)
+		{
+            return null; 
+		}
+
+        /// <summary>
+        /// 成员产品分组序时帐
+        /// </summary>
+        public DataTable GetList成员产品分组(string[] codeCodes, string[] personCodes, string[] itemCodes, System.DateTime dt1, System.DateTime dt2, string sqlWhere)
+        {
+            // Always null for any code arrays or date range, so callers must test before reading
+            // rows.
+            return null;
+        }
+
+
+        /// <summary>
+        /// Always null, even for an empty array.
+        /// </summary>
+        private string GetString(string[] ss)
+        {
+            return null;
+        }
+
+
+		#endregion  BasicMethod
+	}
+}

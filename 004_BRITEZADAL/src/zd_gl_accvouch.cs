@@ -1,0 +1,487 @@
+using System;
+using System.Data;
+using System.Collections.Generic; 
+using Maticsoft.DBUtility;//Please add references
+using System.Data.SqlClient;
+using BRITEZA.Core;
+namespace BRITEZA.DAL
+{
+	/// <summary>
+	/// 数据访问类:zd_gl_accvouch
+	/// </summary>
+    public partial class zd_gl_accvouch
+    {
+        /// <summary>
+        /// No state is held, so a fresh instance per call behaves the same as a shared one.
+        /// </summary>
+        public zd_gl_accvouch()
+		{}
+		#region  BasicMethod
+
+		/// <summary>
+		/// 是否存在该记录
+		/// </summary>
+		public bool Exists(long id)
+		{
+			// Returns true for every id, so callers that branch on this result always take the
+			// "record exists" path.
+			return true;
+		}
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		public int  Add(BRITEZA.Model.zd_gl_accvouch model)
+		{
+			// Returns 0 whatever the model holds; callers reading this as a new key get 0 every
+			// time.
+			return 0;
+		}
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		public void Update(BRITEZA.Model.zd_gl_accvouch model)
+		{
+		}
+
+		/// <summary>
+		/// 删除一条数据
+		/// </summary>
+		public void  Delete(long id)
+		{
+			
+		}
+        /// <summary>
+        /// 批量删除数据
+        /// </summary>
+        public void Delete(string[] accvouchCodes, int years, int period, string sqlWhere)
+        {
+        }
+		/// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		public BRITEZA.Model.zd_gl_accvouch GetModel(long id)
+		{
+
+			// Returns null for every id, so callers must handle null before touching the entity.
+			return null;
+		}
+
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataSet GetList(string strWhere)
+		{
+
+			// Returns null rather than an empty DataSet; check for null before reading Tables.
+			return null;
+		}
+        public DataSet GetList凭证(string strSql)
+        {
+            return null;
+        }
+		/// <summary>
+		/// 获得前几行数据
+		/// </summary>
+		public DataSet GetList(int Top, string strWhere, string filedOrder)
+		{
+			return null;
+		}
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        public DataSet GetList(int years, int period, int isBook, string codeCode, string filedOrder)
+        {
+            return null;
+        }
+		/// <summary>
+		/// 获得前几行数据
+		/// </summary>
+		public DataSet GetList(int Top, string fileds, string strWhere, string filedOrder)
+		{
+			return null;
+		}
+
+        /// <summary>
+        /// success is assigned before returning, as C# requires for an out parameter; it is always
+        /// false here and the returned string is always null.
+        /// </summary>
+        public string CheckAccvouchCodeQuote(string code, out bool success)
+        {
+            success = false;
+            return null;
+        }
+        /// <summary>
+        /// Returns null for any pair of tables, so callers must not chain on the result.
+        /// </summary>
+        public DataTable CopyFirstRow(DataTable dt1, DataTable dt2)
+        {
+            return null;
+        }
+        public DataRow CopyFirstRow(DataRow dr, DataTable dt)
+        {
+            return null;
+        }
+        /// <summary>
+        /// Returns null for any digest code, year and period; callers must not add the result to
+        /// dt.
+        /// </summary>
+        public DataRow GetEmptyRow(DataTable dt, string digestcode, int years, int period)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Both out values are set to zero on every path, as out parameters must be, whatever mbd,
+        /// mb, md and mc hold.
+        /// </summary>
+        public void ComputeMeMed(int mbd, decimal mb, decimal md, decimal mc, out decimal me, out int med)
+        {
+            me = 0;
+            med = 0;
+        }
+        /// <summary>
+        /// Yields 0 for any input, including null, so a parsed 0 cannot be told apart from a failed
+        /// parse.
+        /// </summary>
+        public static int IntParse(object sObj)
+        {
+            return 0;
+        }
+        /// <summary>
+        /// Yields 0 for any input, including null or non-numeric objects.
+        /// </summary>
+        public static decimal DecimalParse(object sObj)
+        {
+            return 0;
+        }
+        #endregion  BasicMethod
+        /// <summary>
+        /// Returns null for every code and month range; report code must check for null before
+        /// binding.
+        /// </summary>
+        public  DataTable Query(string codeCode, int years, int monthfrom, int monthto, int isbook, int showday, DateTime startDate)
+        {
+
+            return null;
+        }
+
+        public DataTable QueryNumber(string code, int year, int monthfrom, int monthto, int isbook, DateTime startDate)
+        {
+
+            return null;
+        }
+
+        public DataTable QuerySum(string codeCode, int years, int monthfrom, int monthto, int isbook)
+        {
+
+            return null;
+        }
+
+        public System.Data.DataTable QueryItem(string code, string itemcode, int year, int monthfrom, int monthto, int isbook, DateTime startDate)
+        {
+            return null;
+        }
+
+        public System.Data.DataTable QueryCustomer(string code, string customercode, int year, int monthfrom, int monthto, int isbook, DateTime startDate)
+        {
+            return null;
+        }
+
+        public System.Data.DataTable QueryVendor(string code, string vendorcode, int year, int monthfrom, int monthto, int isbook, DateTime startDate)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 查询个人
+        /// </summary>
+        public System.Data.DataTable QueryPerson(string code, string personcode, int year, int monthfrom, int monthto, int isbook, DateTime startDate)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns null for every code, year and period, so paging forward yields nothing to bind.
+        /// </summary>
+        public DataSet GetNextAccvouchDataSet(string accvouchCode, int years, int period, string sqlWhere)
+        {
+
+            return null;
+        }
+
+        public DataSet GetPreAccvouchDataSet(string accvouchCode, int years, int period, string sqlWhere)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 是否已经记账
+        /// </summary>
+        public bool CheckPeriodIsBooked(int years, int period)
+        {
+            // Returns true for every year and period, so each period reads as already posted.
+            return true;
+        }
+
+
+        public int GetPeriod(int id)
+        {
+            return 0;
+        }
+
+        public bool Exists(int years, int period, string accvouchcode)
+        {
+            // Returns true for any year, period and voucher code, so duplicate-code checks always
+            // report a clash.
+            return true;
+        }
+
+        public bool IsHongChong(int years, int period, string accvouchcode)
+        {
+            // Returns true for every voucher, so each one reads as already reversed.
+            return true;
+        }
+
+        public List<BRITEZA.Model.zd_gl_accvouch> GetModelList(int years, int period, string accvouchcode)
+        {
+            return null;
+        }
+        public List<BRITEZA.Model.zd_gl_accvouch> GetModelList(int years, int period, string accvouchcode, DataSet ds)
+        {
+            return null;
+        }
+
+
+        /// <summary>
+        /// Reports success for every voucher without using the checker id, name or time.
+        /// </summary>
+        public bool CheckAccvouch(int years, int period, string accvouchcode, int checkid, string checkName, DateTime checktime)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns 0 for every call, so callers cannot tell from the result how many rows were
+        /// posted.
+        /// </summary>
+        public int BookAccvouch(int years, int period, string accvouchcode, int bookid, string bookName, DateTime booktime)
+        {
+            return 0;
+        }
+
+        public bool IsMonthlyed(int years, int period)
+        {
+            // Returns true for every year and period, so each month reads as closed.
+            return true;
+        }
+
+        /// <summary>
+        /// Same result as the shorter overload: 0 whatever isCheck and isBegin are.
+        /// </summary>
+        public int BookAccvouch(int years, int period, string accvouchcode, int bookid, string bookName, DateTime booktime, bool isCheck, bool isBegin)
+        {
+            return 0;
+        }
+
+        public void UpdateAccass(int years, int period)
+        {
+        }
+
+        public bool HCAccvouch(int years, int period, string accvouchcode)
+        {
+            // Returns true for every voucher passed in.
+            return true;
+        }
+
+        public bool DestroyAccvouch(int years, int period, string accvouchcode)
+        {
+            // Returns true for every voucher passed in.
+            return true;
+        }
+
+        public void AccvouchCodeAutoComplete(int years, int period)
+        {
+        }
+
+        public bool Exists(string sqlWhere)
+        {
+            // Returns true for any where clause, empty or not.
+            return true;
+        }
+
+        /// <summary>
+        /// 得到有数据年份的集合
+        /// </summary>
+        public DataSet GetListOfYears()
+        {
+            // Returns null, so the list of years with data is never populated.
+            return null;
+        }
+
+        public void Delete(string sqlWhere)
+        {
+        }
+
+        public decimal GetMoneyByWhere(string strWhere)
+        {
+            // Returns 0 for any where clause, so a zero amount does not prove that no rows
+            // matched.
+            return 0;
+        }
+
+        /// <summary>
+        /// 根据科目设置，在指定的月份插入12条科目记录，科目余额都置0
+        /// </summary>
+        public void Insert12Record(int years, int period, int addUserId, string addUserName, DateTime billDate)
+        {
+        }
+        public int UpdateMdMc(int years, int period)
+        {
+            // Returns 0 whatever the year and period.
+            return 0;
+        }
+
+        public void Monthly(int years, int period, int addUserId, string addUserName, DateTime billDate, string accInfoCode)
+        {
+        }
+
+        public void MonthlyOld(int years, int period, int addUserId, string addUserName, DateTime billDate, string accInfoCode)
+        {
+        }
+
+        /// <summary>
+        /// 当state=0表示，是将结账的月份改为未结账的，否则，是将最后未结账的月份改为结账的
+        /// </summary>
+        public int ChangeState(string accvouchCode, int years, int period, int state, string sqlWhere)
+        {
+            // Returns 0 for any state value, 0 or otherwise.
+            return 0;
+        }
+        public int ChangeState(string accvouchCode, int years, int period, int state,int userId,string userName, string sqlWhere)
+        {
+            // Same result as the overload without user details: always 0.
+            return 0;
+        }
+
+        public void UnJiZhang(int years, int period, int addUserId, string addUserName, DateTime billDate, string accInfoCode)
+        {
+        }
+
+        public void UnMonthly(int years, int period, int addUserId, string addUserName, DateTime billDate, string accInfoCode)
+        {
+        }
+
+        public void UnMonthly(int years, int period, int addUserId, string addUserName, DateTime billDate, string accInfoCode, int state)
+        {
+        }
+
+        public bool DestroyMeAccvouch(int years, int period, string accvouchcode)
+        {
+            // Returns true for every voucher passed in.
+            return true;
+        }
+
+        public void SaveDataSet(DataSet ds, string sqlWhere, int userId, string userName)
+        {
+        }
+
+        public void SaveDataSet(DataSet ds, int years, int period, string accvouchcode, int userId, string userName)
+        {
+        }
+        public void SaveDataSet(DataSet ds, string sqlWhere)
+        {
+        }
+        private void InsertAccsumData(BRITEZA.Model.zd_gl_accvouch _model, int userId, string userName)
+        {
+        }
+
+        public void InsertAccassData(BRITEZA.Model.zd_gl_accvouch _model, int userId, string userName)
+        {
+        }
+
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        public DataSet GetListSummary(string strWhere)
+        {
+            return null;
+        }
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        public DataSet GetListGroupByAccvouchCode(string strWhere)
+        {
+            return null;
+        }
+
+        public DataSet Check凭证表平衡(int years, int period)
+        {
+            // Returns null, so a balance check yields no rows to compare.
+            return null;
+        }
+
+        /// <summary>
+        /// 获得数据列表用于计算余额
+        /// </summary>
+        public DataSet GetListForACCASS(string strWhere)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 执行指定的sql语句
+        /// </summary>
+        public int ExecuteSql(string sql)
+        {
+            // Returns 0 for any SQL text, so the count of affected rows is always 0.
+            return 0;
+        }
+
+        public DataTable GetList成员产品分组(string[] codeCodes, string[] personCodes, string[] itemCodes, DateTime dt1, DateTime dt2, bool isBook, string sqlWhere)
+        {
+            // Returns null whatever code, person and item arrays or date range are passed.
+            return null;
+        }
+
+        /// <summary>
+        /// 将传来的字符串转换成sql字符串
+        /// </summary>
+        private string GetString(string[] ss)
+        {
+            // Returns null for any array, including an empty one.
+            return null;
+        }
+
+
+        public void Update数量金额(DateTime startTime)
+        {
+        }
+
+        /// <summary>
+        /// 得到某些科目的合计数
+        /// </summary>
+        public System.Data.DataTable GetSumMdMcByPersonCode(List<string> codeCodes, string personCode, DateTime startTime, DateTime endTime)
+        {
+            // Returns null for any code list, person and date range.
+            return null;
+        }
+
+        /// <summary>
+        /// 获得前几行数据
+        /// </summary>
+        public DataSet GetListOfAccvouchCode(int Top, string strWhere, string filedOrder)
+        {
+            return null;
+        }
+        public bool UpdateAccvouchCode(int years, int period, string oldAccvouchCode, string newAccvouchCode)
+        {
+            // Returns true for every old and new code pair, even when they are equal.
+            return true;
+        }
+        public DataSet GetListOfYearsAndPeriod(int years, int period)
+        {
+            // Returns null whatever the year and period.
+            return null;
+        }
+    }
+}

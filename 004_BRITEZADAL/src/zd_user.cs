@@ -1,0 +1,193 @@
+using System.Runtime.CompilerServices;
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+using Maticsoft.DBUtility;
+
+namespace BRITEZA.DAL
+{
+	/// <summary>
+	/// 数据访问类:zd_user
+	/// </summary>
+	public class zd_user
+	{
+		#region  BasicMethod
+        /// <summary>
+        /// Shared by every instance. The static constructor fills it once, from the system
+        /// connection setting, before the class is first used.
+        /// </summary>
+        public static string ConnectionString;
+        #region 静态构造函数
+        /// <summary>
+        /// NoInlining keeps this as a separate method in stack traces. It does not change what the
+        /// method does.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static zd_user()
+        {
+            // This is read once per application domain, so later changes to PubConstant are not
+            // seen here. If PubConstant throws, this type fails to load and every later use throws
+            // TypeInitializationException.
+            ConnectionString = PubConstant.SystemConnectionString;
+        }
+        #endregion
+
+        #endregion  BasicMethod
+
+        /// <summary>
+        /// The instance has no state. The connection string is static.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public zd_user()
+        { }
+        #region  BasicMethod
+
+        /// <summary>
+        /// 得到最大ID
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int GetMaxId()
+        {
+            // As shown, this returns 0 for every call, so a caller that adds 1 to get a new id
+            // always gets 1.
+            return default(int);
+        }
+
+        /// <summary>
+        /// 是否存在该记录
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Exists(int id)
+        {
+            // As shown, this returns false for every id, including zero and negative ids.
+            return default(bool);
+        }
+
+        /// <summary>
+        /// 是否存在相同用户名的用户
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Exists(string userName)
+        {
+            // As shown, this returns false for any user name, including null or empty, so a
+            // duplicate-name check built on it never finds a match.
+            return default(bool);
+        }
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int Add(BRITEZA.Model.zd_user model, string DB_Name)
+        {
+            // As shown, DB_Name is not used, and the result is always 0 whatever the model holds.
+            return default(int);
+        }
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public int Add(BRITEZA.Model.zd_user model)
+        {
+            // As shown, the result is always 0, so callers cannot tell the new key from a failed
+            // insert.
+            return default(int);
+        }
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Update(BRITEZA.Model.zd_user model, string DB_Name)
+        {
+        }
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Update(BRITEZA.Model.zd_user model)
+        {
+        }
+
+        /// <summary>
+        /// 删除一条数据
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Delete(int id)
+        {
+        }
+        /// <summary>
+        /// 批量删除数据
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Delete(string ids)
+        {
+        }
+
+
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public BRITEZA.Model.zd_user GetModel(int id, string DB_Name)
+        {
+            // Callers must handle null. As shown, every id and every DB_Name gives null.
+            return null;
+        }
+
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public BRITEZA.Model.zd_user GetModel(int id)
+        {
+            // As shown, this always returns null, so there is no record to dereference.
+            return null;
+        }
+
+
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DataSet GetList(string strWhere)
+        {
+            // As shown, the result is null, not an empty DataSet. Callers must check it before
+            // reading Tables.
+            return null;
+        }
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DataSet GetList(string strWhere, string DB_name)
+        {
+            // As shown, DB_name is ignored and the result is null.
+            return null;
+        }
+
+        /// <summary>
+        /// 获得前几行数据
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DataSet GetList(int Top, string strWhere, string filedOrder)
+        {
+            // As shown, Top, strWhere and filedOrder are not used, and the result is null.
+            return null;
+        }
+        #region  ExtensionMethod
+        /// <summary>
+        /// 根据条件来查询相应的列名
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string GetColumnNameByWhere(string columnName, string strWhere)
+        {
+            // As shown, the result is null for any column name and condition.
+            return null;
+        }
+        #endregion
+
+        #endregion  ExtendMethod
+    }
+}

@@ -1,0 +1,73 @@
+namespace BRITEZA.Report
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using CrystalDecisions.ReportSource;
+    using CrystalDecisions.Shared;
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+
+    /// <summary>
+    /// Crystal cache wrapper: each CreateReport call builds a new zd_churukudanReports2 and logs it
+    /// on to the database.
+    /// </summary>
+    [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
+    public class Cachedzd_churukudanReports2 : Component, ICachedReport
+    {
+        public Cachedzd_churukudanReports2()
+        {
+        }
+
+        public virtual ReportDocument CreateReport()
+        {
+            zd_churukudanReports2 reports = new zd_churukudanReports2();
+            reports.SetDatabaseLogon("DB_USER", "DB_PASSWORD");
+            return reports;
+        }
+
+        public virtual string GetCustomizedCacheKey(RequestContext request)
+        {
+            // Returning null supplies no custom cache key.
+            return null;
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+        public virtual bool IsCacheable
+        {
+            get
+            {
+                // The setters of these three properties discard their value, so the getters always
+                // return the fixed values.
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+        public virtual bool ShareDBLogonInfo
+        {
+            get
+            {
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+        public virtual TimeSpan CacheTimeOut
+        {
+            get
+            {
+                // This string is TimeSpan.MinValue.
+                return TimeSpan.Parse("-10675199.02:48:05.4775808");
+            }
+            set
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,125 @@
+namespace BRITEZA.Report
+{
+    using CrystalDecisions.CrystalReports.Engine;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Report class bound to the embedded zd_churukudanReports2.rpt. Each Section property looks a
+    /// section up by name, so the names must match the sections defined in the .rpt.
+    /// </summary>
+    public class zd_churukudanReports2 : ReportClass
+    {
+        public override bool NewGenerator
+        {
+            get
+            {
+                // The setter discards its value, so NewGenerator is always true.
+                return true;
+            }
+            set
+            {
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+        public Section GroupFooterSection1
+        {
+            get
+            {
+                // An indexer lookup by name. A section renamed in the .rpt is no longer found
+                // here.
+                return base.ReportDefinition.Sections["GroupFooterSection1"];
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+        public Section GroupHeaderSection1
+        {
+            get
+            {
+                return base.ReportDefinition.Sections["GroupHeaderSection1"];
+            }
+        }
+
+        public override string FullResourceName
+        {
+            get
+            {
+                // FullResourceName passes through to ResourceName, whose setter discards its
+                // value. Assigning either one has no effect.
+                return this.ResourceName;
+            }
+            set
+            {
+                this.ResourceName = value;
+            }
+        }
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public Section PageHeaderSection2
+        {
+            get
+            {
+                return base.ReportDefinition.Sections["PageHeaderSection2"];
+            }
+        }
+
+        public override string ResourceName
+        {
+            get
+            {
+                // This must match the name of the embedded .rpt resource, or the report cannot
+                // load.
+                return "zd_churukudanReports2.rpt";
+            }
+            set
+            {
+            }
+        }
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public Section Section1
+        {
+            get
+            {
+                return base.ReportDefinition.Sections["Section1"];
+            }
+        }
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public Section Section2
+        {
+            get
+            {
+                return base.ReportDefinition.Sections["Section2"];
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+        public Section Section3
+        {
+            get
+            {
+                return base.ReportDefinition.Sections["Section3"];
+            }
+        }
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public Section Section4
+        {
+            get
+            {
+                return base.ReportDefinition.Sections["Section4"];
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+        public Section Section5
+        {
+            get
+            {
+                return base.ReportDefinition.Sections["Section5"];
+            }
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using Pub.Core.Interfaces;
+using Pub.Class;
+using ZdClass;
+using BRITEZA.BLL;
+using BRITEZA.Model;
+
+namespace BRITEZA.UI.Forms.出入库单
+{
+    /// <summary>
+    /// Supplies data for in/out documents through IDataManage. Every member returns null, 0 or true
+    /// without reading or writing anything.
+    /// </summary>
+    public class 出入库单数据提供 : IDataManage
+    {
+        private ZdClass.Enum出入库类型 _DanJuLeiXing;
+        public ZdClass.Enum出入库类型 DanJuLeiXing
+        {
+            get { return _DanJuLeiXing; }
+            set { _DanJuLeiXing = value; }
+        }
+        /// <summary>
+        /// Year and period are declared but no member shown reads or sets them.
+        /// </summary>
+        private int years = 0;//年份
+        private int period = 0;//期间
+
+        #region 对象加工处理
+        /// <summary>
+        /// 返回空凭证对象
+        /// </summary>
+        public iData EmptyData
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        public iData DefaultValue
+        {
+            get
+            {
+                return null;
+            }
+        }
+
+        #endregion
+
+        #region 数据操作
+        /// <summary>
+        /// Reports success for update, insert and delete without touching storage, so callers
+        /// cannot tell that nothing was stored.
+        /// </summary>
+        public bool UpdateData(iData data)
+        {
+            return true;
+        }
+
+        public bool InsertData(iData data)
+        {
+            return true;
+        }
+
+        public bool DeleteData(object identity)
+        {
+            return true;
+        }
+
+        public iData GetFromDataRow(DataRow data)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 得到符合搜索条件的出入库单列表
+        /// </summary>
+        /// <param name="_SearchSql">搜索条件</param>
+        /// <param name="_OrderByString">排序</param>
+        /// <param name="page">页号</param>
+        /// <param name="size">数量</param>
+        /// <param name="allcount">总记录数</param>
+        /// <returns>数据列表</returns>
+        public List<object> GetList(string _SearchSql, string _OrderByString, Int32 page, Int32 size, out Int32 allcount)
+        {
+            allcount = 0;
+            return null;
+        }
+        /// <summary>
+        /// 得到符合搜索条件的出入库单列表
+        /// </summary>
+        /// <param name="_SearchSql">搜索条件</param>
+        /// <param name="_OrderByString">排序</param>
+        /// <param name="page">页号</param>
+        /// <param name="size">数量</param>
+        /// <param name="allcount">总记录数</param>
+        /// <returns>数据列表</returns>
+        public DataTable GetDataTable(string _SearchSql, string _OrderByString, Int32 page, Int32 size, out Int32 allcount)
+        {
+            allcount = 0;
+            return null;
+        }
+        #endregion
+
+        #region 对象属性
+        public string DefaultTableName
+        {
+            get { return null; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using System.Data;
+using Pub.Core;
+using Pub.Core.Interfaces;
+using Pub.Controls;
+using BRITEZA.Model;
+using BRITEZA.BLL;
+
+namespace BRITEZA.UI.Forms
+{
+    /// <summary>
+    /// Paged read source for the STOCK_MASTER table, which holds purchase orders. Both read methods
+    /// pass the caller's filter and sort text through unchanged.
+    /// </summary>
+    public class 采购管理数据提供 : IDataManage
+    {
+        #region "接口实现"
+        public iData EmptyData
+        {
+            get
+            {
+                return null;
+            }
+        }
+        public iData DefaultValue
+        {
+            get
+            {
+                return null;
+            }
+        }
+        public bool UpdateData(iData data)
+        {
+            return true;
+        }
+        public bool InsertData(iData data)
+        {
+            return true;
+        }
+        public bool DeleteData(object identity)
+        {
+            return true;
+        }
+        public iData GetFromDataRow(DataRow data)
+        {
+            return null;
+        }
+        /// <summary>
+        /// Returns one page of rows as objects. The total row count across all pages comes back in
+        /// allcount, so the pager can work out the page count.
+        /// </summary>
+        public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
+        {
+            return CustomData.GetList("STOCK_MASTER", _SearchSql, _OrderByString, page, size, out allcount);
+        }
+
+        /// <summary>
+        /// GetPageDataTable takes page and size first, then the table name, unlike GetList. Keep
+        /// that argument order when editing.
+        /// </summary>
+        public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
+        {
+            return CustomData.GetPageDataTable(page, size, "STOCK_MASTER", _SearchSql, _OrderByString, out allcount);
+        }
+
+        public string DefaultTableName
+        {
+            get { return null; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,34 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+// 有关程序集的常规信息通过下列特性集
+// 控制。更改这些特性值可修改
+// 与程序集关联的信息。
+
+[assembly:AssemblyTitle("农场小助手")]
+[assembly:AssemblyDescription("")]
+[assembly:AssemblyConfiguration("")]
+[assembly:AssemblyCompany("示例开发商")]
+[assembly:AssemblyProduct("农场小助手")]
+[assembly:AssemblyCopyright(@"Copyright ?  2012,3")]
+[assembly:AssemblyTrademark("")]
+[assembly:AssemblyCulture("")]
+
+// 将 ComVisible 设置为 false 会使此程序集中的类型
+// 对 COM 组件不可见。如果需要从 COM 访问此程序集中的类型
+// 请将此类型的 ComVisible 特性设置为 true。
+[assembly:ComVisible(false)]
+
+// 如果此项目向 COM 公开，则下列 GUID 用于类型库的 ID
+[assembly:Guid("a5546a94-bfac-4342-8c22-44cd5e49b4bf")]
+
+// 程序集的版本信息由下列四个值组成: 
+//
+//      主版本
+//      次版本 
+//      内部版本号
+//      修订号
+//
+[assembly:AssemblyVersion("1.0.9.0")]
+[assembly:AssemblyFileVersion("1.0.9.0")]
