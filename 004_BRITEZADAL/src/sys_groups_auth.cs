@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;
-using BRITEZA.Core;
 namespace BRITEZA.DAL
 {
 	/// <summary>

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;//Please add references
-using BRITEZA.Core;
 using System.Collections.Generic;
 namespace BRITEZA.DAL
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections.Generic; 
 using Maticsoft.DBUtility;//Please add references
 using System.Data.SqlClient;
-using BRITEZA.Core;
 namespace BRITEZA.DAL
 {
 	/// <summary>

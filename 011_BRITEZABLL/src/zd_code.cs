@@ -1,6 +1,5 @@
 using System.Data;
 using System.Collections.Generic;
-using LTP.Common;
 using BRITEZA.Model;
 namespace BRITEZA.BLL
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
-using LTP.Common;
 using BRITEZA.Model;
 namespace BRITEZA.BLL
 {
@@ -166,7 +165,7 @@ namespace BRITEZA.BLL
         /// </summary>
         public DataTable Query(string code, int year, int monthfrom, int monthto, int isbook, System.DateTime startDate)
         {
-            return dal.Query(code, year, monthfrom, monthto, isbook, startDate);
+            return dal.Query(code, year, monthfrom, monthto, isbook, 0, startDate);
         }
         /// <summary>
         /// 无金额数量栏数据集
@@ -331,9 +330,8 @@ namespace BRITEZA.BLL
         /// <param name="isCheck">是否检测为记账后就显示未记账的记录(true:检测,false:不检测)</param>
         public int BookAccvouch(int years, int period, string accvouchcode, int bookid, string bookName, DateTime booktime, bool isCheck)
         {
-            // This overload leaves out isBegin, and what value the data layer then uses is decided
-            // there.
-            return dal.BookAccvouch(years, period, accvouchcode, bookid, bookName, booktime, isCheck);
+            // This overload books ordinary vouchers: isBegin is false.
+            return dal.BookAccvouch(years, period, accvouchcode, bookid, bookName, booktime, isCheck, false);
         }
 
         /// <summary>
@@ -417,7 +415,7 @@ namespace BRITEZA.BLL
         /// <param name="period">期间</param>
         public void AccvouchCodeAutoComplete2(int years, int period)
         {
-            dal.AccvouchCodeAutoComplete2(years, period);
+            dal.AccvouchCodeAutoComplete(years, period);
         }
 
         /// <summary>
@@ -546,7 +544,7 @@ namespace BRITEZA.BLL
         /// </summary>
         public DataSet GetListSummary(int years, int period, string sqlWhere)
         {
-            return dal.GetListSummary(years, period, sqlWhere);
+            return dal.GetListSummary("years=" + years + " and period=" + period + (string.IsNullOrEmpty(sqlWhere) ? "" : " and " + sqlWhere));
         }
         /// <summary>
         /// 检查凭证表中是否存在借贷不平衡情况
@@ -664,7 +662,7 @@ namespace BRITEZA.BLL
         {
             // The summary says this deletes vouchers in state 0, and the state argument is
             // forwarded as given.
-            dal.Delete(years, period, state, sqlWhere);
+            dal.Delete("years=" + years + " and period=" + period + " and state=" + state + (string.IsNullOrEmpty(sqlWhere) ? "" : " and " + sqlWhere));
         }
         
         /// <summary>
@@ -672,7 +670,7 @@ namespace BRITEZA.BLL
         /// </summary>
         public void Delete(int years, int period, string accvouchCode)
         {
-            dal.Delete(years, period, accvouchCode);
+            dal.Delete(new[] { accvouchCode }, years, period, "");
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using BRITEZA.Model;
 using BRITEZA.DAL;
-using LTP.Common;
 
 namespace BRITEZA.BLL
 {

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using LTP.Common;
 using BRITEZA.Model;
 
 namespace BRITEZA.BLL

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Collections.Generic;
-using LTP.Common;
 using BRITEZA.Model;
 namespace BRITEZA.BLL
 {
@@ -233,7 +232,7 @@ namespace BRITEZA.BLL
         {
             // The name check is handed the current person's code in the same way as the passport
             // check.
-            return dal.ExistsPersonName(persoName, currentPersonCode);
+            return dal.ExistsPersoName(persoName, currentPersonCode);
         }
 	}
 }

@@ -14,7 +14,7 @@ namespace BRITEZA.BLL
 		/// Each instance owns one data-access object, created at construction and readonly
 		/// afterwards.
 		/// </summary>
-		private readonly BRITEZA.DAL.zd_sysLog dal=new BRITEZA.DAL.zd_sysLog();
+		private readonly BRITEZA.DAL.sys_sysLog dal=new BRITEZA.DAL.sys_sysLog();
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public zd_sysLog()
 		{}

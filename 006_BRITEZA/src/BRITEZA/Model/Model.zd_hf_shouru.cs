@@ -1,5 +1,4 @@
 using System;
-using Pub.Class;
 namespace BRITEZA.Model
 {
 	/// <summary>

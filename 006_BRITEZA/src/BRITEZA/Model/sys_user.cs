@@ -1,6 +1,5 @@
 using System;
 using Pub.Core;
-using Pub.Core.Extensions;
 using Pub.Core.Interfaces;
 
 namespace BRITEZA.Model

@@ -1,7 +1,6 @@
 using System;
 using Pub.Core;
 using Pub.Core.Interfaces;
-using Pub.Core.Util;
 namespace BRITEZA.Model
 {
 	/// <summary>

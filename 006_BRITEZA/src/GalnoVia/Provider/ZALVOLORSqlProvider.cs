@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using Pub.Class;
 using GalnoVia.Core.ZALVOLOR;
 using GalnoVia.Core.iProvider;
 namespace GalnoVia.Provider

@@ -171,12 +171,12 @@ namespace GalnoVia.Services
             int _memebercountfrom, int _memebercountto, float _totalinvestmentfrom, float _totalinvestmentto, int _industrytype, int _servicetype,
             string _personincharge, int _personinchargetype, int page, int size)
         {
-            // Shorter overload with only the first fifteen filters plus paging. The remaining
-            // filters exist only on the full overload.
+            // Shorter overload with only the first fifteen filters plus paging; the remaining
+            // filters are passed as -1 (not set).
             List<ZALVOLORInfo> res = null;
             res = _provider.Search(_displayname, _registedtimefrom, _registedtimeto, provice, county, town, _rbctype, _memebercountfrom
                 , _memebercountto, _totalinvestmentfrom, _totalinvestmentto, _industrytype, _servicetype, _personincharge, _personinchargetype
-                , page, size);
+                , -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, null, null, page, size);
 
             return res;
         }
