@@ -1,3 +1,4 @@
+using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;
@@ -155,9 +156,13 @@ namespace BRITEZA.DAL
         /// </summary>
         public DataSet GetList(string strWhere)
         {
-
-            // Returns null for any where clause.
-            return null;
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select * from zd_account ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(" where " + strWhere);
+            }
+            return new DbHelperSQLP(ConnectionString).Query(strSql.ToString());
         }
 
         /// <summary>

@@ -178,6 +178,14 @@ namespace BRITEZA.DAL
         }
         #region  ExtensionMethod
         /// <summary>
+        /// 按用户名得到一个对象实体
+        /// </summary>
+        public BRITEZA.Model.zd_user GetModel(string userName)
+        {
+            SqlParameter[] parameters = { new SqlParameter("@userName", userName) };
+            return ModelSql.First<BRITEZA.Model.zd_user>(new DbHelperSQLP(ConnectionString).Query("select * from zd_user where userName=@userName", parameters));
+        }
+        /// <summary>
         /// 根据条件来查询相应的列名
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,18 +1,30 @@
 using System;
 using System.Windows.Forms;
+using BRITEZA.UI.Forms.公用;
+using Maticsoft.DBUtility;
 
 namespace BRITEZA.WinForm
 {
     static class Program
     {
         /// <summary>
-        /// The start: opens the database, shows the login and then the main window.
+        /// The start: opens the database (made from Database/schema.sql when it is new), shows the login
+        /// and, once a user has logged in, the main window.
         /// </summary>
         [STAThread]
         static void Main()
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            DbHelperSQL.Open(PubConstant.SystemConnectionString).Dispose();
+            DbHelperSQL.Open(PubConstant.ConnectionString).Dispose();
+
+            frm公共事件.frmLogin = new frmLogin();
+            if (frm公共事件.frmLogin.ShowDialog() != DialogResult.OK)
+                return;
+            frm公共事件.frmMain = new frmMain();
+            frm公共事件.frmMain.LabelTitle.Text = "帐套: " + frm公共事件.frmLogin.AccountName + "    用户: " + frm公共事件.frmLogin.txt用户名.Text;
+            Application.Run(frm公共事件.frmMain);
         }
     }
 }
