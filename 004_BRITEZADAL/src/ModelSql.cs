@@ -48,6 +48,15 @@ namespace BRITEZA.DAL
 			return obj == null ? 0 : Convert.ToInt32(obj);
 		}
 
+		/// <summary>The same insert through a given helper (a system-database DAL's own connection).</summary>
+		public static int Insert(DbHelperSQLP db, string table, object model, string key = "id")
+		{
+			var columns = Columns(model.GetType(), key);
+			var names = columns.ConvertAll(p => p.Name);
+			object obj = db.ExecuteInsert("insert into " + table + "(" + string.Join(",", names) + ") values (@" + string.Join(",@", names) + ")", Parameters(model, columns));
+			return obj == null ? 0 : Convert.ToInt32(obj);
+		}
+
 		/// <summary>update table set ...=@... where key=@key; true when a row changed.</summary>
 		public static bool Update(string table, object model, string key = "id")
 		{

@@ -24,8 +24,7 @@ namespace BRITEZA.DAL
         /// </summary>
         public int GetMaxId()
         {
-            // Returns 0 even when account sets exist.
-            return 0;
+            return new DbHelperSQLP(ConnectionString).GetMaxID("id", "zd_account");
         }
 
         /// <summary>
@@ -58,8 +57,7 @@ namespace BRITEZA.DAL
         /// </summary>
         public int Add(BRITEZA.Model.sys_account model)
         {
-            // Returns 0 whatever the model holds.
-            return 0;
+            return ModelSql.Insert(new DbHelperSQLP(ConnectionString), "zd_account", model);
         }
 
 

@@ -1,3 +1,4 @@
+using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;
@@ -118,11 +119,28 @@ namespace BRITEZA.DAL
 		#endregion  BasicMethod
 
         /// <summary>
-        /// Overload by code and levels; always null for any values.
+        /// The regions under the parent code (levels 0: of any level), in their order.
         /// </summary>
         public DataSet GetList(string code,int levels,string strWhere)
         {
-            return null;
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select * from t_prov_city_area_street ");
+            strSql.Append(" where parentId=@parentId");
+            if (levels != 0)
+            {
+                strSql.Append(" and levels=@levels");
+            }
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(" and " + strWhere);
+            }
+            strSql.Append(" order by sort,code");
+            SqlParameter[] parameters = {
+                    new SqlParameter("@parentId", SqlDbType.NVarChar,50),
+                    new SqlParameter("@levels", SqlDbType.Int,4)};
+            parameters[0].Value = code;
+            parameters[1].Value = levels;
+            return new DbHelperSQLP(ConnectionString).Query(strSql.ToString(), parameters);
         }
 
         /// <summary>

@@ -91,9 +91,7 @@ namespace BRITEZA.DAL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int Add(BRITEZA.Model.zd_user model)
         {
-            // As shown, the result is always 0, so callers cannot tell the new key from a failed
-            // insert.
-            return default(int);
+            return ModelSql.Insert(new DbHelperSQLP(ConnectionString), "zd_user", model);
         }
         /// <summary>
         /// 更新一条数据

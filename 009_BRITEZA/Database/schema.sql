@@ -285,3 +285,41 @@ create table zd_gl_accass (
 
 -- The administrator the program can't start without (user admin, password admin).
 insert into zd_user(userCode, userName, realName, userPassword, isPass, state, sort, addTime) values ('0001', 'admin', '系统管理员', 'admin', 1, 0, 0, '2026-01-01 00:00:00');
+
+-- 009_BRITEZA (the account set wizard 建账向导): its drop-down lists and the regions (a few rows, so that
+-- the province/city/county/town lists show something).
+create table c_DropDownData (
+  id integer primary key autoincrement,
+  DDDataType int,
+  DDDataName nvarchar(200),
+  DDDataValue decimal(18,2),
+  sort int
+);
+
+create table t_prov_city_area_street (
+  id integer primary key autoincrement,
+  code nvarchar(200),
+  parentId nvarchar(200),
+  name nvarchar(200),
+  levels int,
+  ispass int,
+  sort int
+);
+
+-- List 201: the kinds of account set.
+insert into c_DropDownData(DDDataType, DDDataName, DDDataValue, sort) values (201, '村集体经济组织', 1, 1);
+insert into c_DropDownData(DDDataType, DDDataName, DDDataValue, sort) values (201, '农民专业合作社', 2, 2);
+insert into c_DropDownData(DDDataType, DDDataName, DDDataValue, sort) values (201, '家庭农场', 3, 3);
+
+insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('37', '0', '山东省', 1, 1, 1);
+insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('41', '0', '河南省', 1, 1, 2);
+insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('3701', '37', '济南市', 2, 1, 1);
+insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('3702', '37', '青岛市', 2, 1, 2);
+insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('4101', '41', '郑州市', 2, 1, 1);
+insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('370181', '3701', '章丘区', 3, 1, 1);
+insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('370124', '3701', '平阴县', 3, 1, 2);
+insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('370281', '3702', '胶州市', 3, 1, 1);
+insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('410122', '4101', '中牟县', 3, 1, 1);
+insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('370181001', '370181', '明水街道', 4, 1, 1);
+insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('370181102', '370181', '相公庄街道', 4, 1, 2);
+insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('410122100', '410122', '城关镇', 4, 1, 1);

@@ -265,6 +265,14 @@ namespace BRITEZA.BLL
         }
 
         /// <summary>
+        /// 根据编号返回科目名称（建账向导）
+        /// </summary>
+        public string Sel_codeJz_CodeName(string codeCode)
+        {
+            return dal.GetCodeNameByCode(codeCode);
+        }
+
+        /// <summary>
         /// 返回指定编号的借贷方向
         /// </summary>
         public string GetBDByCode(string codeCode)

@@ -9,6 +9,8 @@ using BRITEZA.Model;
 using Pub.Utility;
 using log4net;
 using BRITEZA.BLL;
+using Pub.Core;
+using t_prov_city_area_street = BRITEZA.BLL.t_prov_city_area_street;
 
 namespace WinForm
 {
@@ -23,7 +25,17 @@ namespace WinForm
         private void sendMessage() {
         }
         private string[] arr;
-        private BRITEZA.BLL.t_prov_city_area_street bllprov_city_area_street;
+        private BRITEZA.BLL.t_prov_city_area_street bllprov_city_area_street = new BRITEZA.BLL.t_prov_city_area_street();
+        private BRITEZA.BLL.c_DropDownData bllc_DropDownData = new BRITEZA.BLL.c_DropDownData();
+        private BRITEZA.BLL.zd_code bll = new BRITEZA.BLL.zd_code();
+        /// <summary>The program's settings: the value stored under a name.</summary>
+        private static class BLL1
+        {
+            public static string Read(string name)
+            {
+                return System.Configuration.ConfigurationManager.AppSettings[name];
+            }
+        }
         private string strTableName;
 
         // Create a logger for use in this class
@@ -87,6 +99,7 @@ namespace WinForm
             // selection.
             myTable = bllc_DropDownData.FillTableType(201);
             cmbType.DataSource = myTable;
+            cmbType.ValueMember = myTable.DDDataValueColumn.ColumnName;
             if (myTable.Rows.Count > 0)
             {
                 // DDDataValue is parsed as decimal, so a non-numeric value throws here. An empty
@@ -102,6 +115,13 @@ namespace WinForm
 
         protected void getYearAndMonth()
         {
+            // The opening year: this year or one of the nine before it; its months follow in cmbYear_SelectedIndexChanged.
+            cmbYear.Items.Clear();
+            for (int i = DateTime.Now.Year - 9; i <= DateTime.Now.Year; i++)
+            {
+                cmbYear.Items.Add(i);
+            }
+            cmbYear.SelectedIndex = cmbYear.Items.Count - 1;
         }
         private void btDown_Click(object sender, EventArgs e)
         {
@@ -109,6 +129,8 @@ namespace WinForm
         }
         private static bool exepro(string serverip, string dataname)
         {
+            // The account set's database: a new SQLite file made from the schema (no server here).
+            Maticsoft.DBUtility.DbHelperSQL.Open("Data Source=" + dataname).Dispose();
             return true;
         }
 
@@ -150,17 +172,27 @@ namespace WinForm
 
         private void cmbSheng_SelectedIndexChanged(object sender, EventArgs e)
         {
-      
+            DataBindChild(cmbSheng, cmbShi);
         }
 
         private void cmbShi_SelectedIndexChanged(object sender, EventArgs e)
         {
-          
+            DataBindChild(cmbShi, cmbXian);
         }
 
         private void cmbXian_SelectedIndexChanged(object sender, EventArgs e)
         {
-          
+            DataBindChild(cmbXian, cmbXiang);
+        }
+
+        // The regions under the one chosen in parent (none when nothing is chosen) into child.
+        private void DataBindChild(ComboBox parent, ComboBox child)
+        {
+            System.Data.DataRowView row = parent.SelectedItem as System.Data.DataRowView;
+            CustemDataSet.t_prov_city_area_streetDataTable myTable = bllprov_city_area_street.FillTable(Convert.ToString(cmbType.SelectedValue), row == null ? "" : row["code"].ToString());
+            child.DataSource = myTable;
+            child.DisplayMember = myTable.nameColumn.ColumnName;
+            child.ValueMember = myTable.codeColumn.ColumnName;
         }
 
         private void txtUserName_KeyPress(object sender, KeyPressEventArgs e)
@@ -291,6 +323,7 @@ namespace WinForm
             // run first. The "0" argument is passed as is.
             myTable = bllprov_city_area_street.FillTable(cmbType.SelectedValue.ToString(),"0");
             cmbSheng.DataSource = myTable;
+            cmbSheng.ValueMember = myTable.codeColumn.ColumnName;
             cmbSheng.SelectedValue = t_prov_city_area_street.pType;
             cmbSheng.DisplayMember = myTable.nameColumn.ColumnName.ToString();
             cmbSheng.Dock = DockStyle.None;
@@ -337,6 +370,72 @@ namespace WinForm
         }
 
         private void button1_Click(object sender, EventArgs e) {
+            if (txtHZName.Text.Trim() == "")
+            {
+                BRITEZA.MessageBoxEx.Show("请输入系统名");
+                txtHZName.Focus();
+                return;
+            }
+            if (txtAcount.Text.Trim() == "")
+            {
+                BRITEZA.MessageBoxEx.Show("请输入登录名");
+                txtAcount.Focus();
+                return;
+            }
+            if (txtPsw.Text != txtRePsw.Text)
+            {
+                BRITEZA.MessageBoxEx.Show("两次输入的密码不一致");
+                txtRePsw.Focus();
+                return;
+            }
+            if (cmbYear.Text == "" || cmbMonth.Text == "")
+            {
+                BRITEZA.MessageBoxEx.Show("请选择启用年月");
+                cmbYear.Focus();
+                return;
+            }
+            // The account set: its row in the system database and its own database, named ZD_<code>_<year>.
+            BRITEZA.DAL.sys_account dalAccount = new BRITEZA.DAL.sys_account();
+            BRITEZA.Model.sys_account model = new BRITEZA.Model.sys_account();
+            model.accInfoCode = dalAccount.GetMaxId().ToString("000");
+            model.accInfoName = txtHZName.Text.Trim();
+            model.companyName = txtHZName.Text.Trim();
+            model.ceo = txtUserName.Text;
+            model.s_danweilianxiren = txtZgName.Text;
+            model.accAdminName = txtAcount.Text.Trim();
+            model.tel = txt电话.Text;
+            model.regAddress = txt地址.Text;
+            model.regCode = txt机构代码.Text;
+            model.years = cmbYear.Text;
+            model.months = cmbMonth.Text;
+            model.tradeId = cmbType.SelectedValue == null ? 0 : Convert.ToInt32(cmbType.SelectedValue);
+            model.provinceId = Convert.ToString(cmbSheng.SelectedValue);
+            model.cityId = Convert.ToString(cmbShi.SelectedValue);
+            model.areaId = Convert.ToString(cmbXian.SelectedValue);
+            model.v_xiang = Convert.ToString(cmbXiang.SelectedValue);
+            model.dataPath = "ZD_" + model.accInfoCode + "_" + model.years + ".db";
+            model.dataTable = model.dataPath;
+            model.startTime = new DateTime(int.Parse(model.years), int.Parse(model.months), 1);
+            model.isPass = 1;
+            model.addTime = DateTime.Now;
+            exepro(server, model.dataPath);
+            int id = dalAccount.Add(model);
+            // The account set's administrator logs in with the login name and password given here.
+            BRITEZA.DAL.zd_user dalUser = new BRITEZA.DAL.zd_user();
+            if (dalUser.GetModel(model.accAdminName) == null)
+            {
+                BRITEZA.Model.zd_user user = new BRITEZA.Model.zd_user();
+                user.userName = model.accAdminName;
+                user.realName = txtUserName.Text;
+                user.userPassword = txtPsw.Text;
+                user.accId = id;
+                user.isPass = 1;
+                user.addTime = DateTime.Now;
+                dalUser.Add(user);
+            }
+            PrintLog(OperateResultType.Success, id, model.dataPath);
+            this.DialogResult = DialogResult.OK;
+            this.Close();
         }
 
         private string server;
@@ -401,6 +500,7 @@ namespace WinForm
             this.btClose = new System.Windows.Forms.Button();
             this.panel2 = new System.Windows.Forms.Panel();
             this.btUp = new System.Windows.Forms.Button();
+            this.button1 = new System.Windows.Forms.Button();
             this.panel1 = new System.Windows.Forms.Panel();
             this.btDown = new System.Windows.Forms.Button();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
@@ -732,16 +832,16 @@ namespace WinForm
             this.panel3.Controls.Add(this.cmbYear);
             this.panel3.Controls.Add(this.label19);
             this.panel3.Controls.Add(this.label18);
-            this.panel3.Location = new System.Drawing.Point(291, 56);
+            this.panel3.Location = new System.Drawing.Point(574, 8);
             this.panel3.Name = "panel3";
-            this.panel3.Size = new System.Drawing.Size(277, 103);
+            this.panel3.Size = new System.Drawing.Size(277, 200);
             this.panel3.TabIndex = 0;
             this.panel3.VisibleChanged += new System.EventHandler(this.panel3_VisibleChanged);
             // 
             // txt电话
             // 
             this.txt电话.CharRgx = null;
-            this.txt电话.Location = new System.Drawing.Point(96, 80);
+            this.txt电话.Location = new System.Drawing.Point(96, 140);
             this.txt电话.Name = "txt电话";
             this.txt电话.Size = new System.Drawing.Size(180, 21);
             this.txt电话.TabIndex = 30;
@@ -749,7 +849,7 @@ namespace WinForm
             // label17
             // 
             this.label17.AutoSize = true;
-            this.label17.Location = new System.Drawing.Point(8, 84);
+            this.label17.Location = new System.Drawing.Point(41, 143);
             this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(41, 12);
             this.label17.TabIndex = 29;
@@ -760,7 +860,7 @@ namespace WinForm
             this.cmbXiang.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             this.cmbXiang.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.cmbXiang.FormattingEnabled = true;
-            this.cmbXiang.Location = new System.Drawing.Point(96, 54);
+            this.cmbXiang.Location = new System.Drawing.Point(96, 114);
             this.cmbXiang.Name = "cmbXiang";
             this.cmbXiang.Size = new System.Drawing.Size(180, 20);
             this.cmbXiang.TabIndex = 27;
@@ -770,7 +870,7 @@ namespace WinForm
             this.cmbXian.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             this.cmbXian.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.cmbXian.FormattingEnabled = true;
-            this.cmbXian.Location = new System.Drawing.Point(96, 54);
+            this.cmbXian.Location = new System.Drawing.Point(96, 88);
             this.cmbXian.Name = "cmbXian";
             this.cmbXian.Size = new System.Drawing.Size(180, 20);
             this.cmbXian.TabIndex = 20;
@@ -781,7 +881,7 @@ namespace WinForm
             this.cmbShi.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             this.cmbShi.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.cmbShi.FormattingEnabled = true;
-            this.cmbShi.Location = new System.Drawing.Point(96, 31);
+            this.cmbShi.Location = new System.Drawing.Point(96, 62);
             this.cmbShi.Name = "cmbShi";
             this.cmbShi.Size = new System.Drawing.Size(180, 20);
             this.cmbShi.TabIndex = 12;
@@ -792,7 +892,7 @@ namespace WinForm
             this.cmbSheng.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             this.cmbSheng.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.cmbSheng.FormattingEnabled = true;
-            this.cmbSheng.Location = new System.Drawing.Point(96, 10);
+            this.cmbSheng.Location = new System.Drawing.Point(96, 36);
             this.cmbSheng.Name = "cmbSheng";
             this.cmbSheng.Size = new System.Drawing.Size(180, 20);
             this.cmbSheng.TabIndex = 11;
@@ -803,7 +903,7 @@ namespace WinForm
             this.cmbType.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             this.cmbType.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.cmbType.FormattingEnabled = true;
-            this.cmbType.Location = new System.Drawing.Point(97, 31);
+            this.cmbType.Location = new System.Drawing.Point(96, 10);
             this.cmbType.Name = "cmbType";
             this.cmbType.Size = new System.Drawing.Size(179, 20);
             this.cmbType.TabIndex = 10;
@@ -811,7 +911,7 @@ namespace WinForm
             // 
             // cmbMonth
             // 
-            this.cmbMonth.Location = new System.Drawing.Point(470, 242);
+            this.cmbMonth.Location = new System.Drawing.Point(160, 166);
             this.cmbMonth.Name = "cmbMonth";
             this.cmbMonth.Size = new System.Drawing.Size(57, 20);
             this.cmbMonth.TabIndex = 24;
@@ -819,7 +919,7 @@ namespace WinForm
             // 
             // cmbYear
             // 
-            this.cmbYear.Location = new System.Drawing.Point(395, 242);
+            this.cmbYear.Location = new System.Drawing.Point(96, 166);
             this.cmbYear.Name = "cmbYear";
             this.cmbYear.Size = new System.Drawing.Size(57, 20);
             this.cmbYear.TabIndex = 23;
@@ -828,7 +928,7 @@ namespace WinForm
             // label19
             // 
             this.label19.AutoSize = true;
-            this.label19.Location = new System.Drawing.Point(41, 56);
+            this.label19.Location = new System.Drawing.Point(41, 117);
             this.label19.Name = "label19";
             this.label19.Size = new System.Drawing.Size(41, 12);
             this.label19.TabIndex = 15;
@@ -837,7 +937,7 @@ namespace WinForm
             // label18
             // 
             this.label18.AutoSize = true;
-            this.label18.Location = new System.Drawing.Point(41, 57);
+            this.label18.Location = new System.Drawing.Point(41, 91);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(41, 12);
             this.label18.TabIndex = 16;
@@ -899,6 +999,7 @@ namespace WinForm
             // panel2
             // 
             this.panel2.Controls.Add(this.btUp);
+            this.panel2.Controls.Add(this.button1);
             this.panel2.Controls.Add(this.btClose);
             this.panel2.Controls.Add(this.panel1);
             this.panel2.Location = new System.Drawing.Point(7, 316);
@@ -917,6 +1018,16 @@ namespace WinForm
             this.toolTip1.SetToolTip(this.btUp, "导入账簿数据");
             this.btUp.UseVisualStyleBackColor = true;
             this.btUp.Click += new System.EventHandler(this.btUp_Click);
+            // 
+            // button1
+            // 
+            this.button1.Location = new System.Drawing.Point(300, 3);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(80, 25);
+            this.button1.TabIndex = 10;
+            this.button1.Text = "完成(&F)";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // panel1
             // 
@@ -1007,12 +1118,12 @@ namespace WinForm
             // 
             // 建账向导
             // 
-            this.AcceptButton = this.btClose;
+            this.CancelButton = this.btClose;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(572, 351);
-            this.Controls.Add(this.pnlButtonBright3d);
+            this.ClientSize = new System.Drawing.Size(860, 351);
             this.Controls.Add(this.panel3);
+            this.Controls.Add(this.pnlButtonBright3d);
             this.Font = new System.Drawing.Font("宋体", 9F);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             this.Location = new System.Drawing.Point(2, 2);
@@ -1046,6 +1157,7 @@ namespace WinForm
         private Button btUp;
         private Button btDown;
         private Button btClose;
+        private Button button1;
         private ComboBox cmbShi;
         private ComboBox cmbXian;
         private ComboBox cmbSheng;

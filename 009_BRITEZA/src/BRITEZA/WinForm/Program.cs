@@ -22,6 +22,9 @@ namespace BRITEZA.WinForm
             frm公共事件.frmLogin = new frmLogin();
             if (frm公共事件.frmLogin.ShowDialog() != DialogResult.OK)
                 return;
+            frmMain.AddForm("系统", "建账向导", () => new global::WinForm.建账向导());
+            frmMain.AddForm("系统", "正则表达式测试", () => new Test());
+            frmMain.AddForm("系统", "网站", () => new WebBrowser.frmWebBrowser("http://www.moa.gov.cn/"));
             frm公共事件.frmMain = new frmMain();
             frm公共事件.frmMain.LabelTitle.Text = "帐套: " + frm公共事件.frmLogin.AccountName + "    用户: " + frm公共事件.frmLogin.txt用户名.Text;
             Application.Run(frm公共事件.frmMain);

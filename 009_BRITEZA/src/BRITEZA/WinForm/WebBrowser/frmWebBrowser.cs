@@ -71,6 +71,8 @@ namespace BRITEZA.WinForm.WebBrowser
             this.Name = "WinBrowser";
             this.Text = "网站";
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmWebBrowser_KeyDown);
+            this.KeyPreview = true;
+            this.Load += new System.EventHandler(this.frmWebBrowser_Load);
             this.ResumeLayout(false);
 
         }
@@ -93,7 +95,7 @@ namespace BRITEZA.WinForm.WebBrowser
         public frmWebBrowser(string url)
         {
             InitializeComponent();
-            // The URL is only stored here. The navigation seen in this class never uses it.
+            // Load navigates to it.
             _url = url;
         }
 
@@ -107,6 +109,7 @@ namespace BRITEZA.WinForm.WebBrowser
 
         private void frmWebBrowser_Load(object sender, EventArgs e)
         {
+            wbMain.Navigate(_url);
         }
 
 
