@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using BRITEZA.UI.Forms.公用;
+using Maticsoft.DBUtility;
+using Xunit;
+
+namespace BRITEZA.Tests
+{
+    [Collection("db")]
+    public class StartTests
+    {
+        /// <summary>A fresh database that serves as the system database too (users, account sets, regions).</summary>
+        private static void FreshSystemDb()
+        {
+            TestDb.Fresh();
+            BRITEZA.DAL.zd_user.ConnectionString = DbHelperSQL.connectionString;
+            BRITEZA.DAL.sys_account.ConnectionString = DbHelperSQL.connectionString;
+            BRITEZA.DAL.t_prov_city_area_street.ConnectionString = DbHelperSQL.connectionString;
+            BRITEZA.DAL.c_DropDownData.ConnectionString = DbHelperSQL.connectionString;
+        }
+
+        [Fact]
+        public void LoginAcceptsTheDefaultUserAndRefusesAWrongPassword()
+        {
+            FreshSystemDb();
+            var login = new frmLogin();
+            login.txt用户名.Text = "admin";
+            login.txt密码.Text = "wrong";
+            Assert.Equal("用户名或密码错误", login.CheckLogin());
+            login.txt密码.Text = "admin";
+            Assert.Null(login.CheckLogin());
+            Assert.Equal("admin", login.User.userName);
+        }
+
+        [Fact]
+        public void WizardFinishCreatesAnAccountSetTheNextLoginOpens()
+        {
+            FreshSystemDb();
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZD_001_" + DateTime.Now.Year + ".db");
+            File.Delete(file);
+            var wizard = new global::WinForm.建账向导();
+            wizard.Show();
+            Field<TextBox>(wizard, "txtHZName").Text = "东村";
+            Field<TextBox>(wizard, "txtAcount").Text = "zhang";
+            Field<TextBox>(wizard, "txtPsw").Text = "123";
+            Field<TextBox>(wizard, "txtRePsw").Text = "123";
+            Field<Button>(wizard, "button1").PerformClick();
+
+            Assert.True(File.Exists(file));
+            var login = new frmLogin();
+            Assert.Equal("东村", login.AccountName);
+            login.txt用户名.Text = "zhang";
+            login.txt密码.Text = "123";
+            Assert.Null(login.CheckLogin());
+            Assert.Equal(file, DbHelperSQL.DataFile(DbHelperSQL.connectionString));
+            Assert.Equal("山东省", DbHelperSQL.GetSingle("select name from t_prov_city_area_street where code=@code", new System.Data.SqlClient.SqlParameter("@code", "37")));
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+    }
+}
