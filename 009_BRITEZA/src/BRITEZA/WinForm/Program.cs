@@ -24,7 +24,7 @@ namespace BRITEZA.WinForm
                 return;
             frmMain.AddForm("系统", "建账向导", () => new global::WinForm.建账向导());
             frmMain.AddForm("系统", "正则表达式测试", () => new Test());
-            frmMain.AddForm("系统", "网站", () => new WebBrowser.frmWebBrowser("http://www.moa.gov.cn/"));
+            frmMain.AddForm("系统", "网站", () => new WebBrowser.frmWebBrowser("about:blank"));
             frm公共事件.frmMain = new frmMain();
             frm公共事件.frmMain.LabelTitle.Text = "帐套: " + frm公共事件.frmLogin.AccountName + "    用户: " + frm公共事件.frmLogin.txt用户名.Text;
             Application.Run(frm公共事件.frmMain);
