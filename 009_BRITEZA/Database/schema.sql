@@ -285,3 +285,15 @@ create table zd_gl_accass (
 
 -- The administrator the program can't start without (user admin, password admin).
 insert into zd_user(userCode, userName, realName, userPassword, isPass, state, sort, addTime) values ('0001', 'admin', '系统管理员', 'admin', 1, 0, 0, '2026-01-01 00:00:00');
+
+-- 010 forms (list and detail forms, first group)
+create table zd_department (
+  id integer primary key autoincrement,
+  code nvarchar(200),
+  departmentName nvarchar(200),
+  memoryCode nvarchar(200),
+  manager nvarchar(200),
+  tel nvarchar(200),
+  address nvarchar(200)
+);
+

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BRITEZA.BLL;
-using BRITEZA.Model.DBModel;
-using BRITEZA.Common;
 using BRITEZA.Model;
-using BRITEZA.Utility;
 using Pub.Controls;
 using BRITEZA.UI.Forms;
 
@@ -43,7 +40,7 @@ namespace BRITEZA.UI.Forms
         /// </summary>
         public override void DeleteCurrent()
         {
-          
+            base.DeleteCurrent();
         }
         #endregion
     }

@@ -54,24 +54,28 @@ namespace BRITEZA.UI.Forms
             // 
             // 部门编码
             // 
+            this.部门编码.DataPropertyName = "code";
             this.部门编码.HeaderText = "部门编码";
             this.部门编码.Name = "部门编码";
             this.部门编码.ReadOnly = true;
             // 
             // 部门名称
             // 
+            this.部门名称.DataPropertyName = "departmentName";
             this.部门名称.HeaderText = "部门名称";
             this.部门名称.Name = "部门名称";
             this.部门名称.ReadOnly = true;
             // 
             // 负责人
             // 
+            this.负责人.DataPropertyName = "manager";
             this.负责人.HeaderText = "负责人";
             this.负责人.Name = "负责人";
             this.负责人.ReadOnly = true;
             // 
             // 电话
             // 
+            this.电话.DataPropertyName = "tel";
             this.电话.HeaderText = "电话";
             this.电话.Name = "电话";
             this.电话.ReadOnly = true;

@@ -1,12 +1,14 @@
+using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
+using Maticsoft.DBUtility;
+using BRITEZA.DAL;
 using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Pub.Core.Interfaces;
 using Pub.Core;
-using Pub.Utility;
 using Pub.Controls;
-using BRITEZA.Core;
 using BRITEZA.Model;
 using BRITEZA.BLL;
 
@@ -20,69 +22,70 @@ namespace BRITEZA.UI.Forms
     public class 部门数据提供 : IDataManage
     {
         /// <summary>
-        /// EmptyData and DefaultValue are both null, so a caller that starts a new record gets no
-        /// template object from this provider.
+        /// 空的部门
         /// </summary>
         public iData EmptyData
         {
-            get { return null; }
-        }
-        public iData DefaultValue
-        {
-            get { return null; }
+            get { return new zd_department(); }
         }
         /// <summary>
-        /// 修改 无需执行
+        /// 新部门: 编码接着已有的最大编码
+        /// </summary>
+        public iData DefaultValue
+        {
+            get
+            {
+                object max = DbHelperSQL.GetSingle("select max(cast(code as integer)) from zd_department");
+                int next = (max == null ? 0 : Convert.ToInt32(max)) + 1;
+                return new zd_department { code = next.ToString("000") };
+            }
+        }
+        /// <summary>
+        /// 修改
         /// </summary>
         /// <param name="data">带有修改后 数据的数据</param>
         /// <returns>修改成功返回 true</returns>
         public bool UpdateData(iData data)
         {
-            // Returns true without reading data, so any argument, null included, reports success
-            // and nothing is stored.
-            return true;
+            return ModelSql.Update(DefaultTableName, data);
         }
         /// <summary>
-        /// 添加 无需执行
+        /// 添加
         /// </summary>
         /// <param name="data"> 带有数据的 行</param>
         /// <returns>添加成功返回 true</returns>
         public bool InsertData(iData data)
         {
-            return true;
+            data.Identity = ModelSql.Insert(DefaultTableName, data);
+            return !data.IsEmpty;
         }
         /// <summary>
-        /// 删除 无需执行
+        /// 删除
         /// </summary>
         /// <param name="identity"> 数据的唯一标识 </param>
         /// <returns>删除成功返回 true</returns>
         public bool DeleteData(object identity)
         {
-            return true;
+            SqlParameter[] parameters = {
+                    new SqlParameter("@id", SqlDbType.Int)};
+            parameters[0].Value = Convert.ToInt32(identity);
+            return DbHelperSQL.ExecuteSql("delete from zd_department where id=@id", parameters) > 0;
         }
-        /// <summary>
-        /// Every row, null included, maps to null.
-        /// </summary>
         public iData GetFromDataRow(DataRow data)
         {
-            return null;
+            return ModelSql.ToModel<zd_department>(data);
         }
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            // The out count is set to 0 because C# requires out parameters to be assigned; page
-            // and size are ignored.
-            allcount = 0;
-            // The result is null rather than an empty list, so callers must test for null.
-            return null;
+            return CustomData.GetList(DefaultTableName, _SearchSql, _OrderByString, page, size, out allcount);
         }
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
-        { allcount = 0; return null; }
-        /// <summary>
-        /// The table name is null, so any query text built from it names no table.
-        /// </summary>
+        {
+            return CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "code" : _OrderByString, out allcount);
+        }
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_department"; }
         }
-    }
+}
 }

@@ -3,10 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BRITEZA.BLL;
-using BRITEZA.Common;
-using BRITEZA.Core.Interfaces;
 using BRITEZA.Model;
-using BRITEZA.SysService;
 
 namespace BRITEZA.UI.Forms
 {
@@ -215,7 +212,16 @@ namespace BRITEZA.UI.Forms
 
         public override bool Commit()
         {
-            // Commit always reports success, so the save path is never stopped here.
+            // 带 (*) 的项目必须填写
+            foreach (TextBox box in new TextBox[] { txt部门名称, txt助记码, txt负责人, txt电话 })
+            {
+                if (box.Text.Trim() == "")
+                {
+                    Pub.Core.BaseClass.UtilityMessageBox.ShowInformationMessageBox("请填写带(*)的项目！");
+                    box.Focus();
+                    return false;
+                }
+            }
             return true;
         }
 
@@ -233,8 +239,14 @@ namespace BRITEZA.UI.Forms
 
         protected override Pub.Core.Interfaces.iData GetData()
         {
-            // Returns null, so the base form gets no object built from the text boxes.
-            return null;
+            zd_department model = _currentData == null ? new zd_department() : (zd_department)_currentData.Clone();
+            model.code = txtCode.Text.Trim();
+            model.departmentName = txt部门名称.Text.Trim();
+            model.memoryCode = txt助记码.Text.Trim();
+            model.manager = txt负责人.Text.Trim();
+            model.tel = txt电话.Text.Trim();
+            model.address = txt地址.Text.Trim();
+            return model;
         }
 
         private void frm部门明细窗体_Load(object sender, EventArgs e)

@@ -1,0 +1,28 @@
+using System;
+using System.Windows.Forms;
+using Pub.Controls;
+using Pub.Core.Interfaces;
+
+namespace BRITEZA.UI.Forms.公用
+{
+    /// <summary>The list forms of 010 (BRITEZA.UI.Forms), each with its data provider and detail form.</summary>
+    public partial class frmMain
+    {
+        partial void AddForms()
+        {
+            AddList("基础设置", "部门资料", () => new frm部门列表(), new 部门数据提供(), () => new frm部门明细窗体());
+        }
+
+        /// <summary>A menu item that opens the list with its provider and detail form (null: none).</summary>
+        private void AddList(string module, string caption, Func<BaseFormList> list, IDataManage provider, Func<BaseFormDetail> detail)
+        {
+            AddMenuItem(module, caption, () =>
+            {
+                BaseFormList form = list();
+                form.DataManage = provider;
+                form.DetailForm = detail;
+                return form;
+            });
+        }
+    }
+}

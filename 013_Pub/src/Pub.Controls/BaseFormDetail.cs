@@ -1,0 +1,105 @@
+using System;
+using System.Windows.Forms;
+using Pub.Core.BaseClass;
+using Pub.Core.Enums;
+using Pub.Core.Interfaces;
+
+namespace Pub.Controls
+{
+    /// <summary>
+    /// A detail form: shows one record (LoadData), builds it from its controls (GetData) and, asked to
+    /// save, checks it (Commit) and inserts or updates it through the list's data provider.
+    /// </summary>
+    public class BaseFormDetail : Form
+    {
+        /// <summary>The record the form was opened on.</summary>
+        protected iData _currentData;
+
+        /// <summary>The record last saved.</summary>
+        protected iData _lastData;
+
+        protected bool bl是否保存;
+
+        public BaseFormDetail()
+        {
+            Operation = new Operation();
+            StartPosition = FormStartPosition.CenterParent;
+        }
+
+        /// <summary>The provider the record is saved through.</summary>
+        public IDataManage DataManage { get; set; }
+
+        /// <summary>True when the record exists already (an edit), false for a new one.</summary>
+        public bool Exiting { get; set; }
+
+        public bool Edit { get; set; }
+
+        public Operation Operation { get; set; }
+
+        public EPerForm PerFormName { get; set; }
+
+        /// <summary>The record the form shows.</summary>
+        public iData BaseData
+        {
+            get { return _currentData; }
+            set { _currentData = value; }
+        }
+
+        /// <summary>The record saved by the form (after it closed with OK).</summary>
+        public iData LastData
+        {
+            get { return _lastData; }
+        }
+
+        /// <summary>Checks the entries; false stops the save.</summary>
+        public virtual bool Commit()
+        {
+            return true;
+        }
+
+        /// <summary>Shows the record.</summary>
+        public virtual void LoadData(iData data)
+        {
+            _currentData = data;
+        }
+
+        /// <summary>The record as the controls hold it.</summary>
+        protected virtual iData GetData()
+        {
+            return _currentData;
+        }
+
+        /// <summary>After the form's own Load handlers, shows the record it was opened on.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            LoadData(_currentData);
+        }
+
+        /// <summary>Runs the action named by PerFormName; 保存: Commit, GetData, insert or update, close.</summary>
+        public void ProcessData()
+        {
+            if (PerFormName != EPerForm.保存 || !Commit())
+                return;
+            iData data = GetData();
+            if (data == null || DataManage == null)
+                return;
+            bool ok = Exiting ? DataManage.UpdateData(data) : DataManage.InsertData(data);
+            if (ok)
+            {
+                bl是否保存 = true;
+                Close(data);
+            }
+            else
+                UtilityMessageBox.ShowInformationMessageBox("保存失败！");
+        }
+
+        /// <summary>Closes the form with OK, the record saved.</summary>
+        public void Close(iData data)
+        {
+            _lastData = data;
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+    }
+}

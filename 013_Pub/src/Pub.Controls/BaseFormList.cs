@@ -1,0 +1,275 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using Pub.Controls.DataGridViewHelper;
+using Pub.Core.BaseClass;
+using Pub.Core.Enums;
+using Pub.Core.Interfaces;
+
+namespace Pub.Controls
+{
+    /// <summary>
+    /// A list form: pages the rows of its data provider into its grid, adds and edits records through its
+    /// detail form and deletes them through the provider. It finds the grid and the navigator among the
+    /// controls the subclass placed.
+    /// </summary>
+    public class BaseFormList : Form
+    {
+        private DataGridView grid;
+        private BaseNavigator navigator;
+        private bool dataLoaded;
+
+        /// <summary>Raised after a record was added, changed or deleted.</summary>
+        public EventHandler DataChanged;
+
+        protected ToolStripButton tsb_BatchDel;
+        protected ToolStripButton tsb_Del = new ToolStripButton("删除(&D)");
+        protected IComponent _NavPanel;
+        protected IComponent ts_btnHelp;
+        protected DataRowView m_select;
+
+        public BaseFormList()
+        {
+            CurrentPage = 1;
+            PageCount = 1;
+            WhereSql = "";
+            OrderBy = "";
+        }
+
+        /// <summary>The data provider of the list.</summary>
+        public IDataManage DataManage { get; set; }
+
+        /// <summary>Makes the detail form that adds and edits a record; null for a list without one.</summary>
+        public Func<BaseFormDetail> DetailForm { get; set; }
+
+        /// <summary>The search the provider gets.</summary>
+        public string WhereSql { get; set; }
+
+        /// <summary>The order the provider gets.</summary>
+        public string OrderBy { get; set; }
+
+        public bool Show成员查询条件 { get; set; }
+
+        public int CurrentPage { get; private set; }
+
+        public int PageCount { get; private set; }
+
+        public int RecordCount { get; private set; }
+
+        public EPerForm PerFormName { get; set; }
+
+        /// <summary>Rows on a page: the grid's 每页显示条数, else the navigator's PageSize, else 20.</summary>
+        public int PageSize
+        {
+            get
+            {
+                var ex = grid as DataGridViewEx;
+                if (ex != null && ex.每页显示条数 > 0) return ex.每页显示条数;
+                if (navigator != null && navigator.PageSize > 0) return navigator.PageSize;
+                return 20;
+            }
+        }
+
+        /// <summary>Finds the grid and the navigator and joins them to the list.</summary>
+        public void FormLoadMethod()
+        {
+            if (navigator == null)
+            {
+                navigator = Find<BaseNavigator>(Controls);
+                if (navigator != null)
+                {
+                    navigator.Owner = this;
+                    tsb_Del = navigator.DeleteButton;
+                }
+            }
+            if (grid == null)
+            {
+                grid = (navigator != null ? navigator.GridControl : null) ?? Find<DataGridViewEx>(Controls) ?? Find<DataGridView>(Controls);
+                if (grid != null)
+                    grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) UpdateCurrent(); };
+            }
+        }
+
+        private static T Find<T>(Control.ControlCollection controls) where T : Control
+        {
+            foreach (Control c in controls)
+            {
+                if (c is T) return (T)c;
+                T found = Find<T>(c.Controls);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            FormLoadMethod();
+            base.OnLoad(e);
+            if (!dataLoaded)
+                ReloadData();
+        }
+
+        protected void frm_Load(object sender, EventArgs e)
+        {
+            FormLoadMethod();
+            ReloadData();
+        }
+
+        /// <summary>Runs the action named by PerFormName: 查询 from the first page, 刷新 the current page.</summary>
+        public void ProcessData()
+        {
+            if (PerFormName == EPerForm.查询)
+                GoPage(1);
+            else
+                ReloadData();
+        }
+
+        /// <summary>Reads the current page again.</summary>
+        public void ReloadData()
+        {
+            GoPage(CurrentPage);
+        }
+
+        /// <summary>Reads page <paramref name="page"/> (from 1) from the provider into the grid.</summary>
+        public void GoPage(int page)
+        {
+            FormLoadMethod();
+            if (DataManage == null || grid == null)
+                return;
+            int size = PageSize;
+            int count;
+            DataTable table = DataManage.GetDataTable(WhereSql, OrderBy, Math.Max(page, 1), size, out count);
+            int pages = Math.Max(1, (count + size - 1) / size);
+            if (page > pages)
+            {
+                GoPage(pages);
+                return;
+            }
+            dataLoaded = true;
+            CurrentPage = Math.Max(page, 1);
+            PageCount = pages;
+            RecordCount = count;
+            if (grid.Columns.Count > 0)
+                grid.AutoGenerateColumns = false;
+            grid.DataSource = table;
+            if (navigator != null)
+                navigator.ShowPage(CurrentPage, pages, count);
+        }
+
+        /// <summary>The record of a grid row, read back through the provider.</summary>
+        protected iData GetRowData(DataGridViewRow row)
+        {
+            DataRowView view = row == null ? null : row.DataBoundItem as DataRowView;
+            return view == null || DataManage == null ? null : DataManage.GetFromDataRow(view.Row);
+        }
+
+        /// <summary>Opens the detail form on a new record; saved, the list reads again.</summary>
+        public void AddNew()
+        {
+            FormLoadMethod();
+            if (DataManage != null)
+                OpenDetail(DataManage.DefaultValue, false);
+        }
+
+        /// <summary>Opens the detail form on the current row's record.</summary>
+        public virtual void UpdateCurrent()
+        {
+            FormLoadMethod();
+            iData data = grid == null ? null : GetRowData(grid.CurrentRow);
+            if (data != null)
+                OpenDetail(data, true);
+        }
+
+        private void OpenDetail(iData data, bool exiting)
+        {
+            if (DetailForm == null)
+                return;
+            using (BaseFormDetail detail = DetailForm())
+            {
+                detail.DataManage = DataManage;
+                detail.Exiting = exiting;
+                detail.Edit = exiting;
+                detail.BaseData = data;
+                detail.Operation.Code = data == null || data.Identity == null ? "" : data.Identity.ToString();
+                if (detail.ShowDialog(this) == DialogResult.OK)
+                {
+                    ReloadData();
+                    OnDataChanged();
+                }
+            }
+        }
+
+        /// <summary>Asks, then deletes the current row's record.</summary>
+        public virtual void DeleteCurrent()
+        {
+            FormLoadMethod();
+            if (grid == null || grid.CurrentRow == null)
+                return;
+            if (UtilityMessageBox.ShowYesNoCancelMessageBox("是否要删除该记录？") == enumMessageReslut.Yes)
+                DeleteCurrentRow();
+        }
+
+        /// <summary>Deletes the current row's record through the provider, without asking.</summary>
+        internal void DeleteCurrentRow()
+        {
+            FormLoadMethod();
+            iData data = grid == null ? null : GetRowData(grid.CurrentRow);
+            if (data == null)
+                return;
+            if (DataManage.DeleteData(data.Identity))
+            {
+                ReloadData();
+                OnDataChanged();
+            }
+        }
+
+        /// <summary>Deletes the ticked rows (of an unbound check box column), or the selected rows where there is none.</summary>
+        protected void tsb_BatchDel_Click(object sender, EventArgs e)
+        {
+            FormLoadMethod();
+            if (grid == null || DataManage == null)
+                return;
+            DataGridViewColumn tick = null;
+            foreach (DataGridViewColumn column in grid.Columns)
+                if (column is DataGridViewCheckBoxColumn && string.IsNullOrEmpty(column.DataPropertyName))
+                    tick = column;
+            var rows = new List<DataGridViewRow>();
+            foreach (DataGridViewRow row in grid.Rows)
+                if (tick != null ? Convert.ToBoolean(row.Cells[tick.Index].Value ?? false) : row.Selected)
+                    rows.Add(row);
+            if (rows.Count == 0)
+            {
+                UtilityMessageBox.ShowInformationMessageBox("请选择要删除的记录！");
+                return;
+            }
+            if (UtilityMessageBox.ShowYesNoCancelMessageBox("是否要删除选中的 " + rows.Count + " 条记录？") != enumMessageReslut.Yes)
+                return;
+            foreach (DataGridViewRow row in rows)
+            {
+                iData data = GetRowData(row);
+                if (data != null)
+                    DataManage.DeleteData(data.Identity);
+            }
+            ReloadData();
+            OnDataChanged();
+        }
+
+        protected void OnDataChanged()
+        {
+            if (DataChanged != null)
+                DataChanged(this, EventArgs.Empty);
+        }
+
+        /// <summary>The plain look of the list grids: whole rows selected, read-only, no row headers.</summary>
+        public void SetGridViewDefaultStyle(DataGridViewEx grid)
+        {
+            grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            grid.ReadOnly = true;
+            grid.RowHeadersVisible = false;
+            grid.AllowUserToAddRows = false;
+            grid.BackgroundColor = System.Drawing.Color.White;
+        }
+    }
+}

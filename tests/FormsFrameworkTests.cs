@@ -1,0 +1,147 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BRITEZA.UI.Forms;
+using Pub.Controls;
+using Pub.Controls.DataGridViewHelper;
+using Xunit;
+
+namespace BRITEZA.Tests
+{
+    /// <summary>The list and detail forms of 010 as the main window opens them: provider, list, detail form.</summary>
+    [Collection("db")]
+    public class FormsFrameworkTests
+    {
+        /// <summary>Answers the next modal window (message box or detail form) with <paramref name="answer"/>.</summary>
+        internal static void WhenModal(Func<Form, bool> answer)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.Modal && answer(f))
+                    {
+                        timer.Stop();
+                        timer.Dispose();
+                        return;
+                    }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Answers the next message box with the button.</summary>
+        internal static void Answer(DialogResult button)
+        {
+            WhenModal(f =>
+            {
+                if (f is BaseFormDetail) return false;
+                f.DialogResult = button;
+                return true;
+            });
+        }
+
+        internal static T Control<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        internal static T Open<T>(T list, Pub.Core.Interfaces.IDataManage provider, Func<BaseFormDetail> detail) where T : BaseFormList
+        {
+            list.DataManage = provider;
+            list.DetailForm = detail;
+            list.Show();
+            Application.DoEvents();
+            return list;
+        }
+
+        internal static DataGridView Grid(Form form)
+        {
+            return form.Controls.OfType<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<DataGridView>().First();
+        }
+
+        private static ToolStripItem NavButton(Form list, string name)
+        {
+            var nav = list.Controls.Find("baseNavigator1", true).OfType<BaseNavigator>().Single();
+            return nav.Controls.OfType<ToolStrip>().Single().Items[name];
+        }
+
+        [Fact]
+        public void 部门_AddEditDeleteFromTheList()
+        {
+            TestDb.Fresh();
+            using (var list = Open(new frm部门列表(), new 部门数据提供(), () => new frm部门明细窗体()))
+            {
+                WhenModal(f =>
+                {
+                    if (!(f is frm部门明细窗体)) return false;
+                    Control<TextBox>(f, "txt部门名称").Text = "财务部";
+                    Control<TextBox>(f, "txt助记码").Text = "CWB";
+                    Control<TextBox>(f, "txt负责人").Text = "张三";
+                    Control<TextBox>(f, "txt电话").Text = "5551234";
+                    Control<Button>(f, "btnQD").PerformClick();
+                    return true;
+                });
+                NavButton(list, "btnAdd").PerformClick();
+                DataGridView grid = Grid(list);
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("001", grid.Rows[0].Cells["部门编码"].Value);
+                Assert.Equal("财务部", grid.Rows[0].Cells["部门名称"].Value);
+
+                WhenModal(f =>
+                {
+                    if (!(f is frm部门明细窗体)) return false;
+                    Control<TextBox>(f, "txt负责人").Text = "李四";
+                    Control<Button>(f, "btnQD").PerformClick();
+                    return true;
+                });
+                NavButton(list, "btnEdit").PerformClick();
+                Assert.Equal("李四", grid.Rows[0].Cells["负责人"].Value);
+                Assert.Equal("001", grid.Rows[0].Cells["部门编码"].Value);
+
+                Answer(DialogResult.Yes);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(0, grid.Rows.Count);
+                Assert.Equal(0, Convert.ToInt32(Maticsoft.DBUtility.DbHelperSQL.GetSingle("select count(1) from zd_department")));
+            }
+        }
+
+        [Fact]
+        public void 部门_EmptyRequiredFieldIsRefused()
+        {
+            TestDb.Fresh();
+            var provider = new 部门数据提供();
+            using (var detail = new frm部门明细窗体 { DataManage = provider, BaseData = provider.DefaultValue })
+            {
+                detail.Show();
+                Application.DoEvents();
+                Control<TextBox>(detail, "txt部门名称").Text = "财务部";
+                Answer(DialogResult.OK);
+                Control<Button>(detail, "btnQD").PerformClick();
+                Assert.False(detail.IsDisposed);
+                Assert.Equal(0, Convert.ToInt32(Maticsoft.DBUtility.DbHelperSQL.GetSingle("select count(1) from zd_department")));
+            }
+        }
+
+        [Fact]
+        public void BaseList_PagesTheProvidersRows()
+        {
+            TestDb.Fresh();
+            var provider = new 部门数据提供();
+            for (int i = 1; i <= 25; i++)
+                provider.InsertData(new BRITEZA.Model.zd_department { code = i.ToString("000"), departmentName = "部门" + i });
+            using (var list = Open(new frm部门列表(), provider, null))
+            {
+                DataGridView grid = Grid(list);
+                Assert.Equal(20, grid.Rows.Count);
+                Assert.Equal(25, list.RecordCount);
+                Assert.Equal(2, list.PageCount);
+                list.GoPage(2);
+                Assert.Equal(5, grid.Rows.Count);
+                Assert.Equal("021", grid.Rows[0].Cells["部门编码"].Value);
+                list.GoPage(3);
+                Assert.Equal(2, list.CurrentPage);
+            }
+        }
+    }
+}
