@@ -143,5 +143,32 @@ namespace BRITEZA.Tests
                 Assert.Equal(2, list.CurrentPage);
             }
         }
+
+        [Fact]
+        public void 客户资料_ListDeleteAndBatchDelete()
+        {
+            TestDb.Fresh();
+            var bll = new BRITEZA.BLL.zd_customer();
+            foreach (string code in new[] { "C01", "C02", "C03", "C04" })
+                bll.Add(new BRITEZA.Model.zd_customer { customerCode = code, customerName = "客户" + code, person = "王" + code });
+            using (var list = Open(new frm客户资料列表(true, null), new 客户资料数据提供(), null))
+            {
+                DataGridView grid = Grid(list);
+                Assert.Equal(4, grid.Rows.Count);
+                Assert.Equal("王C01", grid.Rows[0].Cells["person"].Value);
+
+                grid.CurrentCell = grid.Rows[0].Cells["customerCode"];
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(new[] { "C02", "C03", "C04" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["customerCode"].Value));
+
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                grid.Rows[2].Selected = true;
+                Answer(DialogResult.Yes);
+                list.Controls.OfType<ToolStrip>().Single(t => t.Name == "toolStrip1").Items[0].PerformClick();
+                Assert.Equal("C03", grid.Rows.Cast<DataGridViewRow>().Single().Cells["customerCode"].Value);
+                Assert.Equal(1, Convert.ToInt32(Maticsoft.DBUtility.DbHelperSQL.GetSingle("select count(1) from zd_customer")));
+            }
+        }
     }
 }

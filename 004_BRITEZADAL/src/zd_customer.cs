@@ -8,9 +8,6 @@ namespace BRITEZA.DAL
 	/// </summary>
 	public class zd_customer 
 	{
-		/// <summary>
-		/// Data access for zd_customer records; no call here reads or writes a database.
-		/// </summary>
 		public zd_customer()
 		{}
 		#region  BasicMethod
@@ -56,14 +53,14 @@ namespace BRITEZA.DAL
 		/// </summary>
         public int Add(BRITEZA.Model.zd_customer model)
 		{
-			// Always returns 0 as the new row id.
-			return 0; ;
+			return ModelSql.Insert("zd_customer", model);
 		}
         /// <summary>
         /// 更新一条数据
         /// </summary>
         public void Update(BRITEZA.Model.zd_customer model)
 		{
+			ModelSql.Update("zd_customer", model);
 		}
 
 		/// <summary>
@@ -71,14 +68,26 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public void Delete(int id)
 		{
-			
+			SqlParameter[] parameters = { new SqlParameter("@id", id) };
+			DbHelperSQL.ExecuteSql("delete from zd_customer where id=@id", parameters);
 		}
 
 		/// <summary>
 		/// 批量删除数据
 		/// </summary>
 		public void Delete(string ids)
-		{		
+		{
+			// ids: 逗号分隔的客户编码
+			string[] codes = ids.Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
+			SqlParameter[] parameters = new SqlParameter[codes.Length];
+			string[] names = new string[codes.Length];
+			for (int i = 0; i < codes.Length; i++)
+			{
+				names[i] = "@p" + i;
+				parameters[i] = new SqlParameter(names[i], codes[i].Trim().Trim('\''));
+			}
+			if (codes.Length > 0)
+				DbHelperSQL.ExecuteSql("delete from zd_customer where customerCode in (" + string.Join(",", names) + ")", parameters);
 		}
 
         /// <summary>

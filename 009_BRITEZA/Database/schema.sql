@@ -297,3 +297,34 @@ create table zd_department (
   address nvarchar(200)
 );
 
+create table zd_customer (
+  id integer primary key autoincrement,
+  customerCode nvarchar(200),
+  customerName nvarchar(200),
+  customerName2 nvarchar(200),
+  py nvarchar(200),
+  mnemonic nvarchar(200),
+  sex nvarchar(200),
+  birthday datetime,
+  postcode nvarchar(200),
+  taxNO nvarchar(200),
+  bankName nvarchar(200),
+  bankNO nvarchar(200),
+  ceo nvarchar(200),
+  person nvarchar(200),
+  tel nvarchar(200),
+  fax nvarchar(200),
+  pic nvarchar(200),
+  mobile nvarchar(200),
+  email nvarchar(200),
+  address nvarchar(200),
+  addUserId int,
+  isPass int,
+  state int,
+  sort int,
+  uc int,
+  remark nvarchar(200),
+  addTime datetime,
+  customerClassCode nvarchar(200)
+);
+

@@ -52,7 +52,7 @@ namespace BRITEZA.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int Add(BRITEZA.Model.zd_customer model)
         {
-            return 0;
+            return dal.Add(model);
         }
         /// <summary>
         /// 更新一条数据
@@ -60,7 +60,7 @@ namespace BRITEZA.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Update(BRITEZA.Model.zd_customer model)
         {
-            return;
+            dal.Update(model);
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace BRITEZA.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Delete(int id)
         {
-            return;
+            dal.Delete(id);
         }
         /// <summary>
         /// 批量删除数据
@@ -77,7 +77,7 @@ namespace BRITEZA.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Delete(string ids)
         {
-            return;
+            dal.Delete(ids);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateDelete(string ids)

@@ -69,7 +69,7 @@ namespace BRITEZA.UI.Forms
         /// </summary>
         public override void DeleteCurrent()
         {
-            BRITEZA.BLL.basCustomer customer = new BRITEZA.BLL.basCustomer();
+            BRITEZA.BLL.zd_customer customer = new BRITEZA.BLL.zd_customer();
             customer.Delete(this.dgvData.CurrentRow.Cells["customerCode"].Value.ToString());
             if (this.DataChanged != null) this.DataChanged(this, EventArgs.Empty);
         }
@@ -217,7 +217,7 @@ namespace BRITEZA.UI.Forms
             // 
             // person
             // 
-            this.person.DataPropertyName = "p";
+            this.person.DataPropertyName = "person";
             this.person.HeaderText = "联系人";
             this.person.Name = "person";
             this.person.ReadOnly = true;

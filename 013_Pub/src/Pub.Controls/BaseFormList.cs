@@ -21,7 +21,7 @@ namespace Pub.Controls
         private BaseNavigator navigator;
         private bool dataLoaded;
 
-        /// <summary>Raised after a record was added, changed or deleted.</summary>
+        /// <summary>Raised after a record was added, changed or deleted; the list reads its page again.</summary>
         public EventHandler DataChanged;
 
         protected ToolStripButton tsb_BatchDel;
@@ -36,6 +36,7 @@ namespace Pub.Controls
             PageCount = 1;
             WhereSql = "";
             OrderBy = "";
+            DataChanged = (s, e) => ReloadData();
         }
 
         /// <summary>The data provider of the list.</summary>
@@ -106,6 +107,8 @@ namespace Pub.Controls
         protected override void OnLoad(EventArgs e)
         {
             FormLoadMethod();
+            if (navigator != null && DetailForm == null)
+                navigator.AddVisible = navigator.EditVisible = false;
             base.OnLoad(e);
             if (!dataLoaded)
                 ReloadData();
@@ -195,7 +198,6 @@ namespace Pub.Controls
                 detail.Operation.Code = data == null || data.Identity == null ? "" : data.Identity.ToString();
                 if (detail.ShowDialog(this) == DialogResult.OK)
                 {
-                    ReloadData();
                     OnDataChanged();
                 }
             }
@@ -220,7 +222,6 @@ namespace Pub.Controls
                 return;
             if (DataManage.DeleteData(data.Identity))
             {
-                ReloadData();
                 OnDataChanged();
             }
         }
@@ -252,7 +253,6 @@ namespace Pub.Controls
                 if (data != null)
                     DataManage.DeleteData(data.Identity);
             }
-            ReloadData();
             OnDataChanged();
         }
 
