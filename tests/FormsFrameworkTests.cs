@@ -62,7 +62,7 @@ namespace BRITEZA.Tests
 
         private static ToolStripItem NavButton(Form list, string name)
         {
-            var nav = list.Controls.Find("baseNavigator1", true).OfType<BaseNavigator>().Single();
+            var nav = list.Controls.OfType<BaseNavigator>().Single();
             return nav.Controls.OfType<ToolStrip>().Single().Items[name];
         }
 
@@ -168,6 +168,29 @@ namespace BRITEZA.Tests
                 list.Controls.OfType<ToolStrip>().Single(t => t.Name == "toolStrip1").Items[0].PerformClick();
                 Assert.Equal("C03", grid.Rows.Cast<DataGridViewRow>().Single().Cells["customerCode"].Value);
                 Assert.Equal(1, Convert.ToInt32(Maticsoft.DBUtility.DbHelperSQL.GetSingle("select count(1) from zd_customer")));
+            }
+        }
+
+        [Fact]
+        public void 账套信息_ListsAndOnlyTheAdministratorDeletes()
+        {
+            TestDb.Fresh();
+            BRITEZA.DAL.sys_account.ConnectionString = Maticsoft.DBUtility.DbHelperSQL.connectionString;
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_account(accInfoCode,accInfoName,years) values ('001','红星村','2026'),('002','光明村','2026')");
+            BaseClass.DBConnection.NowUser = new BaseClass.LoginUser { UserCode = "0002" };
+            using (var list = Open(new frm账套信息列表(), new 账套信息数据提供(), null))
+            {
+                Assert.Equal(2, Grid(list).Rows.Count);
+                Assert.False(NavButton(list, "btnDelete").Enabled);
+            }
+            BaseClass.DBConnection.NowUser = new BaseClass.LoginUser { UserCode = "0001" };
+            using (var list = Open(new frm账套信息列表(), new 账套信息数据提供(), null))
+            {
+                DataGridView grid = Grid(list);
+                Assert.Equal("红星村", grid.Rows[0].Cells["accInfoName"].Value);
+                Answer(DialogResult.Yes);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal("光明村", grid.Rows.Cast<DataGridViewRow>().Single().Cells["accInfoName"].Value);
             }
         }
     }

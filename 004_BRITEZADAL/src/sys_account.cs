@@ -80,7 +80,13 @@ namespace BRITEZA.DAL
         /// </summary>
         public void Delete(int id)
         {
-
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("delete from zd_account ");
+            strSql.Append(" where id=@id");
+            SqlParameter[] parameters = {
+                    new SqlParameter("@id", SqlDbType.Int)};
+            parameters[0].Value = id;
+            new DbHelperSQLP(ConnectionString).ExecuteSql(strSql.ToString(), parameters);
         }
         /// <summary>
         /// 批量删除数据
@@ -188,8 +194,11 @@ namespace BRITEZA.DAL
         /// </summary>
         public BRITEZA.Model.sys_account DataRowToModel(DataRow row)
         {
-            // Returns null for any row, including a null one.
-            return null;
+            if (row == null)
+                return null;
+            BRITEZA.Model.sys_account model = ModelSql.ToModel<BRITEZA.Model.sys_account>(row);
+            model.Identity = model.id;
+            return model;
         }
     }
 }

@@ -12,63 +12,65 @@ namespace BRITEZA.UI.Forms
     /// </summary>
     public class 账套信息数据提供 : IDataManage 
     {
+        private readonly BRITEZA.DAL.sys_account dal = new BRITEZA.DAL.sys_account();
+
         public iData EmptyData
         {
             get 
             {
-                return null;
+                return new BRITEZA.Model.sys_account();
             }
         }
-
         public iData DefaultValue
         {
             get 
             { 
-                return null; 
+                return new BRITEZA.Model.sys_account(); 
             }
         }
 
         public bool UpdateData(iData data)
         {
+            dal.Update((BRITEZA.Model.sys_account)data);
             return true;
         }
 
         public bool InsertData(iData data)
         {
-            return true; 
+            return dal.Add((BRITEZA.Model.sys_account)data) > 0; 
         }
 
         public bool DeleteData(object identity)
         {
+            dal.Delete(System.Convert.ToInt32(identity));
             return true; 
         }
 
         public iData GetFromDataRow(DataRow data)
         {
-            return null; 
+            return dal.DataRowToModel(data); 
         }
 
-        /// <summary>
-        /// Callers get a null list rather than an empty one, with allcount set to 0, so they must
-        /// check for null before iterating.
-        /// </summary>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null; 
+            return new List<object>(GetDataTable(_SearchSql, _OrderByString, page, size, out allcount).Select()); 
         }
 
+        /// <summary>
+        /// 账套在系统库中 (sys_account 的连接), 按页取出
+        /// </summary>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null; 
+            DataTable all = dal.GetList(_SearchSql ?? "").Tables[0];
+            allcount = all.Rows.Count;
+            DataTable table = all.Clone();
+            for (int i = (page - 1) * size; i < page * size && i < all.Rows.Count; i++)
+                table.ImportRow(all.Rows[i]);
+            return table; 
         }
-        /// <summary>
-        /// No table name is supplied, so nothing can build a query from this provider.
-        /// </summary>
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_account"; }
         }
     }
 }

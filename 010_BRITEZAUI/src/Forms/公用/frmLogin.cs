@@ -55,6 +55,7 @@ namespace BRITEZA.UI.Forms.公用
             if (cbo帐套.Enabled && cbo帐套.SelectedValue != null)
                 DbHelperSQL.connectionString = "Data Source=" + cbo帐套.SelectedValue;
             User = user;
+            BaseClass.DBConnection.NowUser = new BaseClass.LoginUser { UserCode = user.userCode, UserName = user.userName };
             return null;
         }
 
