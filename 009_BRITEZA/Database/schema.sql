@@ -323,3 +323,45 @@ insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) 
 insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('370181001', '370181', '明水街道', 4, 1, 1);
 insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('370181102', '370181', '相公庄街道', 4, 1, 2);
 insert into t_prov_city_area_street(code, parentId, name, levels, ispass, sort) values ('410122100', '410122', '城关镇', 4, 1, 1);
+-- 010 forms (list and detail forms, first group)
+create table zd_department (
+  id integer primary key autoincrement,
+  code nvarchar(200),
+  departmentName nvarchar(200),
+  memoryCode nvarchar(200),
+  manager nvarchar(200),
+  tel nvarchar(200),
+  address nvarchar(200)
+);
+
+create table zd_customer (
+  id integer primary key autoincrement,
+  customerCode nvarchar(200),
+  customerName nvarchar(200),
+  customerName2 nvarchar(200),
+  py nvarchar(200),
+  mnemonic nvarchar(200),
+  sex nvarchar(200),
+  birthday datetime,
+  postcode nvarchar(200),
+  taxNO nvarchar(200),
+  bankName nvarchar(200),
+  bankNO nvarchar(200),
+  ceo nvarchar(200),
+  person nvarchar(200),
+  tel nvarchar(200),
+  fax nvarchar(200),
+  pic nvarchar(200),
+  mobile nvarchar(200),
+  email nvarchar(200),
+  address nvarchar(200),
+  addUserId int,
+  isPass int,
+  state int,
+  sort int,
+  uc int,
+  remark nvarchar(200),
+  addTime datetime,
+  customerClassCode nvarchar(200)
+);
+
