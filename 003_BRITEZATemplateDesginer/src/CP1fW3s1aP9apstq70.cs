@@ -39,10 +39,8 @@ namespace BRITEZA.TemplateDesginer
         public frm单据打印设计器()
         {
             InitializeComponent();
-            // Only the first instance created in the process sets up the workspace, item form
-            // type, grid, mode, extension and designer name. Later instances keep whatever
-            // InitializeComponent gave them, because the static counter is never decremented.
-            if (frm单据打印设计器.allinstancecount == 0)
+            // Every instance sets up its workspace, item form type, grid, mode, extension and
+            // designer name.
             {
                 this.ucWorkSpace1.Clear();
                 this.添加打印项窗体类型 = typeof(frm打印项属性);
@@ -241,11 +239,11 @@ namespace BRITEZA.TemplateDesginer
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnEditPrintItem_Click(object sender, EventArgs e)
         {
-            this.ucWorkSpace1.editDisplayedControl = null;
             if (this._添加打印项窗体 == null)
                 return;
             this._添加打印项窗体.SelectedItem = (IDrawDisplayable)this.ucWorkSpace1.editDisplayedControl;
             this._添加打印项窗体.ShowDialog();
+            this.ucWorkSpace1.editDisplayedControl = null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -345,10 +343,10 @@ namespace BRITEZA.TemplateDesginer
                 switch (this.模式)
                 {
                     case enum工作区模式.打印模式:
-                        // Print-mode files are offered with a "*_" prefix before the template
+                        // Print-mode files are offered with a "P_" prefix before the template
                         // name. Open strips exactly two characters to undo it, so the prefix
                         // length and the Substring(2) in Open must stay in step.
-                        this.saveFileDialog.FileName = "*_" + this.txtTemplateName.Text;
+                        this.saveFileDialog.FileName = "P_" + this.txtTemplateName.Text;
                         break;
                     case enum工作区模式.模板编辑模式:
                         this.saveFileDialog.FileName = this.txtTemplateName.Text;
@@ -388,7 +386,7 @@ namespace BRITEZA.TemplateDesginer
             if (this.模式 == enum工作区模式.打印模式)
             {
                 // In print mode the first two characters of the stored template name are dropped.
-                // This matches the two-character "*_" prefix that save puts in front of the name
+                // This matches the two-character "P_" prefix that save puts in front of the name
                 // in print mode, so the text box shows the bare name again. A name shorter than
                 // two characters makes Substring throw.
                 this.txtTemplateName.Text = this.ucWorkSpace1.TemplateName.Substring(2);

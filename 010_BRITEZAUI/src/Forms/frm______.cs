@@ -116,11 +116,11 @@ namespace BRITEZA.UI.Forms
 
 
         /// <summary>
-        /// Always returns null; a caller that prints through this designer form gets no form back.
+        /// The print template designer (in print mode) that prints the receipt.
         /// </summary>
         private BRITEZA.TemplateDesginer.frm单据打印设计器 GetPrintForm()
         {
-            return null;
+            return new BRITEZA.TemplateDesginer.frm单据打印设计器();
         }
         private void frm收据打印明细_Load(object sender, EventArgs e)
         {
