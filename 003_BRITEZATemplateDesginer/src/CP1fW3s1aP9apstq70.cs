@@ -513,6 +513,7 @@ namespace BRITEZA.TemplateDesginer
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void button1_Click(object sender, EventArgs e)
         {
+            this.PrintView(this);
         }
     }
 }

@@ -149,8 +149,11 @@ namespace BRITEZA.TemplateDesginer
 			this.nudLeft.Maximum = 500M;
 			this.nudTop.Maximum = 500M;
 			this.linkLabel1.Visible = false;
-			this.button1.Visible = false;
+			this.button1.Location = new System.Drawing.Point(752, 15);
+			this.button1.Size = new System.Drawing.Size(90, 25);
+			this.button1.Text = "预览";
 			this.groupBox1.Text = "模板";
+			this.openBackGroundImage.Filter = "图片(*.png;*.jpg;*.bmp;*.gif)|*.png;*.jpg;*.jpeg;*.bmp;*.gif";
 			this.panel1.Height = 85;
 			this.ClientSize = new System.Drawing.Size(900, 600);
 

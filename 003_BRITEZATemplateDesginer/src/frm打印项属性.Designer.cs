@@ -81,7 +81,7 @@ namespace BRITEZA.TemplateDesginer
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "打印项属性";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -41,7 +41,7 @@ namespace BRITEZA.TemplateDesginer
             this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
             this.ClientSize = new Size(700, 500);
             this.Controls.Add(this.pnlTool);
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "报表预览";
             this.pnlTool.ResumeLayout(false);
             this.ResumeLayout(false);

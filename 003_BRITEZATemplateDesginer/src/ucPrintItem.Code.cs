@@ -28,6 +28,7 @@ namespace BRITEZA.TemplateDesginer
             this._strBorderStyle = "Solid";
             this._strBorderColor = "Black";
             this._ClientID = "";
+            this.BackColor = Color.Transparent;
             // The properties a template file keeps for each item.
             this._SerializePropertys = new List<string> { "ClientID", "Text", "Location", "Size", "Font", "ForeColor", "TextAlign", "strBorderWidth", "strBorderStyle", "strBorderColor" };
         }
