@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Text;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;//Please add references
 namespace BRITEZA.DAL
@@ -102,6 +103,31 @@ namespace BRITEZA.DAL
             return null;
         }
 
+
+        /// <summary>
+        /// 账簿最早的会计期间 (yyyy-MM-01): 辅助余额与科目余额中最早的年月
+        /// </summary>
+        public DataTable GetMinDate(string companyCode)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select min(kjyfq) as kjyfq from (");
+            strSql.Append("select kjyfq from new_zd_gl_accass union all select kjyfq from new_zd_gl_accsum)");
+            return DbHelperSQL.Query(strSql.ToString()).Tables[0];
+        }
+
+        /// <summary>
+        /// 辅助账(业务台账)数据. 一个账套只用一种会计制度, 所以所有辅助余额都属于 zdmc
+        /// </summary>
+        public DataSet Get_Businessledger(string zdmc)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select * from new_zd_gl_accass order by kmbm");
+            DataSet ds = DbHelperSQL.Query(strSql.ToString());
+            // SQLite gives the computed period column no type when there are no rows: it is text.
+            if (ds.Tables[0].Rows.Count == 0)
+                ds.Tables[0].Columns["kjyfq"].DataType = typeof(string);
+            return ds;
+        }
 
         /// <summary>
         /// Always null, even for an empty array.

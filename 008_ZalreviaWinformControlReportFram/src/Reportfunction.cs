@@ -5,8 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 using BRITEZA.BLL;
 using ZD.Common;
-using Pub.Class;
-using BRITEZA.Report;
+using BRITEZA.Common;
 using BRITEZA.Model;
 namespace Zalrevia.WinformControl.ReportFramework
 {
@@ -215,11 +214,11 @@ namespace Zalrevia.WinformControl.ReportFramework
                 {
                     // isnull turns a missing JHLX into '', so rows without JHLX are kept and only
                     // '10' is excluded.
-                    return Convert.ToDouble(defaultSumDataTable.Compute("sum(jc)", "kmbm='" + strKMBM + "'  and month(kjyfq)='" + period.ToString() + "' and year(kjyfq)='" + years.ToString() + "' and isnull(JHLX,'')<>'10'"));
+                    return Convert.ToDouble(defaultSumDataTable.Compute("sum(jc)", "kmbm='" + strKMBM + "'  and kjyfq like '" + years.ToString() + "-" + string.Format("{0:00}", period) + "%' and isnull(JHLX,'')<>'10'"));
                 }
                 else
                 {
-                    return Convert.ToDouble(defaultSumDataTable.Compute("sum(dc)", "kmbm='" + strKMBM + "'  and month(kjyfq)='" + period.ToString() + "' and year(kjyfq)='" + years.ToString() + "' and isnull(JHLX,'')<>'10'"));
+                    return Convert.ToDouble(defaultSumDataTable.Compute("sum(dc)", "kmbm='" + strKMBM + "'  and kjyfq like '" + years.ToString() + "-" + string.Format("{0:00}", period) + "%' and isnull(JHLX,'')<>'10'"));
                 }
             }
             catch (Exception ex)
@@ -236,11 +235,11 @@ namespace Zalrevia.WinformControl.ReportFramework
                 // Unlike FS, surrounding spaces are trimmed and no JHLX rows are excluded.
                 if (strFX.Trim() == "借发生额")
                 {
-                    return Convert.ToDouble(defaultSumDataTable.Compute("sum(jc)", "kmbm='" + strKMBM + "'  and month(kjyfq)='" + period.ToString() + "' and year(kjyfq)='" + years.ToString() + "'"));
+                    return Convert.ToDouble(defaultSumDataTable.Compute("sum(jc)", "kmbm='" + strKMBM + "'  and kjyfq like '" + years.ToString() + "-" + string.Format("{0:00}", period) + "%'"));
                 }
                 else
                 {
-                    return Convert.ToDouble(defaultSumDataTable.Compute("sum(dc)", "kmbm='" + strKMBM + "'  and month(kjyfq)='" + period.ToString() + "' and year(kjyfq)='" + years.ToString() + "'"));
+                    return Convert.ToDouble(defaultSumDataTable.Compute("sum(dc)", "kmbm='" + strKMBM + "'  and kjyfq like '" + years.ToString() + "-" + string.Format("{0:00}", period) + "%'"));
                 }
             }
             catch (Exception ex)

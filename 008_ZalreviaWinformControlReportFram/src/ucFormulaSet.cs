@@ -23,6 +23,17 @@ namespace Zalrevia.WinformControl.ReportFramework
         ReportGuide.frm自定义公式 frm自定义公式Tmp;
 
         /// <summary>
+        /// Raised with the formula a guide dialog built when the user confirms it (OK).
+        /// </summary>
+        public event Action<string> FormulaSelected;
+
+        private void OnFormulaSelected(string formula)
+        {
+            if (FormulaSelected != null)
+                FormulaSelected(formula);
+        }
+
+        /// <summary>
         /// This hides the parent container, not just this control, so the whole floating panel
         /// disappears. Nothing happens when the control has no parent.
         /// </summary>
@@ -43,7 +54,8 @@ namespace Zalrevia.WinformControl.ReportFramework
                 frm年期初额Tmp = new ReportGuide.frm年期初额();
             }           
 
-            frm年期初额Tmp.ShowDialog();
+            if (frm年期初额Tmp.ShowDialog() == DialogResult.OK)
+                OnFormulaSelected(frm年期初额Tmp.Formula);
         }
 
         private void btn期初余额_Click(object sender, EventArgs e)
@@ -53,7 +65,8 @@ namespace Zalrevia.WinformControl.ReportFramework
                 frm期初余额Tmp = new ReportGuide.frm期初余额();
             }
 
-            frm期初余额Tmp.ShowDialog();
+            if (frm期初余额Tmp.ShowDialog() == DialogResult.OK)
+                OnFormulaSelected(frm期初余额Tmp.Formula);
         }
 
         private void btn期末余额_Click(object sender, EventArgs e)
@@ -63,7 +76,8 @@ namespace Zalrevia.WinformControl.ReportFramework
                 frm期末余额Tmp = new ReportGuide.frm期末余额();
             }
 
-            frm期末余额Tmp.ShowDialog();
+            if (frm期末余额Tmp.ShowDialog() == DialogResult.OK)
+                OnFormulaSelected(frm期末余额Tmp.Formula);
         }
 
         private void btn发生额_Click(object sender, EventArgs e)
@@ -73,7 +87,8 @@ namespace Zalrevia.WinformControl.ReportFramework
                 frm发生额Tmp = new ReportGuide.frm发生额();
             }
 
-            frm发生额Tmp.ShowDialog();
+            if (frm发生额Tmp.ShowDialog() == DialogResult.OK)
+                OnFormulaSelected(frm发生额Tmp.Formula);
         }
 
         private void btn累计发生额_Click(object sender, EventArgs e)
@@ -83,7 +98,8 @@ namespace Zalrevia.WinformControl.ReportFramework
                 frm累计发生额Tmp = new ReportGuide.frm累计发生额();
             }
 
-            frm累计发生额Tmp.ShowDialog();
+            if (frm累计发生额Tmp.ShowDialog() == DialogResult.OK)
+                OnFormulaSelected(frm累计发生额Tmp.Formula);
         }
 
         private void btn自定义公式_Click(object sender, EventArgs e)
@@ -93,7 +109,8 @@ namespace Zalrevia.WinformControl.ReportFramework
                 frm自定义公式Tmp = new ReportGuide.frm自定义公式();
             }
 
-            frm自定义公式Tmp.ShowDialog();
+            if (frm自定义公式Tmp.ShowDialog() == DialogResult.OK)
+                OnFormulaSelected(frm自定义公式Tmp.Formula);
         }
 
         #region 拖控件

@@ -323,5 +323,21 @@ namespace BRITEZA.BLL
             return dal.GetBD(code);
         }
 
+
+        /// <summary>
+        /// 取公司代码表中某节点下的代码
+        /// </summary>
+        public DataSet GetNodeListTable(string companyCode, string nodeCode)
+        {
+            return dal.GetNodeListTable(companyCode, nodeCode);
+        }
+
+        /// <summary>
+        /// 取会计科目列表 (strWhere 含 where, 科目别名a)
+        /// </summary>
+        public DataSet GetAllKJKMList(string strWhere)
+        {
+            return dal.GetAllKJKMList(strWhere);
+        }
 	}
 }

@@ -179,6 +179,22 @@ namespace BRITEZA.BLL
         }
 
         /// <summary>
+        /// 账簿最早的会计期间 (yyyy-MM-01)
+        /// </summary>
+        public DataTable GetMinDate(string companyCode)
+        {
+            return dal.GetMinDate(companyCode);
+        }
+
+        /// <summary>
+        /// 辅助账(业务台账)数据, zdmc 为会计制度名称
+        /// </summary>
+        public DataSet Get_Businessledger(string zdmc)
+        {
+            return dal.Get_Businessledger(zdmc);
+        }
+
+        /// <summary>
         /// Private, so only this class can call it; it turns a string array into one string.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]

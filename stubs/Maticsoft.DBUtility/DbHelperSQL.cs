@@ -63,6 +63,10 @@ namespace Maticsoft.DBUtility
             // '+' next to a string literal joins strings in T-SQL; SQLite joins with '||'.
             sql = Regex.Replace(sql, @"('(?:[^']|'')*')\s*\+(?!=)", "$1 ||");
             sql = Regex.Replace(sql, @"(?<![+=<>!])\+\s*('(?:[^']|'')*')", "|| $1");
+            // T-SQL converts a quoted number compared with year()/month()/day() to int; SQLite compares text and int as unequal.
+            sql = Regex.Replace(sql, @"\b(year|month|day)\s*\(([^()]*)\)\s*(=|<>|!=|<=|>=|<|>)\s*'(\d+)'", "$1($2)$3$4 ", RegexOptions.IgnoreCase);
+            // T-SQL allows "union all (select ...)"; SQLite takes the select without parentheses.
+            sql = Regex.Replace(sql, @"\bunion(\s+all)?\s*\(((?>[^()]+|\((?<d>)|\)(?<-d>))*(?(d)(?!)))\)", "union$1 $2", RegexOptions.IgnoreCase);
             Match top = Regex.Match(sql, @"^\s*select\s+top\s+(\d+)\s", RegexOptions.IgnoreCase);
             if (top.Success)
                 sql = sql.Substring(0, top.Index) + "select " + sql.Substring(top.Index + top.Length) + " limit " + top.Groups[1].Value;

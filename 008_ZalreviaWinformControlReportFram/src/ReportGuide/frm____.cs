@@ -1,7 +1,6 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
-using Zalrevia.WinformControl.FNATable;
-using Pub.Class;
 
 namespace Zalrevia.WinformControl.ReportFramework.ReportGuide
 {
@@ -19,6 +18,30 @@ namespace Zalrevia.WinformControl.ReportFramework.ReportGuide
         private void frm期末余额_Load(object sender, EventArgs e)
         {
             panelFirst.BringToFront();
+            if (lstKMBM.DataSource == null)
+            {
+                DataTable dt = new ReportFunction().GetAll_KMBM().Tables[0];
+                dt.Columns.Add("km", typeof(string), "kmbm + ' ' + code_name");
+                lstKMBM.DisplayMember = "km";
+                lstKMBM.ValueMember = "kmbm";
+                lstKMBM.DataSource = dt;
+            }
+        }
+
+        /// <summary>
+        /// The formula the guide built, for example QM("1001").
+        /// </summary>
+        public string Formula
+        {
+            get { return txtFormula.Text.Trim(); }
+        }
+
+        /// <summary>
+        /// The formula for the chosen account: 期末余额 QM. The other guides give their own function.
+        /// </summary>
+        protected virtual string BuildFormula(string kmbm)
+        {
+            return "QM(\"" + kmbm + "\")";
         }
 
         private void btnSubmit_Click(object sender, EventArgs e)
@@ -33,8 +56,9 @@ namespace Zalrevia.WinformControl.ReportFramework.ReportGuide
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            // The Next and Back buttons only switch which step panel is on top. No input is
-            // checked here.
+            // Next builds the formula for the chosen account and shows it on the second step. No
+            // input is checked here.
+            txtFormula.Text = BuildFormula(Convert.ToString(lstKMBM.SelectedValue));
             panelSecond.BringToFront();
         }
 

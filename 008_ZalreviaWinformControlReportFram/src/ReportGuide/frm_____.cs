@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Zalrevia.WinformControl.FNATable;
-using Pub.Class;
 
 namespace Zalrevia.WinformControl.ReportFramework.ReportGuide
 {
@@ -10,6 +8,15 @@ namespace Zalrevia.WinformControl.ReportFramework.ReportGuide
         public frm自定义公式()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The formula as typed, for example QM("1001")+FS("1001","借发生额").
+        /// </summary>
+        public string Formula
+        {
+            get { return txtFormula.Text.Trim(); }
+            set { txtFormula.Text = value; }
         }
 
         private void btnSubmit_Click(object sender, EventArgs e)

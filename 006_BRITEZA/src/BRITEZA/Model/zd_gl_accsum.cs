@@ -219,5 +219,18 @@ namespace BRITEZA.Model
 			get { return _addtime; }
 		}
 		#endregion
+
+		#region 报表取数参数
+		// Fields rather than properties, so they stay out of the table's columns: only the report
+		// functions hand them to zd_gl_accsum.pro_zd_bz_dzk.
+		/// <summary>截止日期 (含零余额)</summary>
+		public DateTime Get_endtime_passzero;
+		/// <summary>开始日期</summary>
+		public DateTime Get_starttime;
+		/// <summary>现金流量项目</summary>
+		public string Get_xjllxm;
+		/// <summary>公司编码</summary>
+		public string Get_companycode;
+		#endregion
 	}
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using Pub.Class;
 using BRITEZA.Model;
 using System.Drawing.Drawing2D;
 using System.ComponentModel;
