@@ -1,6 +1,8 @@
 using System;
 using System.Data.SqlClient;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
 using System.Windows.Forms;
 using Maticsoft.DBUtility;
 using Xunit;
@@ -37,6 +39,11 @@ namespace BRITEZA.Tests
         [Fact]
         public void FormulaFunctionsReadTheBalancesOfThePeriod()
         {
+            Within(FormulaFunctions);
+        }
+
+        private static void FormulaFunctions()
+        {
             Books();
             var rf = new ReportFunction();
             rf.SetReportYear(2026);
@@ -58,6 +65,11 @@ namespace BRITEZA.Tests
         [Fact]
         public void GuideFormulaIsComputedInTheReportGrid()
         {
+            Within(GuideFormula);
+        }
+
+        private static void GuideFormula()
+        {
             Books();
             using (var guide = new frm发生额())
             {
@@ -77,6 +89,22 @@ namespace BRITEZA.Tests
                     Assert.Equal("QM(\"1001\")-FS(\"1001\",\"贷发生额\")", grid[1, 2].Tag);
                 }
             }
+        }
+
+        /// <summary>
+        /// ReportFunction shows its errors in a message box, which would wait for ever here: the body
+        /// runs on its own thread, and a body that has not ended in time has a message box open.
+        /// </summary>
+        private static void Within(Action body)
+        {
+            Exception error = null;
+            var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "a message box is open: the report functions failed");
+            if (error != null)
+                ExceptionDispatchInfo.Capture(error).Throw();
         }
 
         private static void Invoke(object target, Type type, string method, params object[] args)

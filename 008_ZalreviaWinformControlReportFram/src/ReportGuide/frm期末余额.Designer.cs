@@ -178,7 +178,6 @@ namespace Zalrevia.WinformControl.ReportFramework.ReportGuide
             // 
             // frm期末余额
             // 
-            this.AcceptButton = this.btnSubmit;
             this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(384, 306);
             this.Controls.Add(this.panelSecond);
