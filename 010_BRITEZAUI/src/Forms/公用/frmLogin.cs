@@ -52,7 +52,7 @@ namespace BRITEZA.UI.Forms.公用
             BRITEZA.Model.zd_user user = new BRITEZA.DAL.zd_user().GetModel(txt用户名.Text.Trim());
             if (user == null || user.isPass == 0 || (user.userPassword ?? "") != txt密码.Text)
                 return "用户名或密码错误";
-            if (cbo帐套.Enabled && cbo帐套.SelectedValue != null)
+            if (cbo帐套.Enabled && Convert.ToString(cbo帐套.SelectedValue) != "")
                 DbHelperSQL.connectionString = "Data Source=" + cbo帐套.SelectedValue;
             User = user;
             BaseClass.DBConnection.NowUser = new BaseClass.LoginUser { UserCode = user.userCode, UserName = user.userName };
