@@ -193,5 +193,39 @@ namespace BRITEZA.Tests
                 Assert.Equal("光明村", grid.Rows.Cast<DataGridViewRow>().Single().Cells["accInfoName"].Value);
             }
         }
+
+        [Fact]
+        public void 结转设置_ListsSubjectNamesAndDeletesAfterTheWarning()
+        {
+            TestDb.Fresh();
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_code(codeCode,codeName) values ('3101','本年收益'),('3102','收益分配')");
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_gl_carryOver(carryOverCode,carryOverName,codeCode,codeCode_d,codeCode_c) values ('01','结转收益','3101','3101','3102')");
+            using (var list = Open(new frm结转设置列表(), new 结转设置数据提供(), null))
+            {
+                DataGridView grid = Grid(list);
+                Assert.Equal("收益分配", grid.Rows[0].Cells["codeName_c"].Value);
+                Answer(DialogResult.Cancel);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(1, grid.Rows.Count);
+                Answer(DialogResult.OK);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(0, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void 捐赠财产_ListsAndDeletes()
+        {
+            TestDb.Fresh();
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_donate(donor,donateName,price,donateDate) values ('赵六','拖拉机',12000,'2026-03-01')");
+            using (var list = Open(new frm捐赠财产清单(), new 捐赠财产数据提供(), null))
+            {
+                DataGridView grid = Grid(list);
+                Assert.Equal("拖拉机", grid.Rows[0].Cells["donateName"].Value);
+                Answer(DialogResult.Yes);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(0, grid.Rows.Count);
+            }
+        }
     }
 }

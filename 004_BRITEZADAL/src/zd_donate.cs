@@ -1,5 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
+using Maticsoft.DBUtility;
 namespace BRITEZA.DAL
 {
 	/// <summary>
@@ -51,7 +52,10 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public void Delete(int id)
 		{
-			
+			SqlParameter[] parameters = {
+					new SqlParameter("@id", SqlDbType.Int)};
+			parameters[0].Value = id;
+			DbHelperSQL.ExecuteSql("delete from zd_donate where id=@id", parameters);
 		}
 		/// <summary>
 		/// 批量删除数据

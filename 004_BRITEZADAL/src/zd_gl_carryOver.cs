@@ -60,6 +60,10 @@ namespace BRITEZA.DAL
         /// <param name="id">delInt</param>
 		public void Delete(int id)
 		{
+			SqlParameter[] parameters = {
+					new SqlParameter("@id", SqlDbType.Int)};
+			parameters[0].Value = id;
+			DbHelperSQL.ExecuteSql("delete from zd_gl_carryOver where id=@id", parameters);
 		}
 		
 

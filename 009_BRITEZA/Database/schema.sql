@@ -328,3 +328,60 @@ create table zd_customer (
   customerClassCode nvarchar(200)
 );
 
+create table zd_donate (
+  id integer primary key autoincrement,
+  donateCode nvarchar(200),
+  donateName nvarchar(200),
+  py nvarchar(200),
+  mnenmonic nvarchar(200),
+  donor nvarchar(200),
+  tel nvarchar(200),
+  mobile nvarchar(200),
+  donation nvarchar(200),
+  address nvarchar(200),
+  price decimal(18,2),
+  donateDate datetime,
+  handled nvarchar(200),
+  content nvarchar(200),
+  addUserId int,
+  click int,
+  ispass int,
+  state int,
+  remark nvarchar(200),
+  sort int,
+  uc int,
+  addTime datetime
+);
+
+create table zd_gl_carryOver (
+  id integer primary key autoincrement,
+  carryOverCode nvarchar(200),
+  carryOverName nvarchar(200),
+  py nvarchar(200),
+  mnemonic nvarchar(200),
+  signCode nvarchar(200),
+  signName nvarchar(200),
+  digestCode nvarchar(200),
+  digestName nvarchar(200),
+  classType int,
+  codeCode nvarchar(200),
+  codeCode_d nvarchar(200),
+  codeCode_c nvarchar(200),
+  personCode nvarchar(200),
+  personCode_d nvarchar(200),
+  personCode_c nvarchar(200),
+  itemCode nvarchar(200),
+  itemCode_d nvarchar(200),
+  itemCode_c nvarchar(200),
+  takeNumber int,
+  formula nvarchar(200),
+  addUserName nvarchar(200),
+  addUserId int,
+  remark nvarchar(200),
+  addTime datetime,
+  isPass int,
+  state int,
+  sort int,
+  uc int
+);
+

@@ -61,7 +61,7 @@ namespace BRITEZA.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Delete(int id)
         {
-
+            dal.Delete(id);
         }
         /// <summary>
         /// 批量删除数据

@@ -61,7 +61,7 @@ namespace BRITEZA.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Delete(int id)
         {
-
+            dal.Delete(id);
         }
         /// <summary>
         /// 得到一个对象实体

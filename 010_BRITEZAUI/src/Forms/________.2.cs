@@ -14,54 +14,54 @@ namespace BRITEZA.UI.Forms
         {
         }
 
+        private readonly BRITEZA.BLL.zd_donate bll = new BRITEZA.BLL.zd_donate();
+
         public iData EmptyData
         {
-            get { return null; }
+            get { return new BRITEZA.Model.zd_donate(); }
         }
 
         public iData DefaultValue
         {
-            get { return null; }
+            get { return new BRITEZA.Model.zd_donate(); }
         }
 
         public bool UpdateData(iData data)
         {
+            bll.Update((BRITEZA.Model.zd_donate)data);
             return true;
         }
 
         public bool InsertData(iData data)
         {
-            return true;
+            data.Identity = bll.Add((BRITEZA.Model.zd_donate)data);
+            return !data.IsEmpty;
         }
 
         public bool DeleteData(object identity)
         {
+            bll.Delete(System.Convert.ToInt32(identity));
             return true;
         }
 
         public iData GetFromDataRow(DataRow data)
         {
-            return null;
+            return BRITEZA.DAL.ModelSql.ToModel<BRITEZA.Model.zd_donate>(data);
         }
 
-        /// <summary>
-        /// Callers get null, not an empty list, so they must check for null before iterating.
-        /// </summary>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, _OrderByString, page, size, out allcount);
         }
 
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "donateDate desc" : _OrderByString, out allcount);
         }
 
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_donate"; }
         }
     }
 }

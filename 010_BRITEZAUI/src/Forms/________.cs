@@ -14,54 +14,60 @@ namespace BRITEZA.UI.Forms
         {
         }
 
+        /// <summary>
+        /// 结转设置及其科目、借方科目、贷方科目的名称
+        /// </summary>
+        private const string RowSource = "(select c.*, a.codeName, d.codeName as codeName_d, k.codeName as codeName_c from zd_gl_carryOver c"
+            + " left join zd_code a on a.codeCode = c.codeCode left join zd_code d on d.codeCode = c.codeCode_d left join zd_code k on k.codeCode = c.codeCode_c) t";
+
+        private readonly BRITEZA.BLL.zd_gl_carryOver bll = new BRITEZA.BLL.zd_gl_carryOver();
+
         public iData EmptyData
         {
-            get { return null; }
+            get { return new BRITEZA.Model.zd_gl_carryOver(); }
         }
 
         public iData DefaultValue
         {
-            get { return null; }
+            get { return new BRITEZA.Model.zd_gl_carryOver(); }
         }
 
         public bool UpdateData(iData data)
         {
+            bll.Update((BRITEZA.Model.zd_gl_carryOver)data);
             return true;
         }
 
         public bool InsertData(iData data)
         {
-            return true;
+            data.Identity = bll.Add((BRITEZA.Model.zd_gl_carryOver)data);
+            return !data.IsEmpty;
         }
 
         public bool DeleteData(object identity)
         {
+            bll.Delete(System.Convert.ToInt32(identity));
             return true;
         }
 
         public iData GetFromDataRow(DataRow data)
         {
-            return null;
+            return BRITEZA.DAL.ModelSql.ToModel<BRITEZA.Model.zd_gl_carryOver>(data);
         }
 
-        /// <summary>
-        /// Callers get null, not an empty list, so they must check for null before iterating.
-        /// </summary>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetList(RowSource, _SearchSql, _OrderByString, page, size, out allcount);
         }
 
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetPageDataTable(page, size, RowSource, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "carryOverCode" : _OrderByString, out allcount);
         }
 
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_gl_carryOver"; }
         }
     }
 }

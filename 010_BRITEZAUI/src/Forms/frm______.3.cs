@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Pub.Class;
 using BRITEZA.BLL;
-using BRITEZA.Common;
 using BRITEZA.Model;
 using Pub.Controls;
 
@@ -138,6 +136,7 @@ namespace BRITEZA.UI.Forms
             this.dataGridViewEx1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewEx1.Size = new System.Drawing.Size(900, 425);
             this.dataGridViewEx1.TabIndex = 1;
+            this.baseNavigator1.Dock = System.Windows.Forms.DockStyle.Bottom;
             // 
             // frm结转设置列表
             // 
@@ -145,6 +144,7 @@ namespace BRITEZA.UI.Forms
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 450);
             this.Controls.Add(this.dataGridViewEx1);
+            this.Controls.Add(this.baseNavigator1);
             this.Controls.Add(this.toolStrip1);
             this.Name = "frm结转设置列表";
             this.Text = "结转设置";
