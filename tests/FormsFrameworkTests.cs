@@ -227,5 +227,21 @@ namespace BRITEZA.Tests
                 Assert.Equal(0, grid.Rows.Count);
             }
         }
+
+        [Fact]
+        public void 用户日志_ListsTheLogNewestFirst()
+        {
+            TestDb.Fresh();
+            BRITEZA.DAL.sys_sysLog.ConnectionString = Maticsoft.DBUtility.DbHelperSQL.connectionString;
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_sysLog(operateTarget,operateType,addTime) values ('登录',4,'2026-03-01 08:00:00'),('凭证',0,'2026-03-02 09:00:00')");
+            using (var list = new frm用户日志())
+            {
+                list.DataManage = (Pub.Core.Interfaces.IDataManage)Activator.CreateInstance(typeof(frm用户日志).Assembly.GetType("BRITEZA.UI.Forms.用户日志数据提供"));
+                list.Show();
+                Application.DoEvents();
+                DataGridView grid = Grid(list);
+                Assert.Equal(new[] { "凭证", "登录" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["operateTarget"].Value));
+            }
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;
@@ -77,8 +78,14 @@ namespace BRITEZA.DAL
         /// <returns>DataSet</returns>
         public DataSet GetList(string strWhere)
         {
-            // Always null whatever strWhere holds, so a log view built on it gets no DataSet.
-            return null;
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select * from zd_sysLog ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(" where " + strWhere);
+            }
+            strSql.Append(" order by addTime desc");
+            return new DbHelperSQLP(ConnectionString).Query(strSql.ToString());
         }
         /// <summary>
         /// 获得数据列表

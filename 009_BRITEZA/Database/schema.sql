@@ -385,3 +385,17 @@ create table zd_gl_carryOver (
   uc int
 );
 
+create table zd_sysLog (
+  id integer primary key autoincrement,
+  operateTarget nvarchar(200),
+  operateType int,
+  operateDescription nvarchar(200),
+  operateParameters nvarchar(200),
+  operateResultType int,
+  url nvarchar(200),
+  ip nvarchar(200),
+  addUserId int,
+  remark nvarchar(200),
+  addTime datetime
+);
+

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BRITEZA.BLL;
-using BRITEZA.Common;
-using BRITEZA.Core.Interfaces;
 using BRITEZA.Model;
 
 namespace BRITEZA.UI.Forms

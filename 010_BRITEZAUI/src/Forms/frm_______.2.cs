@@ -2,15 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Pub.Core.Storages;
 using Pub.Controls;
 using BRITEZA.BLL;
-using Pub.Core.CoreUtility;
-using Pub.Tools.Utility;
-using Pub.Core.Users;
 using BaseClass;
 using Pub.Controls.DataGridViewHelper;
-using Pub.Classes;
 
 namespace BRITEZA.UI.Forms
 {
@@ -183,6 +178,7 @@ namespace BRITEZA.UI.Forms
         private Label label1;
         private ComboBox cbFrom;
         private Pub.Controls.MultiColumnComboBox cbCodeCode;
+        private Pub.Controls.MultiColumnComboBox cbCodeCode2;
         private Label label2;
         private ComboBox cbTo;
         private Label label3;
@@ -199,6 +195,8 @@ namespace BRITEZA.UI.Forms
 
         private bool _IsAutoLoad = false;
 
+        private int _查询类型;
+
         private string _CodeCodeSqlSearch;
     }
 
@@ -208,6 +206,11 @@ namespace BRITEZA.UI.Forms
     /// </summary>
     internal class 用户日志数据提供 : Pub.Core.Interfaces.IDataManage
     {
+        private readonly BRITEZA.BLL.zd_sysLog bll = new BRITEZA.BLL.zd_sysLog();
+
+        /// <summary>
+        /// 日志只读: 没有空记录、缺省记录, 不能增删改
+        /// </summary>
         public Pub.Core.Interfaces.iData EmptyData
         {
             get { return null; }
@@ -220,39 +223,41 @@ namespace BRITEZA.UI.Forms
 
         public bool UpdateData(Pub.Core.Interfaces.iData data)
         {
-            return true;
+            return false;
         }
         public bool InsertData(Pub.Core.Interfaces.iData data)
         {
-            return true;
+            return false;
         }
         public bool DeleteData(object identity)
         {
-            return true;
+            return false;
         }
         public Pub.Core.Interfaces.iData GetFromDataRow(DataRow data)
         {
             return null;
         }
 
-        /// <summary>
-        /// allcount is an out parameter, so it must be set on every path, even when no list is
-        /// returned.
-        /// </summary>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return new List<object>(GetDataTable(_SearchSql, _OrderByString, page, size, out allcount).Select());
         }
+        /// <summary>
+        /// 日志在系统库中 (BLL zd_sysLog), 按页取出, 新的在前
+        /// </summary>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            DataTable all = bll.GetList(_SearchSql ?? "").Tables[0];
+            allcount = all.Rows.Count;
+            DataTable table = all.Clone();
+            for (int i = (page - 1) * size; i < page * size && i < all.Rows.Count; i++)
+                table.ImportRow(all.Rows[i]);
+            return table;
         }
 
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_sysLog"; }
         }
     }
 }
