@@ -243,5 +243,31 @@ namespace BRITEZA.Tests
                 Assert.Equal(new[] { "凭证", "登录" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["operateTarget"].Value));
             }
         }
+
+        [Fact]
+        public void 用户组_DeleteRefusesAGroupInUseAndDeletesAnUnusedOne()
+        {
+            TestDb.Fresh();
+            BRITEZA.DAL.zd_groups.ConnectionString = Maticsoft.DBUtility.DbHelperSQL.connectionString;
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_groups(groupCode,groupName,isSystem) values ('01','会计',1),('02','出纳',0)");
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("update zd_user set groupId=1");
+            BRITEZA.DBHelper.SetSystemParamsBySql("H3需要访问控制管理用户和组", "True", "", "", null);
+            BRITEZA.DBHelper.SetSystemParamsBySql("DefaultGroupCode", "03", "", "", null);
+            using (var list = Open(new frm用户组列表(), BRITEZA.BLL.BllFactory.Instance().NewBllUserGroup(), null))
+            {
+                DataGridView grid = Grid(list);
+                Assert.Equal(2, grid.Rows.Count);
+                Answer(DialogResult.OK);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(2, grid.Rows.Count);
+
+                grid.CurrentCell = grid.Rows[1].Cells["groupName"];
+                Answer(DialogResult.Yes);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal("会计", grid.Rows.Cast<DataGridViewRow>().Single().Cells["groupName"].Value);
+                Assert.Equal("<EnableAccessControl>True</EnableAccessControl>",
+                    BRITEZA.Common.Function.BaseFunFactory.Instance().NewSystemParams().GetSystemParamsValue("DefaultGroupCode"));
+            }
+        }
     }
 }

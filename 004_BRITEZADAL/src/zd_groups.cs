@@ -1,3 +1,4 @@
+using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;
@@ -71,6 +72,10 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public void Delete(int id)
 		{
+			SqlParameter[] parameters = {
+					new SqlParameter("@id", SqlDbType.Int)};
+			parameters[0].Value = id;
+			new DbHelperSQLP(ConnectionString).ExecuteSql("delete from zd_groups where id=@id", parameters);
 		}
         /// <summary>
         /// 删除一条数据
@@ -110,9 +115,13 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public DataSet GetList(string strWhere)
 		{
-            // All GetList overloads return null rather than an empty DataSet.
-            return null;
-
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from zd_groups ");
+			if (strWhere.Trim() != "")
+			{
+				strSql.Append(" where " + strWhere);
+			}
+			return new DbHelperSQLP(ConnectionString).Query(strSql.ToString());
 		}
         /// <summary>
         /// 获得前几行数据

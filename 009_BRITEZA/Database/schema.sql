@@ -399,3 +399,26 @@ create table zd_sysLog (
   addTime datetime
 );
 
+create table zd_groups (
+  id integer primary key autoincrement,
+  groupCode nvarchar(200),
+  groupName nvarchar(200),
+  py nvarchar(200),
+  mnemonic nvarchar(200),
+  authId nvarchar(200),
+  dataTable nvarchar(200),
+  isPass int,
+  isSystem int,
+  addUserId int,
+  state int,
+  sort int,
+  remark nvarchar(200),
+  addTime datetime
+);
+
+create table zd_systemParams (
+  id integer primary key autoincrement,
+  paramName nvarchar(200),
+  paramValue nvarchar(200)
+);
+

@@ -90,7 +90,7 @@ namespace BRITEZA.UI.Forms
             this.addTime.ReadOnly = true;
             this.addTime.Width = 150;
 
-            this.是否系统.DataPropertyName = "是否系统";
+            this.是否系统.DataPropertyName = "isSystem";
             this.是否系统.HeaderText = "是否系统";
             this.是否系统.Name = "是否系统";
             this.是否系统.ReadOnly = true;
@@ -143,8 +143,7 @@ namespace BRITEZA.UI.Forms
         /// </summary>
         public override void DeleteCurrent()
         {
-            // The identity is read from the groupCode column, not the hidden id column.
-            int? row = dataGridViewEx1.GetSelectRowIdentity(groupCode.Name);
+            int? row = dataGridViewEx1.GetSelectRowIdentity(id.Name);
 
             // A group still used by users is refused, as is an empty selection; all three cases
             // show the same "in use" message.
