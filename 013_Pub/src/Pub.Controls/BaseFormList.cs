@@ -156,9 +156,28 @@ namespace Pub.Controls
             RecordCount = count;
             if (grid.Columns.Count > 0)
                 grid.AutoGenerateColumns = false;
+            foreach (DataGridViewColumn column in grid.Columns)
+                if (column is DataGridViewCheckBoxColumn && table != null && table.Columns.Contains(column.DataPropertyName))
+                    ToBoolColumn(table, column.DataPropertyName);
             grid.DataSource = table;
             if (navigator != null)
                 navigator.ShowPage(CurrentPage, pages, count);
+        }
+
+        /// <summary>A number column shown in a check box becomes a bool column (SQLite has no bool): not 0 is ticked.</summary>
+        private static void ToBoolColumn(DataTable table, string name)
+        {
+            DataColumn number = table.Columns[name];
+            if (number.DataType == typeof(bool))
+                return;
+            int ordinal = number.Ordinal;
+            DataColumn flag = table.Columns.Add(name + "_bool", typeof(bool));
+            foreach (DataRow row in table.Rows)
+                row[flag] = row[number] != DBNull.Value && Convert.ToDecimal(row[number]) != 0;
+            table.Columns.Remove(number);
+            flag.ColumnName = name;
+            flag.SetOrdinal(ordinal);
+            table.AcceptChanges();
         }
 
         /// <summary>The record of a grid row, read back through the provider.</summary>

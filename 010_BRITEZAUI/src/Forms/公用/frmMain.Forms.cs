@@ -27,6 +27,7 @@ namespace BRITEZA.UI.Forms.公用
                 BaseFormList form = list();
                 form.DataManage = provider;
                 form.DetailForm = detail;
+                form.WindowState = FormWindowState.Maximized;
                 return form;
             });
         }
