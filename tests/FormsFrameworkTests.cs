@@ -269,5 +269,44 @@ namespace BRITEZA.Tests
                     BRITEZA.Common.Function.BaseFunFactory.Instance().NewSystemParams().GetSystemParamsValue("DefaultGroupCode"));
             }
         }
+
+        [Fact]
+        public void 用户_AddWithGroupRefuseMismatchedPasswordsAndDelete()
+        {
+            TestDb.Fresh();
+            BRITEZA.DAL.zd_groups.ConnectionString = BRITEZA.DAL.zd_user.ConnectionString = Maticsoft.DBUtility.DbHelperSQL.connectionString;
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_groups(groupCode,groupName) values ('01','会计')");
+            using (var list = Open(new frm用户列表(), new 用户数据提供(), () => new frm用户信息维护()))
+            {
+                bool refused = false;
+                WhenModal(f =>
+                {
+                    if (!(f is frm用户信息维护)) return false;
+                    Control<TextBox>(f, "txt账号").Text = "lisi";
+                    Control<TextBox>(f, "txt真实姓名").Text = "李四";
+                    Control<ComboBox>(f, "cmb用户组").SelectedIndex = 0;
+                    Control<TextBox>(f, "txtPwd").Text = "123";
+                    Control<TextBox>(f, "txt真实姓名2").Text = "456";
+                    Answer(DialogResult.OK);
+                    Control<Button>(f, "btn确定").PerformClick();
+                    refused = !f.IsDisposed && f.Visible;
+                    Control<TextBox>(f, "txt真实姓名2").Text = "123";
+                    Control<Button>(f, "btn确定").PerformClick();
+                    return true;
+                });
+                NavButton(list, "btnAdd").PerformClick();
+                Assert.True(refused);
+                DataGridView grid = Grid(list);
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["userName"].Value == "lisi");
+                Assert.Equal("会计", row.Cells["groupName"].Value);
+                Assert.Equal("123", new BRITEZA.DAL.zd_user().GetModel("lisi").userPassword);
+
+                grid.CurrentCell = row.Cells["userName"];
+                Answer(DialogResult.Yes);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Null(new BRITEZA.DAL.zd_user().GetModel("lisi"));
+                Assert.Equal(1, grid.Rows.Count);
+            }
+        }
     }
 }

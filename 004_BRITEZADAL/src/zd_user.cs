@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using Maticsoft.DBUtility;
+using System.Text;
 
 namespace BRITEZA.DAL
 {
@@ -72,9 +73,8 @@ namespace BRITEZA.DAL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Exists(string userName)
         {
-            // As shown, this returns false for any user name, including null or empty, so a
-            // duplicate-name check built on it never finds a match.
-            return default(bool);
+            SqlParameter[] parameters = { new SqlParameter("@userName", userName) };
+            return new DbHelperSQLP(ConnectionString).Exists("select count(1) from zd_user where userName=@userName", parameters);
         }
         /// <summary>
         /// 增加一条数据
@@ -91,9 +91,29 @@ namespace BRITEZA.DAL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int Add(BRITEZA.Model.zd_user model)
         {
-            // As shown, the result is always 0, so callers cannot tell the new key from a failed
-            // insert.
-            return default(int);
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("insert into zd_user(");
+            strSql.Append("userCode,userName,realName,userPassword,userPassword2,sex,groupId,isPass,addTime)");
+            strSql.Append(" values (");
+            strSql.Append("@userCode,@userName,@realName,@userPassword,@userPassword2,@sex,@groupId,@isPass,@addTime)");
+            object obj = new DbHelperSQLP(ConnectionString).ExecuteInsert(strSql.ToString(), Parameters(model));
+            return obj == null ? 0 : System.Convert.ToInt32(obj);
+        }
+
+        private static SqlParameter[] Parameters(BRITEZA.Model.zd_user model)
+        {
+            SqlParameter[] parameters = {
+                    new SqlParameter("@userCode", (object)model.userCode ?? System.DBNull.Value),
+                    new SqlParameter("@userName", (object)model.userName ?? System.DBNull.Value),
+                    new SqlParameter("@realName", (object)model.realName ?? System.DBNull.Value),
+                    new SqlParameter("@userPassword", (object)model.userPassword ?? System.DBNull.Value),
+                    new SqlParameter("@userPassword2", (object)model.userPassword2 ?? System.DBNull.Value),
+                    new SqlParameter("@sex", (object)model.sex ?? System.DBNull.Value),
+                    new SqlParameter("@groupId", model.groupId),
+                    new SqlParameter("@isPass", model.isPass),
+                    new SqlParameter("@addTime", model.addTime == System.DateTime.MinValue ? System.DateTime.Now : model.addTime),
+                    new SqlParameter("@id", model.id)};
+            return parameters;
         }
         /// <summary>
         /// 更新一条数据
@@ -108,6 +128,12 @@ namespace BRITEZA.DAL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Update(BRITEZA.Model.zd_user model)
         {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("update zd_user set ");
+            strSql.Append("userCode=@userCode,userName=@userName,realName=@realName,userPassword=@userPassword,userPassword2=@userPassword2,");
+            strSql.Append("sex=@sex,groupId=@groupId,isPass=@isPass");
+            strSql.Append(" where id=@id");
+            new DbHelperSQLP(ConnectionString).ExecuteSql(strSql.ToString(), Parameters(model));
         }
 
         /// <summary>
@@ -116,6 +142,8 @@ namespace BRITEZA.DAL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Delete(int id)
         {
+            SqlParameter[] parameters = { new SqlParameter("@id", id) };
+            new DbHelperSQLP(ConnectionString).ExecuteSql("delete from zd_user where id=@id", parameters);
         }
         /// <summary>
         /// 批量删除数据

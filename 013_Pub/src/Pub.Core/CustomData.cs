@@ -11,25 +11,29 @@ namespace Pub.Core
     /// </summary>
     public static class CustomData
     {
-        /// <summary>Page <paramref name="page"/> of the rows of <paramref name="table"/>; allcount is the number of all matching rows.</summary>
-        public static DataTable GetPageDataTable(int page, int size, string table, string where, string order, out int allcount)
+        /// <summary>
+        /// Page <paramref name="page"/> of the rows of <paramref name="table"/>; allcount is the number of all matching rows.
+        /// The account set's database, or the one <paramref name="connectionString"/> names.
+        /// </summary>
+        public static DataTable GetPageDataTable(int page, int size, string table, string where, string order, out int allcount, string connectionString = null)
         {
+            var db = new DbHelperSQLP(connectionString ?? DbHelperSQL.connectionString);
             string strWhere = string.IsNullOrEmpty(where) ? "" : " where " + where;
-            allcount = System.Convert.ToInt32(DbHelperSQL.GetSingle("select count(1) from " + table + strWhere));
+            allcount = System.Convert.ToInt32(db.GetSingle("select count(1) from " + table + strWhere));
             string strSql = "select * from " + table + strWhere + (string.IsNullOrEmpty(order) ? "" : " order by " + order) + " limit @size offset @skip";
             SqlParameter[] parameters = {
                     new SqlParameter("@size", SqlDbType.Int),
                     new SqlParameter("@skip", SqlDbType.Int)};
             parameters[0].Value = size;
             parameters[1].Value = (page < 1 ? 0 : page - 1) * size;
-            return DbHelperSQL.Query(strSql, parameters).Tables[0];
+            return db.Query(strSql, parameters).Tables[0];
         }
 
         /// <summary>The rows (DataRow) of page <paramref name="page"/> of <paramref name="table"/>.</summary>
-        public static List<object> GetList(string table, string where, string order, int page, int size, out int allcount)
+        public static List<object> GetList(string table, string where, string order, int page, int size, out int allcount, string connectionString = null)
         {
             var list = new List<object>();
-            foreach (DataRow row in GetPageDataTable(page, size, table, where, order, out allcount).Rows)
+            foreach (DataRow row in GetPageDataTable(page, size, table, where, order, out allcount, connectionString).Rows)
                 list.Add(row);
             return list;
         }

@@ -256,7 +256,7 @@ namespace BRITEZA.Model
         /// <returns>Model TO</returns>
         public Pub.Core.Interfaces.iData Clone()
         {
-            return null;
+            return (zd_user)MemberwiseClone();
         }
 
         /// <summary>

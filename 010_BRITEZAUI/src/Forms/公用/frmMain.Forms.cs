@@ -13,6 +13,7 @@ namespace BRITEZA.UI.Forms.公用
             AddList("基础设置", "部门资料", () => new frm部门列表(), new 部门数据提供(), () => new frm部门明细窗体());
             AddList("基础设置", "客户资料", () => new frm客户资料列表(true, null), new 客户资料数据提供(), null);
             AddList("系统管理", "账套信息", () => new frm账套信息列表(), new 账套信息数据提供(), null);
+            AddList("系统管理", "用户", () => new frm用户列表(), new 用户数据提供(), () => new frm用户信息维护());
             AddList("系统管理", "用户组", () => new frm用户组列表(), BRITEZA.BLL.BllFactory.Instance().NewBllUserGroup(), null);
             AddList("系统管理", "用户日志", () => new frm用户日志(), new 用户日志数据提供(), null);
             AddList("总账", "结转设置", () => new frm结转设置列表(), new 结转设置数据提供(), null);
