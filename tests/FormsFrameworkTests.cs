@@ -308,5 +308,44 @@ namespace BRITEZA.Tests
                 Assert.Equal(1, grid.Rows.Count);
             }
         }
+
+        [Fact]
+        public void 常用摘要_AddEditRefuseEmptyAndDelete()
+        {
+            TestDb.Fresh();
+            using (var list = Open(new frm常用摘要列表(), new 常用摘要数据提供(), () => new frm常用摘要详细窗体()))
+            {
+                bool refused = false;
+                WhenModal(f =>
+                {
+                    if (!(f is frm常用摘要详细窗体)) return false;
+                    Answer(DialogResult.OK);
+                    Control<Button>(f, "btnQD").PerformClick();
+                    refused = f.Visible;
+                    Control<TextBox>(f, "tbZYMC").Text = "提取现金";
+                    Control<Button>(f, "btnQD").PerformClick();
+                    return true;
+                });
+                NavButton(list, "btnAdd").PerformClick();
+                Assert.True(refused);
+                DataGridView grid = Grid(list);
+                Assert.Equal("提取现金", grid.Rows[0].Cells["digestName"].Value);
+                Assert.Equal("001", grid.Rows[0].Cells["digestCode"].Value);
+
+                WhenModal(f =>
+                {
+                    if (!(f is frm常用摘要详细窗体)) return false;
+                    Control<TextBox>(f, "tbZYMC").Text = "提取备用金";
+                    Control<Button>(f, "btnQD").PerformClick();
+                    return true;
+                });
+                NavButton(list, "btnEdit").PerformClick();
+                Assert.Equal("提取备用金", grid.Rows.Cast<DataGridViewRow>().Single().Cells["digestName"].Value);
+
+                Answer(DialogResult.Yes);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(0, grid.Rows.Count);
+            }
+        }
     }
 }

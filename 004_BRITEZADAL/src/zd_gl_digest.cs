@@ -1,3 +1,4 @@
+using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;//Please add references
@@ -21,8 +22,7 @@ namespace BRITEZA.DAL
         /// <returns>int</returns>
         public int GetMaxId()
         {
-            // Always 0, so a number derived as max + 1 is always 1.
-            return 0;
+            return DbHelperSQL.GetMaxID("id", "zd_gl_digest");
         }
 
         /// <summary>
@@ -53,8 +53,22 @@ namespace BRITEZA.DAL
         /// <returns>int</returns>
         public int Add(BRITEZA.Model.zd_gl_digest model)
         {
-            // Always 0 as the new id.
-            return 0;
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("insert into zd_gl_digest(");
+            strSql.Append("digestCode,digestName,state,addTime)");
+            strSql.Append(" values (");
+            strSql.Append("@digestCode,@digestName,@state,@addTime)");
+            SqlParameter[] parameters = {
+                    new SqlParameter("@digestCode", SqlDbType.NVarChar, 50),
+                    new SqlParameter("@digestName", SqlDbType.NVarChar, 200),
+                    new SqlParameter("@state", SqlDbType.Int, 4),
+                    new SqlParameter("@addTime", SqlDbType.DateTime)};
+            parameters[0].Value = model.digestCode;
+            parameters[1].Value = model.digestName;
+            parameters[2].Value = model.state;
+            parameters[3].Value = System.DateTime.Now;
+            object obj = DbHelperSQL.ExecuteInsert(strSql.ToString(), parameters);
+            return obj == null ? 0 : System.Convert.ToInt32(obj);
         }
         /// <summary>
         /// 更新一条数据
@@ -62,6 +76,18 @@ namespace BRITEZA.DAL
         /// <param name="model">实体model</param>
         public void Update(BRITEZA.Model.zd_gl_digest model)
         {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("update zd_gl_digest set ");
+            strSql.Append("digestName=@digestName,state=@state");
+            strSql.Append(" where id=@id");
+            SqlParameter[] parameters = {
+                    new SqlParameter("@digestName", SqlDbType.NVarChar, 200),
+                    new SqlParameter("@state", SqlDbType.Int, 4),
+                    new SqlParameter("@id", SqlDbType.Int, 4)};
+            parameters[0].Value = model.digestName;
+            parameters[1].Value = model.state;
+            parameters[2].Value = model.id;
+            DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
         }
         
         /// <summary>
@@ -70,6 +96,10 @@ namespace BRITEZA.DAL
         /// <param name="id">delInt</param>
 		public void Delete(int id)
 		{
+			SqlParameter[] parameters = {
+					new SqlParameter("@id", SqlDbType.Int)};
+			parameters[0].Value = id;
+			DbHelperSQL.ExecuteSql("delete from zd_gl_digest where id=@id", parameters);
 		}
 		/// <summary>
 		/// 多id删除

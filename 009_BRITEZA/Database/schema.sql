@@ -422,3 +422,19 @@ create table zd_systemParams (
   paramValue nvarchar(200)
 );
 
+create table zd_gl_digest (
+  id integer primary key autoincrement,
+  digestCode nvarchar(200),
+  digestName nvarchar(200),
+  digestName2 nvarchar(200),
+  py nvarchar(200),
+  mnemonic nvarchar(200),
+  addUserId int,
+  isPass int,
+  state int,
+  sort int,
+  uc int,
+  remark nvarchar(200),
+  addTime datetime
+);
+

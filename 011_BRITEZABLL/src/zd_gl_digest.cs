@@ -23,8 +23,7 @@ namespace BRITEZA.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int GetMaxId()
         {
-            // Always returns 0.
-            return 0;
+            return dal.GetMaxId();
         }
 
         /// <summary>
@@ -58,8 +57,7 @@ namespace BRITEZA.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int Add(BRITEZA.Model.zd_gl_digest model)
         {
-            // Always returns 0 and stores nothing.
-            return 0;
+            return dal.Add(model);
         }
         /// <summary>
         /// 更新一条数据
@@ -67,6 +65,7 @@ namespace BRITEZA.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Update(BRITEZA.Model.zd_gl_digest model)
         {
+            dal.Update(model);
         }
 
         /// <summary>
@@ -75,7 +74,7 @@ namespace BRITEZA.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Delete(int id)
         {
-
+            dal.Delete(id);
         }
         /// <summary>
         /// 批量删除数据

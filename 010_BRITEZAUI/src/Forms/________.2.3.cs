@@ -8,18 +8,22 @@ using BRITEZA.Common;
 namespace BRITEZA.UI.Forms
 {
     /// <summary>
-    /// Data provider whose members all return fixed results: null for data and tables, true for
-    /// every write, and zero for allcount.
+    /// 常用摘要 (zd_gl_digest) 的数据操作
     /// </summary>
     public class 常用摘要数据提供 : IDataManage
     {
         #region IDataManage Members
 
+        private readonly BRITEZA.BLL.zd_gl_digest bll = new BRITEZA.BLL.zd_gl_digest();
+
         public iData EmptyData
         {
-            get { return null; }
+            get { return new BRITEZA.Model.VoucherAbstract(); }
         }
 
+        /// <summary>
+        /// A new digest starts empty: the detail form takes null as a new record.
+        /// </summary>
         public iData DefaultValue
         {
             get { return null; }
@@ -27,51 +31,48 @@ namespace BRITEZA.UI.Forms
 
         public bool UpdateData(iData data)
         {
-            return true;
+            return BRITEZA.BLL.CommonDALManage.EditDataNew(data);
         }
 
         public bool InsertData(iData data)
         {
-            return true;
+            return BRITEZA.BLL.CommonDALManage.AddDataReturnKey(data) > 0;
         }
 
         public bool DeleteData(object identity)
         {
+            bll.Delete(Convert.ToInt32(identity));
             return true;
         }
 
         public iData GetFromDataRow(DataRow data)
         {
-            return null;
+            return BRITEZA.DAL.ModelSql.ToModel<BRITEZA.Model.VoucherAbstract>(data);
         }
 
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, _OrderByString, page, size, out allcount);
         }
 
         /// <summary>
-        /// Both branches do the same thing. A null _SearchSql throws on Trim before either branch
-        /// is reached.
+        /// A null _SearchSql throws on Trim before either branch is reached.
         /// </summary>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
             if (_SearchSql.Trim().Length == 0)
             {
-                allcount = 0;
-                return null;
+                return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, null, "digestCode", out allcount);
             }
             else
             {
-                allcount = 0;
-                return null;
+                return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, "digestCode", out allcount);
             }
         }
 
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_gl_digest"; }
         }
 
         #endregion

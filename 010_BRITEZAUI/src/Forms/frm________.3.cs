@@ -5,6 +5,7 @@ using Pub.Core.Interfaces;
 using BRITEZA.BLL;
 using Pub.Controls;
 using BRITEZA.Model;
+using BRITEZA.Common;
 
 namespace BRITEZA.UI.Forms
 {
@@ -106,9 +107,10 @@ namespace BRITEZA.UI.Forms
         protected override iData GetData()
         {
             VoucherAbstract data = new VoucherAbstract();
+            data.id = this.BaseData == null ? 0 : ((VoucherAbstract)this.BaseData).id;
             data.摘要内容 = this.tbZYMC.Text.Trim();
-            // Requires the parent form to be a BaseTextMDI; otherwise the cast throws.
-            if (((BaseTextMDI)this.ParentForm).windowState == 0)
+            // Opened as a dialog the form has no parent form; the state then comes from BaseText in Commit.
+            if (this.ParentForm is BaseTextMDI && ((BaseTextMDI)this.ParentForm).windowState == 0)
             {
                 data.CheckStateId = 0;
             }

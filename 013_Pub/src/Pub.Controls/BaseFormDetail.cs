@@ -23,6 +23,7 @@ namespace Pub.Controls
         public BaseFormDetail()
         {
             Operation = new Operation();
+            ValidateControl = new ValidateControl();
             StartPosition = FormStartPosition.CenterParent;
         }
 
@@ -37,6 +38,45 @@ namespace Pub.Controls
         public Operation Operation { get; set; }
 
         public EPerForm PerFormName { get; set; }
+
+        /// <summary>Whether the record's code may be changed (a new record).</summary>
+        public bool IsModifyCode { get; set; }
+
+        /// <summary>The validation ValidateData runs.</summary>
+        public ValidateControl ValidateControl { get; private set; }
+
+        /// <summary>Runs the validation; true when the entries are complete.</summary>
+        public bool ValidateData()
+        {
+            return ValidateControl.Validate(this);
+        }
+
+        /// <summary>The validation of the form's required entries: a visible, editable text box left empty cancels.</summary>
+        protected void SetControlValidating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            Control empty = ValidateRequiredControls(Controls);
+            if (empty != null)
+            {
+                e.Cancel = true;
+                UtilityMessageBox.ShowInformationMessageBox("请填写完整的信息！");
+                empty.Focus();
+            }
+        }
+
+        /// <summary>The first visible, editable text box left empty, or null.</summary>
+        public Control ValidateRequiredControls(Control.ControlCollection controls)
+        {
+            foreach (Control c in controls)
+            {
+                TextBox box = c as TextBox;
+                if (box != null && box.Visible && box.Enabled && !box.ReadOnly && box.Text.Trim() == "")
+                    return box;
+                Control inner = ValidateRequiredControls(c.Controls);
+                if (inner != null)
+                    return inner;
+            }
+            return null;
+        }
 
         /// <summary>The record the form shows.</summary>
         public iData BaseData

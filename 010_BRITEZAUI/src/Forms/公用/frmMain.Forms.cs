@@ -16,6 +16,7 @@ namespace BRITEZA.UI.Forms.公用
             AddList("系统管理", "用户", () => new frm用户列表(), new 用户数据提供(), () => new frm用户信息维护());
             AddList("系统管理", "用户组", () => new frm用户组列表(), BRITEZA.BLL.BllFactory.Instance().NewBllUserGroup(), null);
             AddList("系统管理", "用户日志", () => new frm用户日志(), new 用户日志数据提供(), null);
+            AddList("总账", "常用摘要", () => new frm常用摘要列表(), new 常用摘要数据提供(), () => new frm常用摘要详细窗体());
             AddList("总账", "结转设置", () => new frm结转设置列表(), new 结转设置数据提供(), null);
             AddList("基础设置", "捐赠财产清单", () => new frm捐赠财产清单(), new 捐赠财产数据提供(), null);
         }
