@@ -34,7 +34,8 @@ namespace BRITEZA.UI.Forms
         {
             get
             {
-                return new zd_user { isPass = 1 };
+                object max = new Maticsoft.DBUtility.DbHelperSQLP(zd_userDal.ConnectionString).GetSingle("select max(cast(userCode as integer)) from zd_user");
+                return new zd_user { isPass = 1, userCode = ((max == null ? 0 : System.Convert.ToInt32(max)) + 1).ToString("0000") };
             }
         }
         public bool UpdateData(iData data)

@@ -84,12 +84,12 @@ namespace BRITEZA.UI.Forms
             this.label3.Location = new System.Drawing.Point(40, 119);
             this.label3.Name = "label3";
             this.label3.Text = "性别:";
-            this.rdb男.AutoSize = true;
+            this.rdb男.Size = new System.Drawing.Size(50, 20);
             this.rdb男.Checked = true;
             this.rdb男.Location = new System.Drawing.Point(130, 116);
             this.rdb男.Name = "rdb男";
             this.rdb男.Text = "男";
-            this.rdn女.AutoSize = true;
+            this.rdn女.Size = new System.Drawing.Size(50, 20);
             this.rdn女.Location = new System.Drawing.Point(200, 116);
             this.rdn女.Name = "rdn女";
             this.rdn女.Text = "女";
