@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using BaseClass;
-using Pub.Class;
 using Pub.Controls;
 using Pub.Controls.DataGridViewHelper;
 using BRITEZA.BLL;
-using BRITEZA.Common;
 
 namespace BRITEZA.UI.Forms
 {

@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Pub.Core.Interfaces;
 using Pub.Core;
-using Pub.Utility;
 using Pub.Controls;
-using BRITEZA.Core;
 using BRITEZA.Model;
 using BRITEZA.BLL;
 

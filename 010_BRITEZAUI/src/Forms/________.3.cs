@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using Pub.Core;
 using Pub.Core.Interfaces;
-using Pub.Class;
 
 namespace BRITEZA.UI.Forms
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Pub.Controls;
-using Pub.Class;
 using BaseClass;
 using Pub.Core;
 using Pub.Core.Interfaces;

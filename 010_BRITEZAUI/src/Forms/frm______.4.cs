@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Pub.Class;
 using BRITEZA.BLL;
-using BRITEZA.Common;
 using BRITEZA.Model;
 using Pub.Controls;
 namespace BRITEZA.UI.Forms
