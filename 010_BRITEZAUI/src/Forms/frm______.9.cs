@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using Pub.Controls;
 using Pub.Controls.DataGridViewHelper;
-using Pub.Utility;
 using Pub.Core.Interfaces;
 using BRITEZA.UI.Forms.技术员名册;
 using Maticsoft.DBUtility;

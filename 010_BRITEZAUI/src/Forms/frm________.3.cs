@@ -5,7 +5,6 @@ using Pub.Core.Interfaces;
 using BRITEZA.BLL;
 using Pub.Controls;
 using BRITEZA.Model;
-using BRITEZA.Common;
 
 namespace BRITEZA.UI.Forms
 {
