@@ -193,5 +193,159 @@ namespace BRITEZA.Tests
                 Assert.Equal("光明村", grid.Rows.Cast<DataGridViewRow>().Single().Cells["accInfoName"].Value);
             }
         }
+
+        [Fact]
+        public void 结转设置_ListsSubjectNamesAndDeletesAfterTheWarning()
+        {
+            TestDb.Fresh();
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_code(codeCode,codeName) values ('3101','本年收益'),('3102','收益分配')");
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_gl_carryOver(carryOverCode,carryOverName,codeCode,codeCode_d,codeCode_c) values ('01','结转收益','3101','3101','3102')");
+            using (var list = Open(new frm结转设置列表(), new 结转设置数据提供(), null))
+            {
+                DataGridView grid = Grid(list);
+                Assert.Equal("收益分配", grid.Rows[0].Cells["codeName_c"].Value);
+                Answer(DialogResult.Cancel);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(1, grid.Rows.Count);
+                Answer(DialogResult.OK);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(0, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void 捐赠财产_ListsAndDeletes()
+        {
+            TestDb.Fresh();
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_donate(donor,donateName,price,donateDate) values ('赵六','拖拉机',12000,'2026-03-01')");
+            using (var list = Open(new frm捐赠财产清单(), new 捐赠财产数据提供(), null))
+            {
+                DataGridView grid = Grid(list);
+                Assert.Equal("拖拉机", grid.Rows[0].Cells["donateName"].Value);
+                Answer(DialogResult.Yes);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(0, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void 用户日志_ListsTheLogNewestFirst()
+        {
+            TestDb.Fresh();
+            BRITEZA.DAL.sys_sysLog.ConnectionString = Maticsoft.DBUtility.DbHelperSQL.connectionString;
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_sysLog(operateTarget,operateType,addTime) values ('登录',4,'2026-03-01 08:00:00'),('凭证',0,'2026-03-02 09:00:00')");
+            using (var list = new frm用户日志())
+            {
+                list.DataManage = (Pub.Core.Interfaces.IDataManage)Activator.CreateInstance(typeof(frm用户日志).Assembly.GetType("BRITEZA.UI.Forms.用户日志数据提供"));
+                list.Show();
+                Application.DoEvents();
+                DataGridView grid = Grid(list);
+                Assert.Equal(new[] { "凭证", "登录" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["operateTarget"].Value));
+            }
+        }
+
+        [Fact]
+        public void 用户组_DeleteRefusesAGroupInUseAndDeletesAnUnusedOne()
+        {
+            TestDb.Fresh();
+            BRITEZA.DAL.zd_groups.ConnectionString = Maticsoft.DBUtility.DbHelperSQL.connectionString;
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_groups(groupCode,groupName,isSystem) values ('01','会计',1),('02','出纳',0)");
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("update zd_user set groupId=1");
+            BRITEZA.DBHelper.SetSystemParamsBySql("H3需要访问控制管理用户和组", "True", "", "", null);
+            BRITEZA.DBHelper.SetSystemParamsBySql("DefaultGroupCode", "03", "", "", null);
+            using (var list = Open(new frm用户组列表(), BRITEZA.BLL.BllFactory.Instance().NewBllUserGroup(), null))
+            {
+                DataGridView grid = Grid(list);
+                Assert.Equal(2, grid.Rows.Count);
+                Answer(DialogResult.OK);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(2, grid.Rows.Count);
+
+                grid.CurrentCell = grid.Rows[1].Cells["groupName"];
+                Answer(DialogResult.Yes);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal("会计", grid.Rows.Cast<DataGridViewRow>().Single().Cells["groupName"].Value);
+                Assert.Equal("<EnableAccessControl>True</EnableAccessControl>",
+                    BRITEZA.Common.Function.BaseFunFactory.Instance().NewSystemParams().GetSystemParamsValue("DefaultGroupCode"));
+            }
+        }
+
+        [Fact]
+        public void 用户_AddWithGroupRefuseMismatchedPasswordsAndDelete()
+        {
+            TestDb.Fresh();
+            BRITEZA.DAL.zd_groups.ConnectionString = BRITEZA.DAL.zd_user.ConnectionString = Maticsoft.DBUtility.DbHelperSQL.connectionString;
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_groups(groupCode,groupName) values ('01','会计')");
+            using (var list = Open(new frm用户列表(), new 用户数据提供(), () => new frm用户信息维护()))
+            {
+                bool refused = false;
+                WhenModal(f =>
+                {
+                    if (!(f is frm用户信息维护)) return false;
+                    Control<TextBox>(f, "txt账号").Text = "lisi";
+                    Control<TextBox>(f, "txt真实姓名").Text = "李四";
+                    Control<ComboBox>(f, "cmb用户组").SelectedIndex = 0;
+                    Control<TextBox>(f, "txtPwd").Text = "123";
+                    Control<TextBox>(f, "txt真实姓名2").Text = "456";
+                    Answer(DialogResult.OK);
+                    Control<Button>(f, "btn确定").PerformClick();
+                    refused = !f.IsDisposed && f.Visible;
+                    Control<TextBox>(f, "txt真实姓名2").Text = "123";
+                    Control<Button>(f, "btn确定").PerformClick();
+                    return true;
+                });
+                NavButton(list, "btnAdd").PerformClick();
+                Assert.True(refused);
+                DataGridView grid = Grid(list);
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["userName"].Value == "lisi");
+                Assert.Equal("会计", row.Cells["groupName"].Value);
+                Assert.Equal("123", new BRITEZA.DAL.zd_user().GetModel("lisi").userPassword);
+
+                grid.CurrentCell = row.Cells["userName"];
+                Answer(DialogResult.Yes);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Null(new BRITEZA.DAL.zd_user().GetModel("lisi"));
+                Assert.Equal(1, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void 常用摘要_AddEditRefuseEmptyAndDelete()
+        {
+            TestDb.Fresh();
+            using (var list = Open(new frm常用摘要列表(), new 常用摘要数据提供(), () => new frm常用摘要详细窗体()))
+            {
+                bool refused = false;
+                WhenModal(f =>
+                {
+                    if (!(f is frm常用摘要详细窗体)) return false;
+                    Answer(DialogResult.OK);
+                    Control<Button>(f, "btnQD").PerformClick();
+                    refused = f.Visible;
+                    Control<TextBox>(f, "tbZYMC").Text = "提取现金";
+                    Control<Button>(f, "btnQD").PerformClick();
+                    return true;
+                });
+                NavButton(list, "btnAdd").PerformClick();
+                Assert.True(refused);
+                DataGridView grid = Grid(list);
+                Assert.Equal("提取现金", grid.Rows[0].Cells["digestName"].Value);
+                Assert.Equal("001", grid.Rows[0].Cells["digestCode"].Value);
+
+                WhenModal(f =>
+                {
+                    if (!(f is frm常用摘要详细窗体)) return false;
+                    Control<TextBox>(f, "tbZYMC").Text = "提取备用金";
+                    Control<Button>(f, "btnQD").PerformClick();
+                    return true;
+                });
+                NavButton(list, "btnEdit").PerformClick();
+                Assert.Equal("提取备用金", grid.Rows.Cast<DataGridViewRow>().Single().Cells["digestName"].Value);
+
+                Answer(DialogResult.Yes);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(0, grid.Rows.Count);
+            }
+        }
     }
 }

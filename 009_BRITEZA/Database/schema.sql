@@ -405,3 +405,113 @@ from zd_code
 union all
 select 0, '010301', '村集体经济组织会计制度', '0103',
   ifnull((select accInfoCode from zd_account order by id limit 1), ''), '0', '0', 1;
+create table zd_donate (
+  id integer primary key autoincrement,
+  donateCode nvarchar(200),
+  donateName nvarchar(200),
+  py nvarchar(200),
+  mnenmonic nvarchar(200),
+  donor nvarchar(200),
+  tel nvarchar(200),
+  mobile nvarchar(200),
+  donation nvarchar(200),
+  address nvarchar(200),
+  price decimal(18,2),
+  donateDate datetime,
+  handled nvarchar(200),
+  content nvarchar(200),
+  addUserId int,
+  click int,
+  ispass int,
+  state int,
+  remark nvarchar(200),
+  sort int,
+  uc int,
+  addTime datetime
+);
+
+create table zd_gl_carryOver (
+  id integer primary key autoincrement,
+  carryOverCode nvarchar(200),
+  carryOverName nvarchar(200),
+  py nvarchar(200),
+  mnemonic nvarchar(200),
+  signCode nvarchar(200),
+  signName nvarchar(200),
+  digestCode nvarchar(200),
+  digestName nvarchar(200),
+  classType int,
+  codeCode nvarchar(200),
+  codeCode_d nvarchar(200),
+  codeCode_c nvarchar(200),
+  personCode nvarchar(200),
+  personCode_d nvarchar(200),
+  personCode_c nvarchar(200),
+  itemCode nvarchar(200),
+  itemCode_d nvarchar(200),
+  itemCode_c nvarchar(200),
+  takeNumber int,
+  formula nvarchar(200),
+  addUserName nvarchar(200),
+  addUserId int,
+  remark nvarchar(200),
+  addTime datetime,
+  isPass int,
+  state int,
+  sort int,
+  uc int
+);
+
+create table zd_sysLog (
+  id integer primary key autoincrement,
+  operateTarget nvarchar(200),
+  operateType int,
+  operateDescription nvarchar(200),
+  operateParameters nvarchar(200),
+  operateResultType int,
+  url nvarchar(200),
+  ip nvarchar(200),
+  addUserId int,
+  remark nvarchar(200),
+  addTime datetime
+);
+
+create table zd_groups (
+  id integer primary key autoincrement,
+  groupCode nvarchar(200),
+  groupName nvarchar(200),
+  py nvarchar(200),
+  mnemonic nvarchar(200),
+  authId nvarchar(200),
+  dataTable nvarchar(200),
+  isPass int,
+  isSystem int,
+  addUserId int,
+  state int,
+  sort int,
+  remark nvarchar(200),
+  addTime datetime
+);
+
+create table zd_systemParams (
+  id integer primary key autoincrement,
+  paramName nvarchar(200),
+  paramValue nvarchar(200)
+);
+
+create table zd_gl_digest (
+  id integer primary key autoincrement,
+  digestCode nvarchar(200),
+  digestName nvarchar(200),
+  digestName2 nvarchar(200),
+  py nvarchar(200),
+  mnemonic nvarchar(200),
+  addUserId int,
+  isPass int,
+  state int,
+  sort int,
+  uc int,
+  remark nvarchar(200),
+  addTime datetime
+);
+
