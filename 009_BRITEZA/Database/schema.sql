@@ -365,46 +365,6 @@ create table zd_customer (
   customerClassCode nvarchar(200)
 );
 
--- 008_ZalreviaWinformControlReportFram
--- The report functions (ReportFunction) read the ledger as the views below spell it: one row per
--- account and period, kjyfq the period's first day (yyyy-MM-01), kmbm/kmbm1 the account code, jc/dc
--- the debit/credit amounts of the period, qmjcjz the closing balance.
-create view new_zd_gl_accsum as
-select s.id as id,
-  s.years || '-' || substr('0' || s.period, -2) || '-01' as kjyfq,
-  s.codeCode as kmbm,
-  s.codeCode as kmbm1,
-  c.codeName as code_name,
-  s.md as jc,
-  s.mc as dc,
-  s.me as qmjcjz,
-  cast(null as text) as JHLX
-from zd_gl_accsum s left join zd_code c on c.codeCode = s.codeCode;
-
-create view new_zd_gl_accass as
-select s.id as id,
-  s.years || '-' || substr('0' || s.period, -2) || '-01' as kjyfq,
-  s.codeCode as kmbm,
-  s.codeCode as kmbm1,
-  c.codeName as code_name,
-  s.md as jc,
-  s.mc as dc,
-  s.me as qmjcjz,
-  cast(null as text) as JHLX
-from zd_gl_accass s left join zd_code c on c.codeCode = s.codeCode;
-
--- The code list: the accounts of zd_code (type = the account class, the code's first digit; showlist =
--- isPass) and, under node 0103, the accounting standard the books keep.
-create view new_zd_code as
-select id, codeCode as kmbm, codeName as code_name, parentCode as parent_code,
-  ifnull((select accInfoCode from zd_account order by id limit 1), '') as company_code,
-  cast(ifnull(isPass, 1) as text) as showlist,
-  substr(codeCode, 1, 1) as type,
-  isSelect
-from zd_code
-union all
-select 0, '010301', '村集体经济组织会计制度', '0103',
-  ifnull((select accInfoCode from zd_account order by id limit 1), ''), '0', '0', 1;
 create table zd_donate (
   id integer primary key autoincrement,
   donateCode nvarchar(200),
@@ -515,3 +475,43 @@ create table zd_gl_digest (
   addTime datetime
 );
 
+-- 008_ZalreviaWinformControlReportFram
+-- The report functions (ReportFunction) read the ledger as the views below spell it: one row per
+-- account and period, kjyfq the period's first day (yyyy-MM-01), kmbm/kmbm1 the account code, jc/dc
+-- the debit/credit amounts of the period, qmjcjz the closing balance.
+create view new_zd_gl_accsum as
+select s.id as id,
+  s.years || '-' || substr('0' || s.period, -2) || '-01' as kjyfq,
+  s.codeCode as kmbm,
+  s.codeCode as kmbm1,
+  c.codeName as code_name,
+  s.md as jc,
+  s.mc as dc,
+  s.me as qmjcjz,
+  cast(null as text) as JHLX
+from zd_gl_accsum s left join zd_code c on c.codeCode = s.codeCode;
+
+create view new_zd_gl_accass as
+select s.id as id,
+  s.years || '-' || substr('0' || s.period, -2) || '-01' as kjyfq,
+  s.codeCode as kmbm,
+  s.codeCode as kmbm1,
+  c.codeName as code_name,
+  s.md as jc,
+  s.mc as dc,
+  s.me as qmjcjz,
+  cast(null as text) as JHLX
+from zd_gl_accass s left join zd_code c on c.codeCode = s.codeCode;
+
+-- The code list: the accounts of zd_code (type = the account class, the code's first digit; showlist =
+-- isPass) and, under node 0103, the accounting standard the books keep.
+create view new_zd_code as
+select id, codeCode as kmbm, codeName as code_name, parentCode as parent_code,
+  ifnull((select accInfoCode from zd_account order by id limit 1), '') as company_code,
+  cast(ifnull(isPass, 1) as text) as showlist,
+  substr(codeCode, 1, 1) as type,
+  isSelect
+from zd_code
+union all
+select 0, '010301', '村集体经济组织会计制度', '0103',
+  ifnull((select accInfoCode from zd_account order by id limit 1), ''), '0', '0', 1;
