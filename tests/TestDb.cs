@@ -1,6 +1,10 @@
 using System;
 using System.IO;
 using Maticsoft.DBUtility;
+using Xunit;
+
+// Windows Forms under Mono (libgdiplus) is not safe to drive from parallel tests: one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace BRITEZA.Tests
 {
