@@ -37,8 +37,7 @@ namespace BRITEZA.DAL
         /// <returns>int</returns>
         public int Add(BRITEZA.Model.zd_article model)
         {
-            // Always 0 as the new id, whatever the model holds.
-            return 0;
+            return ModelSql.Insert("zd_article", model);
         }
         /// <summary>
         /// 更新一条数据
@@ -46,6 +45,7 @@ namespace BRITEZA.DAL
         /// <param name="model">实体model</param>
         public void Update(BRITEZA.Model.zd_article model)
         {
+            ModelSql.Update("zd_article", model);
         }
 
         /// <summary>
@@ -54,6 +54,8 @@ namespace BRITEZA.DAL
         /// <param name="id">delLong</param>
         public void Delete(long id)
         {
+            SqlParameter[] parameters = { new SqlParameter("@id", id) };
+            DbHelperSQL.ExecuteSql("delete from zd_article where id=@id", parameters);
         }
         /// <summary>
         /// 多delLong删除
@@ -71,8 +73,8 @@ namespace BRITEZA.DAL
         /// <returns>实体model</returns>
         public BRITEZA.Model.zd_article GetModel(long id)
         {
-            // Always null for any id, so the caller must check for null.
-            return null;
+            SqlParameter[] parameters = { new SqlParameter("@id", id) };
+            return ModelSql.First<BRITEZA.Model.zd_article>(DbHelperSQL.Query("select * from zd_article where id=@id", parameters));
         }
 
         /// <summary>

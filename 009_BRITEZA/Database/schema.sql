@@ -365,3 +365,32 @@ create table zd_customer (
   customerClassCode nvarchar(200)
 );
 
+-- 010 Forms, second group (issue 6)
+create table zd_article (
+  id integer primary key autoincrement,
+  title nvarchar(200),
+  subTitle nvarchar(200),
+  color nvarchar(200),
+  keyWord nvarchar(200),
+  con nvarchar(200),
+  content nvarchar(200),
+  articleClassCode nvarchar(200),
+  author nvarchar(200),
+  owner nvarchar(200),
+  ip nvarchar(200),
+  pic nvarchar(200),
+  hrefs nvarchar(200),
+  mnemonic nvarchar(200),
+  addTime datetime,
+  startTime datetime,
+  endTime datetime,
+  addUserId int,
+  click int,
+  isPass int,
+  isHot int,
+  state int,
+  remark nvarchar(200),
+  sort int,
+  uc int
+);
+

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.ComponentModel;
@@ -6,7 +7,6 @@ using Pub.Core.Interfaces;
 using Pub.Core;
 using Pub.Utility;
 using Pub.Controls;
-using BRITEZA.Core;
 using BRITEZA.Model;
 using BRITEZA.BLL;
 
@@ -20,73 +20,80 @@ namespace BRITEZA.UI.Forms
     public class 成员大会数据提供 : IDataManage
     {
         /// <summary>
-        /// EmptyData and DefaultValue are both null, so a caller that starts a new record gets no
-        /// template object from this provider.
+        /// 成员大会 的文章分类（zd_article.articleClassCode）
         /// </summary>
+        public const string ArticleClassCode = "成员大会";
+        private readonly BRITEZA.DAL.zd_article dal = new BRITEZA.DAL.zd_article();
+
         public iData EmptyData
         {
-            get { return null; }
-        }
-        public iData DefaultValue
-        {
-            get { return null; }
+            get { return new zd_article(); }
         }
         /// <summary>
-        /// 修改 无需执行
+        /// 新记录: 本分类, 时间取当前
+        /// </summary>
+        public iData DefaultValue
+        {
+            get { return new zd_article { articleClassCode = ArticleClassCode, addTime = DateTime.Now, startTime = DateTime.Now, endTime = DateTime.Now }; }
+        }
+        /// <summary>
+        /// 修改
         /// </summary>
         /// <param name="data">带有修改后 数据的数据</param>
         /// <returns>修改成功返回 true</returns>
         public bool UpdateData(iData data)
         {
-            // Returns true without reading data, so any argument, null included, reports success
-            // and nothing is stored.
+            dal.Update((zd_article)data);
             return true;
         }
         /// <summary>
-        /// 添加 无需执行
+        /// 添加
         /// </summary>
         /// <param name="data"> 带有数据的 行</param>
         /// <returns>添加成功返回 true</returns>
         public bool InsertData(iData data)
         {
-            return true;
+            zd_article model = (zd_article)data;
+            model.id = dal.Add(model);
+            model.Identity = model.id;
+            return !model.IsEmpty;
         }
         /// <summary>
-        /// 删除 无需执行
+        /// 删除
         /// </summary>
         /// <param name="identity"> 数据的唯一标识 </param>
         /// <returns>删除成功返回 true</returns>
         public bool DeleteData(object identity)
         {
+            dal.Delete(Convert.ToInt64(identity));
             return true;
         }
-        /// <summary>
-        /// Every row, null included, maps to null.
-        /// </summary>
         public iData GetFromDataRow(DataRow data)
         {
-            return null;
+            zd_article model = BRITEZA.DAL.ModelSql.ToModel<zd_article>(data);
+            model.Identity = model.id;
+            return model;
         }
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            // The out count is set to 0 because C# requires out parameters to be assigned; page
-            // and size are ignored.
-            allcount = 0;
-            // The result is null rather than an empty table, so callers must test for null before
-            // reading rows.
-            return null;
+            return CustomData.GetList(DefaultTableName, Where(_SearchSql), OrderBy(_OrderByString), page, size, out allcount);
         }
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return CustomData.GetPageDataTable(page, size, DefaultTableName, Where(_SearchSql), OrderBy(_OrderByString), out allcount);
         }
-        /// <summary>
-        /// The table name is null, so any query text built from it names no table.
-        /// </summary>
+        private static string Where(string _SearchSql)
+        {
+            string where = "articleClassCode='" + ArticleClassCode + "'";
+            return string.IsNullOrEmpty(_SearchSql) ? where : where + " and (" + _SearchSql + ")";
+        }
+        private static string OrderBy(string _OrderByString)
+        {
+            return string.IsNullOrEmpty(_OrderByString) ? "addTime desc" : _OrderByString;
+        }
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_article"; }
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Pub.Controls;
-using BRITEZA.Common;
 
 namespace BRITEZA.UI.Forms
 {
@@ -77,6 +76,7 @@ namespace BRITEZA.UI.Forms
             this.btn关闭窗口.TabIndex = 1;
             this.btn关闭窗口.Text = "关闭窗口";
             this.btn关闭窗口.UseVisualStyleBackColor = true;
+            this.btn关闭窗口.Click += new System.EventHandler(this.btn关闭窗口_Click);
             // 
             // frm窗体基类
             // 
@@ -89,7 +89,13 @@ namespace BRITEZA.UI.Forms
 
         private void btn确认_Click(object sender, EventArgs e)
         {
+            PerFormName = Pub.Core.Enums.EPerForm.保存;
+            ProcessData();
+        }
 
+        private void btn关闭窗口_Click(object sender, EventArgs e)
+        {
+            Close();
         }
     }
 }

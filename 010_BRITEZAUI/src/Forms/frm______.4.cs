@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Pub.Class;
 using BRITEZA.BLL;
-using BRITEZA.Common;
 using BRITEZA.Model;
 using Pub.Controls;
 namespace BRITEZA.UI.Forms
@@ -95,6 +93,7 @@ namespace BRITEZA.UI.Forms
             this.dataGridViewEx1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewEx1.Size = new System.Drawing.Size(800, 425);
             this.dataGridViewEx1.TabIndex = 1;
+            this.baseNavigator1.Dock = System.Windows.Forms.DockStyle.Bottom;
             // 
             // title
             // 
@@ -141,6 +140,7 @@ namespace BRITEZA.UI.Forms
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 450);
             this.Controls.Add(this.dataGridViewEx1);
+            this.Controls.Add(this.baseNavigator1);
             this.Controls.Add(this.toolStrip1);
             this.Name = "frm大会记录列表";
             this.Text = "大会记录";

@@ -11,6 +11,10 @@ namespace Pub.Controls.DataGridViewHelper
     {
         public DataGridViewEx()
         {
+            ContextMenuStrip = new ContextMenuStrip();
+            var delete = new ToolStripMenuItem("删除(&D)") { Name = "删除(&D)" };
+            delete.Click += (s, e) => (FindForm() as BaseFormList)?.DeleteCurrent();
+            ContextMenuStrip.Items.Add(delete);
         }
 
         public DataGridViewEx(IContainer container) : this()

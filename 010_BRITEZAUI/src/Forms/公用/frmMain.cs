@@ -21,6 +21,7 @@ namespace BRITEZA.UI.Forms.公用
         {
             InitializeComponent();
             AddForms();
+            AddForms2();
             AddFinance();
             AddFamilyFarm();
             AddReports();
@@ -31,6 +32,8 @@ namespace BRITEZA.UI.Forms.公用
         }
 
         partial void AddForms();
+
+        partial void AddForms2();
 
         partial void AddFinance();
 

@@ -1,0 +1,111 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BRITEZA.UI.Forms;
+using BRITEZA.UI.Forms.公用;
+using Maticsoft.DBUtility;
+using Pub.Controls;
+using Xunit;
+using static BRITEZA.Tests.FormsFrameworkTests;
+
+namespace BRITEZA.Tests
+{
+    /// <summary>The second group of 010's forms as the main window opens them.</summary>
+    [Collection("db")]
+    public class Forms2Tests
+    {
+        /// <summary>Clicks the menu item of the main window and returns the form it opened.</summary>
+        internal static Form OpenFromMenu(frmMain main, string module, string caption)
+        {
+            var moduleItem = main.MainMenu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == module);
+            moduleItem.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == caption).PerformClick();
+            Application.DoEvents();
+            return main.MdiChildren.Last();
+        }
+
+        private static ToolStripItem NavButton(Form list, string name)
+        {
+            var nav = list.Controls.OfType<BaseNavigator>().Single();
+            return nav.Controls.OfType<ToolStrip>().Single().Items[name];
+        }
+
+        private static int Count(string table)
+        {
+            return Convert.ToInt32(DbHelperSQL.GetSingle("select count(1) from " + table));
+        }
+
+        [Fact]
+        public void 政策法规_AddFromTheListKeepsItsOwnClass()
+        {
+            TestDb.Fresh();
+            BaseClass.DBConnection.NowUser = new BaseClass.LoginUser { UserCode = "1" };
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Form list = OpenFromMenu(main, "成员管理", "政策法规");
+                WhenModal(f =>
+                {
+                    if (!(f is frm政策法规维护)) return false;
+                    Control<TextBox>(f, "txt标题").Text = "土地承包法";
+                    Control<Button>(f, "btn确认").PerformClick();
+                    return true;
+                });
+                NavButton(list, "btnAdd").PerformClick();
+                Assert.Equal("土地承包法", Grid(list).Rows.Cast<DataGridViewRow>().Single().Cells["title"].Value);
+
+                Form rules = OpenFromMenu(main, "成员管理", "规章制度");
+                Assert.Equal(0, Grid(rules).Rows.Count);
+                Form meetings = OpenFromMenu(main, "成员管理", "成员大会");
+                Assert.Equal(0, Grid(meetings).Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void 政策法规_EmptyTitleIsRefused()
+        {
+            TestDb.Fresh();
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Form list = OpenFromMenu(main, "成员管理", "政策法规");
+                bool refused = false;
+                WhenModal(f =>
+                {
+                    if (!(f is frm政策法规维护)) return false;
+                    Answer(DialogResult.OK);
+                    Control<Button>(f, "btn确认").PerformClick();
+                    refused = f.Visible && f.DialogResult == DialogResult.None;
+                    Control<Button>(f, "btn关闭窗口").PerformClick();
+                    return true;
+                });
+                NavButton(list, "btnAdd").PerformClick();
+                Assert.True(refused);
+                Assert.Equal(0, Count("zd_article"));
+            }
+        }
+
+        [Fact]
+        public void 成员大会_OnlyTheAdministratorDeletes()
+        {
+            TestDb.Fresh();
+            var provider = new 成员大会数据提供();
+            provider.InsertData(new BRITEZA.Model.zd_article { title = "第一次成员大会", articleClassCode = 成员大会数据提供.ArticleClassCode, addTime = DateTime.Now });
+            BaseClass.DBConnection.NowUser = new BaseClass.LoginUser { UserCode = "2" };
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Form list = OpenFromMenu(main, "成员管理", "成员大会");
+                Assert.False(NavButton(list, "btnDelete").Enabled);
+                Assert.False(Grid(list).ContextMenuStrip.Items["删除(&D)"].Enabled);
+                BaseClass.DBConnection.NowUser = new BaseClass.LoginUser { UserCode = "1" };
+                list = OpenFromMenu(main, "成员管理", "成员大会");
+                Assert.Equal("第一次成员大会", Grid(list).Rows[0].Cells["title"].Value);
+                Answer(DialogResult.Yes);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(0, Grid(list).Rows.Count);
+                Assert.Equal(0, Count("zd_article"));
+            }
+        }
+    }
+}
