@@ -107,5 +107,27 @@ namespace BRITEZA.Tests
                 Assert.Equal(0, Count("zd_article"));
             }
         }
+
+        [Fact]
+        public void 采购管理_ListsZdPurchaseAndBatchDeletes()
+        {
+            TestDb.Fresh();
+            var provider = new 采购管理数据提供();
+            provider.InsertData(new BRITEZA.Model.zd_purchase { purchaseName = "化肥", price = 120m, payment = 1, billDate = new DateTime(2026, 3, 1) });
+            provider.InsertData(new BRITEZA.Model.zd_purchase { purchaseName = "种子", price = 80m, payment = 0, billDate = new DateTime(2026, 3, 2) });
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Form list = OpenFromMenu(main, "购销管理", "采购管理");
+                DataGridView grid = Grid(list);
+                Assert.Equal(new[] { "付款", "收款" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["PayMentText"].Value));
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                Answer(DialogResult.Yes);
+                list.Controls.OfType<ToolStrip>().Single(t => t.Name == "toolStrip1").Items[0].PerformClick();
+                Assert.Equal("种子", grid.Rows.Cast<DataGridViewRow>().Single().Cells["purchaseName"].Value);
+                Assert.Equal(1, Count("zd_purchase"));
+            }
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.Data;
 using System.Data.SqlClient;
+using Maticsoft.DBUtility;
 namespace BRITEZA.DAL
 {
 	/// <summary>
@@ -34,8 +35,7 @@ namespace BRITEZA.DAL
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int Add(BRITEZA.Model.zd_purchase model)
 		{
-            // As shown, the new id is always 0.
-            return default(int);
+            return ModelSql.Insert("zd_purchase", model);
 		}
 		/// <summary>
 		/// 更新一条数据
@@ -43,6 +43,7 @@ namespace BRITEZA.DAL
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Update(BRITEZA.Model.zd_purchase model)
 		{
+			ModelSql.Update("zd_purchase", model);
 		}
 
 		/// <summary>
@@ -51,6 +52,8 @@ namespace BRITEZA.DAL
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Delete(int id)
 		{
+			SqlParameter[] parameters = { new SqlParameter("@id", id) };
+			DbHelperSQL.ExecuteSql("delete from zd_purchase where id=@id", parameters);
 		}
 		/// <summary>
 		/// 批量删除数据

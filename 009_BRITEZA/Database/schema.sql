@@ -394,3 +394,26 @@ create table zd_article (
   uc int
 );
 
+create table zd_purchase (
+  id integer primary key autoincrement,
+  purchaseCode nvarchar(200),
+  purchaseName nvarchar(200),
+  py nvarchar(200),
+  mnemonic nvarchar(200),
+  vendorCode nvarchar(200),
+  productCode nvarchar(200),
+  productName nvarchar(200),
+  price decimal(18,2),
+  payment int,
+  handled nvarchar(200),
+  addUserId int,
+  click int,
+  ispass int,
+  state int,
+  billDate datetime,
+  remark nvarchar(200),
+  sort int,
+  uc int,
+  addTime datetime
+);
+

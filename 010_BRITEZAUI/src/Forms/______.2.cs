@@ -23,6 +23,13 @@ namespace BRITEZA.UI.Forms
 
         private void dataGridViewEx1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
+            // 收付标志: payment 1 付款, 0 收款
+            foreach (DataGridViewRow row in dataGridViewEx1.Rows)
+            {
+                System.Data.DataRowView view = row.DataBoundItem as System.Data.DataRowView;
+                if (view != null && view.Row.Table.Columns.Contains("payment"))
+                    row.Cells[PayMentText.Index].Value = Convert.ToInt32(view["payment"]) == 1 ? "付款" : "收款";
+            }
         }
 
         #region implementation code

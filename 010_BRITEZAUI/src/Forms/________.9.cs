@@ -9,41 +9,46 @@ using BRITEZA.BLL;
 namespace BRITEZA.UI.Forms
 {
     /// <summary>
-    /// Paged read source for the STOCK_MASTER table, which holds purchase orders. Both read methods
+    /// Paged read source for the zd_purchase table, which holds purchase orders. Both read methods
     /// pass the caller's filter and sort text through unchanged.
     /// </summary>
     public class 采购管理数据提供 : IDataManage
     {
         #region "接口实现"
+        private readonly BRITEZA.DAL.zd_purchase dal = new BRITEZA.DAL.zd_purchase();
+
         public iData EmptyData
         {
             get
             {
-                return null;
+                return new zd_purchase();
             }
         }
         public iData DefaultValue
         {
             get
             {
-                return null;
+                return new zd_purchase { billDate = System.DateTime.Today, addTime = System.DateTime.Now };
             }
         }
         public bool UpdateData(iData data)
         {
+            dal.Update((zd_purchase)data);
             return true;
         }
         public bool InsertData(iData data)
         {
-            return true;
+            data.Identity = dal.Add((zd_purchase)data);
+            return (int)data.Identity != 0;
         }
         public bool DeleteData(object identity)
         {
+            dal.Delete(System.Convert.ToInt32(identity));
             return true;
         }
         public iData GetFromDataRow(DataRow data)
         {
-            return null;
+            return BRITEZA.DAL.ModelSql.ToModel<zd_purchase>(data);
         }
         /// <summary>
         /// Returns one page of rows as objects. The total row count across all pages comes back in
@@ -51,7 +56,7 @@ namespace BRITEZA.UI.Forms
         /// </summary>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return CustomData.GetList("STOCK_MASTER", _SearchSql, _OrderByString, page, size, out allcount);
+            return CustomData.GetList(DefaultTableName, _SearchSql, _OrderByString, page, size, out allcount);
         }
 
         /// <summary>
@@ -60,12 +65,12 @@ namespace BRITEZA.UI.Forms
         /// </summary>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return CustomData.GetPageDataTable(page, size, "STOCK_MASTER", _SearchSql, _OrderByString, out allcount);
+            return CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, _OrderByString, out allcount);
         }
 
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_purchase"; }
         }
         #endregion
     }
