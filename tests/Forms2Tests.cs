@@ -18,10 +18,11 @@ namespace BRITEZA.Tests
         /// <summary>Clicks the menu item of the main window and returns the form it opened.</summary>
         internal static Form OpenFromMenu(frmMain main, string module, string caption)
         {
+            var before = main.MdiChildren;
             var moduleItem = main.MainMenu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == module);
             moduleItem.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == caption).PerformClick();
             Application.DoEvents();
-            return main.MdiChildren.Last();
+            return main.MdiChildren.Except(before).Single();
         }
 
         private static ToolStripItem NavButton(Form list, string name)
@@ -127,6 +128,33 @@ namespace BRITEZA.Tests
                 list.Controls.OfType<ToolStrip>().Single(t => t.Name == "toolStrip1").Items[0].PerformClick();
                 Assert.Equal("种子", grid.Rows.Cast<DataGridViewRow>().Single().Cells["purchaseName"].Value);
                 Assert.Equal(1, Count("zd_purchase"));
+            }
+        }
+
+        [Fact]
+        public void 会计人员统计_SavesTheCountsIntoZdAccountantInfoAndShowsThemAgain()
+        {
+            TestDb.Fresh();
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Form detail = OpenFromMenu(main, "系统管理", "会计人员统计");
+                Control<TextBox>(detail, "txt专职会计人数").Text = "3";
+                Control<TextBox>(detail, "txt兼职会计人数").Text = "2";
+                Control<TextBox>(detail, "txt中专及以上学历").Text = "4";
+                Control<Button>(detail, "btnQD").PerformClick();
+                Assert.True(detail.IsDisposed);
+                DataRow row = DbHelperSQL.Query("select * from zd_accountantInfo").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(5, Convert.ToInt32(row["i_kuaijirenyuanzongshu"]));
+                Assert.Equal(4, Convert.ToInt32(row["i_dazhuanjiyishang"]));
+                Assert.Equal(0, Convert.ToInt32(row["i_jieshoupeixunrenshu"]));
+
+                detail = OpenFromMenu(main, "系统管理", "会计人员统计");
+                Assert.Equal("2", Control<TextBox>(detail, "txt兼职会计人数").Text);
+                Control<TextBox>(detail, "txt兼职会计人数").Text = "1";
+                Control<Button>(detail, "btnQD").PerformClick();
+                Assert.Equal(4, Convert.ToInt32(DbHelperSQL.GetSingle("select i_kuaijirenyuanzongshu from zd_accountantInfo")));
+                Assert.Equal(1, Count("zd_accountantInfo"));
             }
         }
     }

@@ -417,3 +417,32 @@ create table zd_purchase (
   addTime datetime
 );
 
+create table zd_accountantInfo (
+  id integer primary key autoincrement,
+  title nvarchar(200),
+  py nvarchar(200),
+  mnemonic nvarchar(200),
+  i_kuaijirenyuanzongshu int,
+  i_zhuanzhikuaiji int,
+  i_jianzhikuaiji int,
+  i_jieshoupeixunrenshu int,
+  i_jieshoupeixunrenci int,
+  i_30suiyixia int,
+  i_3045sui int,
+  i_45suiyishang int,
+  i_5nianyixia int,
+  i_515nian int,
+  i_15nianyishang int,
+  i_chuzhongjiyixia int,
+  i_gaozhonghuozhongzhuan int,
+  i_dazhuanjiyishang int,
+  businessDate datetime,
+  addUserId int,
+  isPass int,
+  state int,
+  sort int,
+  uc int,
+  remark nvarchar(200),
+  addTime datetime
+);
+

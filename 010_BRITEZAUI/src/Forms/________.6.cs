@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BRITEZA.BLL;
-using BRITEZA.Common;
 using BRITEZA.Model;
 using Pub.Core.Interfaces;
 
@@ -44,10 +43,8 @@ namespace BRITEZA.UI.Forms
         }
 
         private void btnQD_Click(object sender, EventArgs e) {
-            if (Commit()) {
-                this.DialogResult = DialogResult.OK;
-                this.Close();
-            }
+            PerFormName = Pub.Core.Enums.EPerForm.保存;
+            ProcessData();
         }
 
         /// <summary>
@@ -200,7 +197,7 @@ namespace BRITEZA.UI.Forms
 
         protected override iData GetData()
         {
-            return this._currentData as Data;
+            return this._lastData as Data;
         }
 
         private void frm会计人员统计明细窗体_Load(object sender, EventArgs e)
@@ -577,5 +574,36 @@ namespace BRITEZA.UI.Forms
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label12;
+
+        /// <summary>
+        /// 会计人员统计 的记录: 13 项人数按窗体的顺序以逗号连成 SZHKJRY, 业务日期 AddDateTime
+        /// (存于 zd_accountantInfo, 见 会计人员统计数据提供)
+        /// </summary>
+        public class Data : iData
+        {
+            public string SZHKJRY { get; set; }
+
+            public string AddDateTime { get; set; }
+
+            /// <summary>zd_accountantInfo.id, null for a new record</summary>
+            public object Identity { get; set; }
+
+            public void CopyTo(Data data)
+            {
+                data.SZHKJRY = SZHKJRY;
+                data.AddDateTime = AddDateTime;
+                data.Identity = Identity;
+            }
+
+            public iData Clone()
+            {
+                return (iData)MemberwiseClone();
+            }
+
+            public bool IsEmpty
+            {
+                get { return Identity == null || Convert.ToInt32(Identity) <= 0; }
+            }
+        }
     }
 }

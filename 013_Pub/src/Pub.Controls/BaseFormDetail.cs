@@ -94,6 +94,36 @@ namespace Pub.Controls
                 UtilityMessageBox.ShowInformationMessageBox("保存失败！");
         }
 
+        /// <summary>The first required entry (a control whose Tag is "*") left empty, or null.</summary>
+        protected Control ValidateRequiredControls(Control.ControlCollection controls)
+        {
+            foreach (Control c in controls)
+            {
+                if ("*".Equals(c.Tag) && c.Text.Trim() == "")
+                    return c;
+                Control empty = ValidateRequiredControls(c.Controls);
+                if (empty != null)
+                    return empty;
+            }
+            return null;
+        }
+
+        /// <summary>Shows an empty entry: clears the text boxes.</summary>
+        protected void FillEntity()
+        {
+            Fill(Controls);
+        }
+
+        private static void Fill(Control.ControlCollection controls)
+        {
+            foreach (Control c in controls)
+            {
+                if (c is TextBoxBase)
+                    c.Text = "";
+                Fill(c.Controls);
+            }
+        }
+
         /// <summary>Closes the form with OK, the record saved.</summary>
         public void Close(iData data)
         {

@@ -1,3 +1,7 @@
+using System.Data;
+using Pub.Controls;
+using Pub.Core.Interfaces;
+
 namespace BRITEZA.UI.Forms.公用
 {
     /// <summary>The second group of 010's list forms (BRITEZA.UI.Forms), each with its data provider and detail form.</summary>
@@ -9,6 +13,18 @@ namespace BRITEZA.UI.Forms.公用
             AddList("成员管理", "规章制度", () => new frm规章制度列表(), new 规章制度数据提供(), () => new frm政策法规维护());
             AddList("成员管理", "政策法规", () => new frm政策法规列表(), new 政策法规数据提供(), () => new frm政策法规维护());
             AddList("购销管理", "采购管理", () => new 采购管理列表(), new 采购管理数据提供(), null);
+            AddMenuItem("系统管理", "会计人员统计", () => OpenLatest(new frm会计人员统计明细窗体(), new 会计人员统计数据提供()));
+        }
+
+        /// <summary>A detail form without a list: opened on the provider's latest record, a new one where there is none.</summary>
+        private static BaseFormDetail OpenLatest(BaseFormDetail detail, IDataManage provider)
+        {
+            int count;
+            DataTable table = provider.GetDataTable("", "", 1, 1, out count);
+            detail.DataManage = provider;
+            detail.Exiting = table.Rows.Count > 0;
+            detail.BaseData = detail.Exiting ? provider.GetFromDataRow(table.Rows[0]) : null;
+            return detail;
         }
     }
 }
