@@ -9,6 +9,10 @@ using Pub.Controls;
 using Xunit;
 using static BRITEZA.Tests.FormsFrameworkTests;
 
+// The forms of these tests and the updater's share one X display: fontconfig under Mono is not safe
+// against windows made on two threads at once, so the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace BRITEZA.Tests
 {
     /// <summary>The second group of 010's forms as the main window opens them.</summary>
