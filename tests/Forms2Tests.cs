@@ -161,5 +161,66 @@ namespace BRITEZA.Tests
                 Assert.Equal(1, Count("zd_accountantInfo"));
             }
         }
+
+        [Fact]
+        public void 成员名册_AddsAMemberAndShowsItsFrozenFlag()
+        {
+            TestDb.Fresh();
+            DbHelperSQL.ExecuteSql("insert into Zd_RCJBGL_RYXX(recordId, NotReg) values ('R001', 1)");
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Form list = OpenFromMenu(main, "成员管理", "成员名册");
+                WhenModal(f =>
+                {
+                    if (!(f is frm支出台账维护)) return false;
+                    Control<TextBox>(f, "txtPersonCode").Text = "0001";
+                    Control<TextBox>(f, "txt成员名称").Text = "王大山";
+                    Control<TextBox>(f, "txt建档立卡号").Text = "R001";
+                    Control<TextBox>(f, "txt家庭人口数").Text = "4";
+                    Control<Button>(f, "btn确认").PerformClick();
+                    return true;
+                });
+                NavButton(list, "btnAdd").PerformClick();
+                DataGridViewRow row = Grid(list).Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal("王大山", row.Cells["personName"].Value);
+                Assert.Equal(4, Convert.ToInt32(row.Cells["familys"].Value));
+                Assert.Equal(true, row.Cells["是否冻结"].Value);
+            }
+        }
+
+        [Fact]
+        public void 成员查询条件_FindsByKeyword()
+        {
+            TestDb.Fresh();
+            var provider = new 成员名册数据提供();
+            provider.InsertData(new BRITEZA.Model.zd_person { personCode = "0001", personName = "王大山" });
+            provider.InsertData(new BRITEZA.Model.zd_person { personCode = "0002", personName = "李小河" });
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Form list = OpenFromMenu(main, "成员管理", "成员查询条件");
+                Assert.Equal(2, Grid(list).Rows.Count);
+                ToolStrip bar = list.Controls.OfType<ToolStrip>().Single(t => t.Name == "toolStrip1");
+                bar.Items["tst关键词"].Text = "小河";
+                bar.Items["tsb查找"].PerformClick();
+                Assert.Equal("0002", Grid(list).Rows.Cast<DataGridViewRow>().Single().Cells["personCode"].Value);
+            }
+        }
+
+        [Fact]
+        public void 成员名册导出_WritesTheRosterThroughExcel()
+        {
+            TestDb.Fresh();
+            new 成员名册数据提供().InsertData(new BRITEZA.Model.zd_person { personCode = "0001", personName = "王大山", sex = "男", isPoor = 1 });
+            string file = System.IO.Path.GetTempFileName();
+            using (var form = new frm成员名册导出())
+                form.导出(file);
+            string[] lines = System.IO.File.ReadAllLines(file);
+            Assert.Equal(2, lines.Length);
+            Assert.StartsWith("成员编码\t成员姓名\t性别", lines[0]);
+            Assert.StartsWith("0001\t王大山\t男", lines[1]);
+            Assert.EndsWith("\t是", lines[1]);
+        }
     }
 }

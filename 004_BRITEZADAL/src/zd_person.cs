@@ -1,4 +1,5 @@
 using System.Data;
+using System.Text;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;
 namespace BRITEZA.DAL
@@ -34,15 +35,14 @@ namespace BRITEZA.DAL
         /// </summary>
         public int Add(BRITEZA.Model.zd_person model)
         {
-
-            // Returns 0 for every model, the same value a failed insert would give.
-            return 0;
+            return ModelSql.Insert("zd_person", model);
         }
         /// <summary>
         /// 更新一条数据
         /// </summary>
         public void Update(BRITEZA.Model.zd_person model)
         {
+            ModelSql.Update("zd_person", model);
         }
 
         /// <summary>
@@ -50,6 +50,8 @@ namespace BRITEZA.DAL
         /// </summary>
         public void Delete(int id)
         {
+            SqlParameter[] parameters = { new SqlParameter("@id", id) };
+            DbHelperSQL.ExecuteSql("delete from zd_person where id=@id", parameters);
         }
         public void Delete(string ids)
         {
@@ -61,9 +63,8 @@ namespace BRITEZA.DAL
         /// </summary>
         public BRITEZA.Model.zd_person GetModel(int id)
         {
-
-            // Always null even though Exists reports every id as present.
-            return null;
+            SqlParameter[] parameters = { new SqlParameter("@id", id) };
+            return ModelSql.First<BRITEZA.Model.zd_person>(DbHelperSQL.Query("select * from zd_person where id=@id", parameters));
         }
 
         /// <summary>
@@ -72,10 +73,14 @@ namespace BRITEZA.DAL
         public DataSet GetList(string strWhere)
         {
 
-
-            // All GetList overloads, including the column-list one, return null rather than an
-            // empty DataSet.
-            return null;
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select * from zd_person ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(" where " + strWhere);
+            }
+            strSql.Append(" order by personCode");
+            return DbHelperSQL.Query(strSql.ToString());
         }
 
         /// <summary>

@@ -446,3 +446,8 @@ create table zd_accountantInfo (
   addTime datetime
 );
 
+create table Zd_RCJBGL_RYXX (
+  id integer primary key autoincrement,
+  recordId nvarchar(200),
+  NotReg int
+);

@@ -52,10 +52,12 @@ namespace Maticsoft.DBUtility
             return conn;
         }
 
-        /// <summary>T-SQL forms that SQLite writes otherwise: [dbo]. prefixes, isnull, left, right, + on strings, "select top n".</summary>
+        /// <summary>T-SQL forms that SQLite writes otherwise: [dbo]. and data. prefixes, isnull, left, right, + on strings, "select top n".</summary>
         public static string Translate(string sql)
         {
             sql = Regex.Replace(sql, @"\[dbo\]\.|\bdbo\.", "", RegexOptions.IgnoreCase);
+            // the schema "data" (data.Zd_RCJBGL_RYXX): one database here, the tables of every schema in it.
+            sql = Regex.Replace(sql, @"\bdata\.(?=Zd_)", "", RegexOptions.IgnoreCase);
             // isnull is a keyword in SQLite: its function of the same meaning is ifnull.
             sql = Regex.Replace(sql, @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
             // left and right are keywords in SQLite (joins): their functions are registered as tsql_left, tsql_right.

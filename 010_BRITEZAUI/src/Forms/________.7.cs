@@ -2,11 +2,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Pub.Class;
 using Pub.Core.Interfaces;
-using Pub.Data;
 using BRITEZA.BLL;
-using BRITEZA.BLL.家庭农场.记录;
 using BRITEZA.Common;
 using BRITEZA.Model;
 
@@ -18,6 +15,7 @@ namespace BRITEZA.UI.Forms
     public class 成员名册数据提供 : IDataManage
     {
         #region IDataManage 成员
+        private readonly BRITEZA.BLL.zd_person bll = new BRITEZA.BLL.zd_person();
 
         /// <summary>
         /// 空数据
@@ -26,9 +24,7 @@ namespace BRITEZA.UI.Forms
         {
             get
             {
-                // The empty and default entities are both null, so a form that asks this provider
-                // for a blank entity must handle null.
-                return null;
+                return new BRITEZA.Model.zd_person();
             }
         }
 
@@ -39,8 +35,7 @@ namespace BRITEZA.UI.Forms
         {
             get
             {
-
-                return null;
+                return new BRITEZA.Model.zd_person { addTime = System.DateTime.Today, birthday = System.DateTime.Today, sex = "男" };
             }
         }
 
@@ -51,8 +46,7 @@ namespace BRITEZA.UI.Forms
         /// <returns></returns>
         public bool UpdateData(iData data)
         {
-            // UpdateData, InsertData and DeleteData always return true and change nothing, so a
-            // caller testing the result always sees success.
+            bll.Update((BRITEZA.Model.zd_person)data);
             return true;
         }
 
@@ -63,7 +57,8 @@ namespace BRITEZA.UI.Forms
         /// <returns></returns>
         public bool InsertData(iData data)
         {
-            return true;
+            data.Identity = bll.Add((BRITEZA.Model.zd_person)data);
+            return !data.IsEmpty;
         }
 
         /// <summary>
@@ -73,6 +68,7 @@ namespace BRITEZA.UI.Forms
         /// <returns></returns>
         public bool DeleteData(object identity)
         {
+            bll.Delete(System.Convert.ToInt32(identity));
             return true;
         }
 
@@ -83,8 +79,7 @@ namespace BRITEZA.UI.Forms
         /// <returns></returns>
         public iData GetFromDataRow(DataRow data)
         {
-            // No entity is built from a row; callers always get null back.
-            return null;
+            return BRITEZA.DAL.ModelSql.ToModel<BRITEZA.Model.zd_person>(data);
         }
 
         /// <summary>
@@ -98,10 +93,7 @@ namespace BRITEZA.UI.Forms
         /// <returns></returns>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            // The count is set to 0 and the list is null, not empty, so a caller must check for
-            // null before enumerating.
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "personCode" : _OrderByString, page, size, out allcount);
         }
 
         /// <summary>
@@ -115,9 +107,7 @@ namespace BRITEZA.UI.Forms
         /// <returns></returns>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            // Same contract as GetList: zero records and a null table.
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "personCode" : _OrderByString, out allcount);
         }
 
         /// <summary>
@@ -127,9 +117,7 @@ namespace BRITEZA.UI.Forms
         {
             get
             {
-                // The table name is an empty string, so nothing keyed on this provider's table
-                // name can match a real table.
-                return "";
+                return "zd_person";
             }
         }
 

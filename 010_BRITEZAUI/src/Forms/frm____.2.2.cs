@@ -4,9 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using Pub.Controls.DataGridViewHelper;
-using Pub.Core.CoreUtility;
 using Pub.Core.Interfaces;
-using Pub.Tools.Utility;
 using BRITEZA.BLL;
 using BRITEZA.Model;
 
@@ -75,6 +73,7 @@ namespace BRITEZA.UI.Forms
     public class 成员查询条件数据提供 : Pub.Core.Interfaces.IDataManage
     {
         #region IDataManage 成员
+        private readonly BRITEZA.BLL.zd_person bll = new BRITEZA.BLL.zd_person();
 
         /// <summary>
         /// EmptyData, DefaultValue, lists and tables are all null and allcount is 0. Update, insert
@@ -82,35 +81,37 @@ namespace BRITEZA.UI.Forms
         /// </summary>
         public Pub.Core.Interfaces.iData EmptyData
         {
-            get { return null; }
+            get { return new BRITEZA.Model.zd_person(); }
         }
 
         public Pub.Core.Interfaces.iData DefaultValue
         {
-            get { return null; }
+            get { return new BRITEZA.Model.zd_person { addTime = DateTime.Today, birthday = DateTime.Today, sex = "男" }; }
         }
 
         public bool UpdateData(Pub.Core.Interfaces.iData data)
         {
+            bll.Update((BRITEZA.Model.zd_person)data);
             return true;
         }
         public bool InsertData(Pub.Core.Interfaces.iData data)
         {
-            return true;
+            data.Identity = bll.Add((BRITEZA.Model.zd_person)data);
+            return !data.IsEmpty;
         }
         public bool DeleteData(object identity)
         {
+            bll.Delete(Convert.ToInt32(identity));
             return true;
         }
         public Pub.Core.Interfaces.iData GetFromDataRow(DataRow data)
         {
-            return null;
+            return BRITEZA.DAL.ModelSql.ToModel<BRITEZA.Model.zd_person>(data);
         }
 
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "personCode" : _OrderByString, page, size, out allcount);
         }
         /// <summary>
         /// Callers must null-check the table. The total is 0 whatever search, order or paging
@@ -118,13 +119,12 @@ namespace BRITEZA.UI.Forms
         /// </summary>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "personCode" : _OrderByString, out allcount);
         }
 
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_person"; }
         }
 
         #endregion

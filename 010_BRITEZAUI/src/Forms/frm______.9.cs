@@ -8,10 +8,10 @@ using Pub.Controls;
 using Pub.Controls.DataGridViewHelper;
 using Pub.Utility;
 using Pub.Core.Interfaces;
-using BRITEZA.UI.Forms.技术员名册;
 using Maticsoft.DBUtility;
 
 using Pub.Core;
+using BRITEZA.Common;
 namespace BRITEZA.UI.Forms
 {
     public partial class frm成员查询条件 : BaseFormList
@@ -48,8 +48,7 @@ namespace BRITEZA.UI.Forms
             baseNavigator1.MyCount = dataGridViewEx1.Rows.Count;
         }
         /// <summary>
-        /// Wired to BindingContextChanged, so this may run more than once per binding; a second run
-        /// would find "Exiting" already present and Columns.Add would throw.
+        /// Runs when the list binds a page (a new table each time), so "Exiting" is added once per table.
         /// </summary>
         private void GridView_DataSourceChanged(object sender, EventArgs e)
         {
@@ -57,9 +56,8 @@ namespace BRITEZA.UI.Forms
             {
                 return;
             }
-            // Assumes the grid is bound to a DataView; any other DataSource type makes this cast
-            // throw.
-            DataTable dataTable = ((DataView)dataGridViewEx1.DataSource).Table;
+            // The list binds the provider's DataTable.
+            DataTable dataTable = dataGridViewEx1.DataSource as DataTable;
             if (dataTable != null)
             {
 
@@ -78,8 +76,11 @@ namespace BRITEZA.UI.Forms
                 }
                 // Hides the raw "Exiting" column; the frozen flag is still shown through the 是否冻结
                 // column bound to it.
-                dataGridViewEx1.Columns["Exiting"].ReadOnly = true;
-                dataGridViewEx1.Columns["Exiting"].Visible = false;
+                if (dataGridViewEx1.Columns.Contains("Exiting"))
+                {
+                    dataGridViewEx1.Columns["Exiting"].ReadOnly = true;
+                    dataGridViewEx1.Columns["Exiting"].Visible = false;
+                }
             }
         }
 
@@ -98,7 +99,13 @@ namespace BRITEZA.UI.Forms
             if (string.IsNullOrEmpty(tst关键词.Text.Trim()))
             {
                 BaseText.ShowInfo("关键词不能为空!");
+                return;
             }
+            // 按成员姓名、编码或身份证查找
+            string keyword = tst关键词.Text.Trim().Replace("'", "''");
+            WhereSql = string.Format("personName like '%{0}%' or personCode like '%{0}%' or identityCard like '%{0}%'", keyword);
+            PerFormName = Pub.Core.Enums.EPerForm.查询;
+            ProcessData();
 
         }
         #endregion

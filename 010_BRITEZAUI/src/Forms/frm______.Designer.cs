@@ -89,7 +89,7 @@ namespace BRITEZA.UI.Forms
             this.dataGridViewEx1.RowTemplate.Height = 23;
             this.dataGridViewEx1.Size = new System.Drawing.Size(941, 478);
             this.dataGridViewEx1.TabIndex = 0;
-            this.dataGridViewEx1.BindingContextChanged += new System.EventHandler(this.GridView_DataSourceChanged);
+            this.dataGridViewEx1.DataSourceChanged += new System.EventHandler(this.GridView_DataSourceChanged);
             // 
             // baseNavigator1
             // 

@@ -22,6 +22,30 @@ namespace Pub.Controls.DataGridViewHelper
             container?.Add(this);
         }
 
+        /// <summary>
+        /// After the DataSourceChanged handlers, which may add columns to the bound table (a flag
+        /// column read per row): a designed column left unbound that now finds its column there
+        /// shows that column's values.
+        /// </summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            DataTable table = DataSource as DataTable;
+            if (table == null)
+                return;
+            foreach (DataGridViewColumn column in Columns)
+            {
+                if (column.IsDataBound || !table.Columns.Contains(column.DataPropertyName))
+                    continue;
+                foreach (DataGridViewRow row in Rows)
+                {
+                    DataRowView view = row.DataBoundItem as DataRowView;
+                    if (view != null)
+                        row.Cells[column.Index].Value = view[column.DataPropertyName];
+                }
+            }
+        }
+
         /// <summary>Alignment of the column headers.</summary>
         public ContentAlignment ColHeaderAlign
         {

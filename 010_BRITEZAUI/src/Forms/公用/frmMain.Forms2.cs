@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using System.Data;
 using Pub.Controls;
 using Pub.Core.Interfaces;
@@ -12,8 +13,23 @@ namespace BRITEZA.UI.Forms.公用
             AddList("成员管理", "成员大会", () => new frm大会记录列表(), new 成员大会数据提供(), () => new frm政策法规维护());
             AddList("成员管理", "规章制度", () => new frm规章制度列表(), new 规章制度数据提供(), () => new frm政策法规维护());
             AddList("成员管理", "政策法规", () => new frm政策法规列表(), new 政策法规数据提供(), () => new frm政策法规维护());
+            AddList("成员管理", "成员名册", () => Roster(new frm成员查询条件()), new 成员名册数据提供(), () => new frm支出台账维护());
+            AddList("成员管理", "成员查询条件", () => new frm成员查询条件 { Show成员查询条件 = true }, new 成员查询条件数据提供(), null);
+            AddMenuItem("成员管理", "成员名册导出", () => new frm成员名册导出());
             AddList("购销管理", "采购管理", () => new 采购管理列表(), new 采购管理数据提供(), null);
             AddMenuItem("系统管理", "会计人员统计", () => OpenLatest(new frm会计人员统计明细窗体(), new 会计人员统计数据提供()));
+        }
+
+        /// <summary>The member query list as the roster: its navigator adds, edits and deletes members.</summary>
+        private static BaseFormList Roster(BaseFormList list)
+        {
+            foreach (Control c in list.Controls)
+            {
+                BaseNavigator navigator = c as BaseNavigator;
+                if (navigator != null)
+                    navigator.AddVisible = navigator.EditVisible = navigator.DeleteVisible = true;
+            }
+            return list;
         }
 
         /// <summary>A detail form without a list: opened on the provider's latest record, a new one where there is none.</summary>
