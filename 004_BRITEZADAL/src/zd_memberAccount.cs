@@ -1,5 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
+using Maticsoft.DBUtility;
 namespace BRITEZA.DAL
 {
 	/// <summary>
@@ -35,15 +36,14 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public int Add(BRITEZA.Model.zd_memberAccount model)
 		{
-
-            // Always 0 whatever model is passed.
-            return 0;
+			return ModelSql.Insert("zd_memberAccount", model);
 		}
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
 		public void Update(BRITEZA.Model.zd_memberAccount model)
 		{
+			ModelSql.Update("zd_memberAccount", model);
 		}
 
 		/// <summary>
@@ -51,7 +51,8 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public void Delete(int id)
 		{
-			
+			SqlParameter[] parameters = { new SqlParameter("@id", id) };
+			DbHelperSQL.ExecuteSql("delete from zd_memberAccount where id=@id", parameters);
 		}
 		/// <summary>
 		/// 批量删除数据

@@ -451,3 +451,21 @@ create table Zd_RCJBGL_RYXX (
   recordId nvarchar(200),
   NotReg int
 );
+create table zd_memberAccount (
+  id integer primary key autoincrement,
+  SN nvarchar(200),
+  displayTitle nvarchar(200),
+  displayClass int,
+  codeCode nvarchar(200),
+  itemCode nvarchar(200),
+  dataFromType int,
+  dataFromType2 int,
+  years int,
+  addUserId int,
+  isPass int,
+  state int,
+  sort int,
+  remark nvarchar(200),
+  addTime datetime
+);
+

@@ -1,3 +1,4 @@
+using BRITEZA.Model;
 using System.Collections.Generic;
 using System.Data;
 using Pub.Core;
@@ -7,75 +8,50 @@ using Pub.Class;
 namespace BRITEZA.UI.Forms
 {
     /// <summary>
-    /// Data provider for traded products; every query returns null and every write reports success.
+    /// 交易取数 的数据操作: 取数设置 (zd_memberAccount)
     /// </summary>
     public class 交易取数数据提供 : IDataManage
     {
-        /// <summary>
-        /// Both EmptyData and DefaultValue return null, so a caller that builds a new record from
-        /// them gets null.
-        /// </summary>
-        public Pub.Core.Interfaces.iData EmptyData
-        {
-            get
-            {
-                return null;
-            }
-        }
+        private readonly BRITEZA.DAL.zd_memberAccount dal = new BRITEZA.DAL.zd_memberAccount();
 
-        public Pub.Core.Interfaces.iData DefaultValue
+        public iData EmptyData
         {
-            get
-            {
-                return null;
-            }
+            get { return new zd_memberAccount(); }
         }
-
-        /// <summary>
-        /// Update, insert and delete always return true and store nothing.
-        /// </summary>
-        public bool UpdateData(Pub.Core.Interfaces.iData data)
+        public iData DefaultValue
         {
+            get { return new zd_memberAccount { addTime = System.DateTime.Now }; }
+        }
+        public bool UpdateData(iData data)
+        {
+            dal.Update((zd_memberAccount)data);
             return true;
         }
-
-        public bool InsertData(Pub.Core.Interfaces.iData data)
+        public bool InsertData(iData data)
         {
-            return true;
+            data.Identity = dal.Add((zd_memberAccount)data);
+            return !data.IsEmpty;
         }
-
         public bool DeleteData(object identity)
         {
+            dal.Delete(System.Convert.ToInt32(identity));
             return true;
         }
-
-        public Pub.Core.Interfaces.iData GetFromDataRow(System.Data.DataRow data)
+        public iData GetFromDataRow(DataRow data)
         {
-            return null;
+            return BRITEZA.DAL.ModelSql.ToModel<zd_memberAccount>(data);
         }
-
-        /// <summary>
-        /// allcount is always 0 and the list is null, so a pager reads zero rows and must not
-        /// iterate the result.
-        /// </summary>
-        public System.Collections.Generic.List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
+        public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return CustomData.GetList(DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "SN" : _OrderByString, page, size, out allcount);
         }
-
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_memberAccount"; }
         }
-
-        /// <summary>
-        /// Same contract as GetList: zero count and a null table.
-        /// </summary>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "SN" : _OrderByString, out allcount);
         }
     }
 }

@@ -10,14 +10,10 @@ using System.Windows.Forms;
 using BRITEZA.BLL;
 using BRITEZA.Common;
 
-using BRITEZA.Common.Function;
-using BRITEZA.Common.Model;
-using BRITEZA.Core;
 
 using BaseClass;
 using Pub.Controls;
 using BRITEZA.Model;
-using BRITEZA.BLL.BaseData.抽取数据.交易取数;
 
 namespace BRITEZA.UI.Forms
 {

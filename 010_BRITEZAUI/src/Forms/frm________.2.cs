@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using log4net;
 using Pub.Controls.DataGridViewHelper;
-using BRITEZA.BLL.基础设置;
 using BRITEZA.Common;
 
 namespace BRITEZA.UI.Forms
@@ -52,6 +50,103 @@ namespace BRITEZA.UI.Forms
             this.codeCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.itemCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.displayClasstext = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.dataGridViewEx1 = new Pub.Controls.DataGridViewHelper.DataGridViewEx();
+            this.baseNavigator1 = new Pub.Controls.BaseNavigator();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewEx1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Size = new System.Drawing.Size(800, 25);
+            this.toolStrip1.TabIndex = 0;
+            // 
+            // SN
+            // 
+            this.SN.DataPropertyName = "SN";
+            this.SN.HeaderText = "序号";
+            this.SN.Name = "SN";
+            this.SN.ReadOnly = true;
+            this.SN.Width = 60;
+            // 
+            // displaytitle
+            // 
+            this.displaytitle.DataPropertyName = "displayTitle";
+            this.displaytitle.HeaderText = "显示标题";
+            this.displaytitle.Name = "displaytitle";
+            this.displaytitle.ReadOnly = true;
+            this.displaytitle.Width = 200;
+            // 
+            // datafromtypetext
+            // 
+            this.datafromtypetext.DataPropertyName = "datafromtypetext";
+            this.datafromtypetext.HeaderText = "取数类型";
+            this.datafromtypetext.Name = "datafromtypetext";
+            this.datafromtypetext.ReadOnly = true;
+            this.datafromtypetext.Width = 100;
+            // 
+            // codeCode
+            // 
+            this.codeCode.DataPropertyName = "codeCode";
+            this.codeCode.HeaderText = "科目编码";
+            this.codeCode.Name = "codeCode";
+            this.codeCode.ReadOnly = true;
+            this.codeCode.Width = 100;
+            // 
+            // itemCode
+            // 
+            this.itemCode.DataPropertyName = "itemCode";
+            this.itemCode.HeaderText = "对象编码";
+            this.itemCode.Name = "itemCode";
+            this.itemCode.ReadOnly = true;
+            this.itemCode.Width = 100;
+            // 
+            // displayClasstext
+            // 
+            this.displayClasstext.DataPropertyName = "displayClasstext";
+            this.displayClasstext.HeaderText = "类别";
+            this.displayClasstext.Name = "displayClasstext";
+            this.displayClasstext.ReadOnly = true;
+            this.displayClasstext.Width = 100;
+            // 
+            // dataGridViewEx1
+            // 
+            this.dataGridViewEx1.AllowUserToAddRows = false;
+            this.dataGridViewEx1.AllowUserToDeleteRows = false;
+            this.dataGridViewEx1.BackgroundColor = System.Drawing.Color.White;
+            this.dataGridViewEx1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.SN,
+            this.displaytitle,
+            this.datafromtypetext,
+            this.codeCode,
+            this.itemCode,
+            this.displayClasstext});
+            this.dataGridViewEx1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridViewEx1.Location = new System.Drawing.Point(0, 25);
+            this.dataGridViewEx1.MultiSelect = false;
+            this.dataGridViewEx1.Name = "dataGridViewEx1";
+            this.dataGridViewEx1.RowTemplate.Height = 23;
+            this.dataGridViewEx1.Size = new System.Drawing.Size(800, 425);
+            this.dataGridViewEx1.TabIndex = 1;
+            this.dataGridViewEx1.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dataGridViewEx1_DataBindingComplete);
+            this.baseNavigator1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            // 
+            // frm成员账户取数列表
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(800, 450);
+            this.Controls.Add(this.dataGridViewEx1);
+            this.Controls.Add(this.baseNavigator1);
+            this.Controls.Add(this.toolStrip1);
+            this.Name = "frm成员账户取数列表";
+            this.Text = "成员账户取数";
+            this.Load += new System.EventHandler(this.Form1_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewEx1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
             this.components.Add(this.SN);
             this.components.Add(this.displaytitle);
             this.components.Add(this.datafromtypetext);
