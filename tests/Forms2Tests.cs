@@ -35,6 +35,16 @@ namespace BRITEZA.Tests
             return nav.Controls.OfType<ToolStrip>().Single().Items[name];
         }
 
+        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c))
+                    yield return d;
+            }
+        }
+
         private static int Count(string table)
         {
             return Convert.ToInt32(DbHelperSQL.GetSingle("select count(1) from " + table));
@@ -244,6 +254,45 @@ namespace BRITEZA.Tests
                 Answer(DialogResult.Yes);
                 NavButton(list, "btnDelete").PerformClick();
                 Assert.Equal("02", grid.Rows.Cast<DataGridViewRow>().Single().Cells["SN"].Value);
+            }
+        }
+
+        [Fact]
+        public void 数据表列别名_SavesTheCurrentRowAndExportsWithPinyin()
+        {
+            TestDb.Fresh();
+            BRITEZA.DAL.zd_userTableColumns.ConnectionString = DbHelperSQL.connectionString;
+            DbHelperSQL.ExecuteSql("insert into zd_userTableColumns(tables, columnName, columnNameNew, columnType, columnSize, sort, isShow, special) values ('', 'personName', '姓名', 'nvarchar', 50, 1, 1, 0), ('', 'hidden', '隐藏', 'int', 4, 2, 1, 1)");
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Form form = OpenFromMenu(main, "系统管理", "数据表列别名");
+                DataGridView grid = Grid(form);
+                Assert.Equal("姓名", grid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow).Cells["列别名"].Value);
+                grid.CurrentCell = grid.Rows[0].Cells["列别名"];
+                grid.Rows[0].Cells["列别名"].Value = "成员姓名";
+                grid.Rows[0].Cells["sort"].Value = 5;
+                ToolStrip bar = form.Controls.OfType<ToolStrip>().Single();
+                Answer(DialogResult.OK);
+                bar.Items[0].PerformClick();
+                DataRow row = DbHelperSQL.Query("select * from zd_userTableColumns where columnName='personName'").Tables[0].Rows[0];
+                Assert.Equal("成员姓名", row["columnNameNew"]);
+                Assert.Equal(5, Convert.ToInt32(row["sort"]));
+                Assert.Equal("", row["tables"]);
+
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+                WhenModal(f =>
+                {
+                    if (f is frmMain) return false;
+                    All(f).OfType<ComboBox>().Single(c => c.Text == form.Text + ".xls").Text = file;
+                    Answer(DialogResult.OK);
+                    All(f).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    return true;
+                });
+                bar.Items[1].PerformClick();
+                Assert.Equal("CYXM", grid.Rows[0].Cells["columnNameNewPinYin"].Value);
+                Assert.True(System.IO.File.Exists(file));
+                System.IO.File.Delete(file);
             }
         }
     }

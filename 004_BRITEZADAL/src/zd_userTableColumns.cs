@@ -1,4 +1,5 @@
 using System.Data;
+using System.Text;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;//Please add references
 namespace BRITEZA.DAL
@@ -48,9 +49,22 @@ namespace BRITEZA.DAL
         /// </summary>
         public bool Update(BRITEZA.Model.zd_userTableColumns model)
         {
-            // Always reports success and leaves the model untouched.
-            return true;
-            
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("update zd_userTableColumns set ");
+            strSql.Append("tables=@tables,columnName=@columnName,columnNameNew=@columnNameNew,columnNameNewPinYin=@columnNameNewPinYin,");
+            strSql.Append("columnType=@columnType,columnSize=@columnSize,isShow=@isShow,sort=@sort");
+            strSql.Append(" where id=@id");
+            SqlParameter[] parameters = {
+                    new SqlParameter("@tables", (object)model.tables ?? System.DBNull.Value),
+                    new SqlParameter("@columnName", (object)model.columnName ?? System.DBNull.Value),
+                    new SqlParameter("@columnNameNew", (object)model.columnNameNew ?? System.DBNull.Value),
+                    new SqlParameter("@columnNameNewPinYin", (object)model.columnNameNewPinYin ?? System.DBNull.Value),
+                    new SqlParameter("@columnType", (object)model.columnType ?? System.DBNull.Value),
+                    new SqlParameter("@columnSize", model.columnSize),
+                    new SqlParameter("@isShow", model.isShow),
+                    new SqlParameter("@sort", model.sort),
+                    new SqlParameter("@id", model.id)};
+            return new DbHelperSQLP(ConnectionString).ExecuteSql(strSql.ToString(), parameters) > 0;
         }
 
         /// <summary>
@@ -108,16 +122,35 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public int GetRecordCount(string strWhere)
 		{
-			return 0;
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select count(1) FROM zd_userTableColumns ");
+			if (strWhere.Trim() != "")
+			{
+				strSql.Append(" where " + strWhere);
+			}
+			object obj = new DbHelperSQLP(ConnectionString).GetSingle(strSql.ToString());
+			return obj == null ? 0 : System.Convert.ToInt32(obj);
 		}
 		/// <summary>
 		/// 分页获取数据列表
 		/// </summary>
 		public DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
 		{
-			// Always null, whatever the range; an inverted range (startIndex greater than
-			// endIndex) gets the same result.
-			return null;
+			// startIndex, endIndex: 行号 (从 1 起), 含两端
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from zd_userTableColumns ");
+			if (strWhere.Trim() != "")
+			{
+				strSql.Append(" where " + strWhere);
+			}
+			strSql.Append(" order by " + (string.IsNullOrEmpty(orderby.Trim()) ? "id" : orderby));
+			strSql.Append(" limit @size offset @skip");
+			SqlParameter[] parameters = {
+					new SqlParameter("@size", SqlDbType.Int),
+					new SqlParameter("@skip", SqlDbType.Int)};
+			parameters[0].Value = endIndex - startIndex + 1;
+			parameters[1].Value = startIndex - 1;
+			return new DbHelperSQLP(ConnectionString).Query(strSql.ToString(), parameters);
 		}
 
 

@@ -469,3 +469,20 @@ create table zd_memberAccount (
   addTime datetime
 );
 
+create table zd_userTableColumns (
+  id integer primary key autoincrement,
+  tables nvarchar(200),
+  columnName nvarchar(200),
+  columnNameNew nvarchar(200),
+  columnNameNewPinYin nvarchar(200),
+  columnType nvarchar(200),
+  columnSize int,
+  addUserId int,
+  isShow int,
+  state int,
+  sort int,
+  remark nvarchar(200),
+  addTime datetime,
+  special int default 0
+);
+

@@ -93,13 +93,13 @@ namespace BRITEZA.UI.Forms
             // 
             // 列别名
             // 
-            this.列别名.DataPropertyName = "newName";
+            this.列别名.DataPropertyName = "columnNameNew";
             this.列别名.HeaderText = "列别名";
             this.列别名.Name = "列别名";
             // 
             // columnNameNewPinYin
             // 
-            this.columnNameNewPinYin.DataPropertyName = "newNamePinyin";
+            this.columnNameNewPinYin.DataPropertyName = "columnNameNewPinYin";
             this.columnNameNewPinYin.HeaderText = "别名拼音";
             this.columnNameNewPinYin.Name = "columnNameNewPinYin";
             // 
@@ -117,13 +117,13 @@ namespace BRITEZA.UI.Forms
             // 
             // sort
             // 
-            this.sort.DataPropertyName = "sortNum";
+            this.sort.DataPropertyName = "sort";
             this.sort.HeaderText = "排序";
             this.sort.Name = "sort";
             // 
             // isShow
             // 
-            this.isShow.DataPropertyName = "isNotShow";
+            this.isShow.DataPropertyName = "isShow";
             this.isShow.HeaderText = "是否显示";
             this.isShow.Name = "isShow";
             // 
@@ -172,8 +172,8 @@ namespace BRITEZA.UI.Forms
         }
 
         /// <summary>
-        /// Saves only the current row, rebuilt from cell positions, so any reordering of the grid
-        /// columns changes which value lands in which field.
+        /// Saves only the current row, rebuilt from cell positions (编号, 表名, 列名称, 列别名, 别名拼音,
+        /// 列类型, 列长度, 排序, 是否显示), so any reordering of the grid columns changes which value lands in which field.
         /// </summary>
         private void tsi_Click(object sender, EventArgs e)
         {
@@ -189,12 +189,13 @@ namespace BRITEZA.UI.Forms
             var zdmodel = new zd_userTableColumns()
             {
                 id = int.Parse(id),
-                columnName = dataGridViewEx1.CurrentRow.Cells[1].Value.ToStr(),
-                newName = dataGridViewEx1.CurrentRow.Cells[2].Value.ToStr(),
-                columnType = dataGridViewEx1.CurrentRow.Cells[3].Value.ToStr(),
-                columnSize = dataGridViewEx1.CurrentRow.Cells[4].Value.ToStr().ToNullable<int>(),
-                sortNum = dataGridViewEx1.CurrentRow.Cells[5].Value.ToStr().ToNullable<int>(),
-                isNotShow =dataGridViewEx1.CurrentRow.Cells[5].Value.ToStr() == "是",
+                columnName = dataGridViewEx1.CurrentRow.Cells[2].Value.ToStr(),
+                columnNameNew = dataGridViewEx1.CurrentRow.Cells[3].Value.ToStr(),
+                columnNameNewPinYin = dataGridViewEx1.CurrentRow.Cells[4].Value.ToStr(),
+                columnType = dataGridViewEx1.CurrentRow.Cells[5].Value.ToStr(),
+                columnSize = dataGridViewEx1.CurrentRow.Cells[6].Value.ToStr().ToNullable<int>() ?? 0,
+                sort = dataGridViewEx1.CurrentRow.Cells[7].Value.ToStr().ToNullable<int>() ?? 0,
+                isShow = dataGridViewEx1.CurrentRow.Cells[8].Value.ToStr().ToNullable<int>() ?? 0,
                 tables= dataGridViewEx1.CurrentRow.Cells[1].Value.ToStr(),
             };
             var bll = new zd_userTableColumnsBLL();
@@ -211,10 +212,10 @@ namespace BRITEZA.UI.Forms
             for (int i = 0; i < data.Count; i++)
             {
                 var zdmodel = (zd_userTableColumns)data[i];
-                zdmodel.newNamePinyin = BRITEZA.Common.HzToPy.HzToPyString(zdmodel.newName);
+                zdmodel.columnNameNewPinYin = BRITEZA.Common.HzToPy.HzToPyString(zdmodel.columnNameNew);
                 // Sort number and column size are cleared on every exported row.
-                zdmodel.sortNum = null;
-                zdmodel.columnSize = null;
+                zdmodel.sort = 0;
+                zdmodel.columnSize = 0;
                 list.Add(zdmodel);
             }
             return list;
@@ -252,9 +253,11 @@ namespace BRITEZA.UI.Forms
         }
         private void tsi_Click2(object sender, EventArgs e)
         {
-            // The grid is bound to a DataTable after load, so the as-cast here yields null unless
-            // the source is a List of object.
-            this.dataGridViewEx1.DataSource = ConvertToDataTable(CheckType(dataGridViewEx1.DataSource as System.Collections.Generic.List<object>));
+            // The grid is bound to the DataTable LoadData read: its rows as column aliases.
+            var rows = new System.Collections.Generic.List<object>();
+            foreach (DataRow row in ((DataTable)dataGridViewEx1.DataSource).Rows)
+                rows.Add(BRITEZA.DAL.ModelSql.ToModel<zd_userTableColumns>(row));
+            this.dataGridViewEx1.DataSource = ConvertToDataTable(CheckType(rows));
             // The export is skipped when the grid name ends in "px".
             if (dataGridViewEx1.Name.EndsWith("px"))
                 return;

@@ -18,6 +18,7 @@ namespace BRITEZA.UI.Forms.公用
             AddMenuItem("成员管理", "成员名册导出", () => new frm成员名册导出());
             AddList("基础设置", "交易取数", () => new frm交易取数列表(), new 交易取数数据提供(), null);
             AddList("基础设置", "成员账户取数", () => new frm成员账户取数列表(), new 成员账户取数数据提供(), null);
+            AddMenuItem("系统管理", "数据表列别名", () => new frm数据表列别名列表());
             AddList("购销管理", "采购管理", () => new 采购管理列表(), new 采购管理数据提供(), null);
             AddMenuItem("系统管理", "会计人员统计", () => OpenLatest(new frm会计人员统计明细窗体(), new 会计人员统计数据提供()));
         }
