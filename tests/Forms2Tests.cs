@@ -295,5 +295,47 @@ namespace BRITEZA.Tests
                 System.IO.File.Delete(file);
             }
         }
+
+        [Fact]
+        public void 交易产品_AddEditDeleteWithinItsClass()
+        {
+            TestDb.Fresh();
+            new 交易产品数据提供("仓库").InsertData(new BRITEZA.Model.zd_item { itemCode = "W01", itemName = "一号仓", itemClassCode = "仓库" });
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Form list = OpenFromMenu(main, "购销管理", "交易产品");
+                DataGridView grid = Grid(list);
+                Assert.Equal(0, grid.Rows.Count);
+                WhenModal(f =>
+                {
+                    if (!(f is frm交易产品明细窗体)) return false;
+                    Control<TextBox>(f, "txtCode").Text = "P01";
+                    Control<TextBox>(f, "tbXMMXMC").Text = "玉米";
+                    Control<TextBox>(f, "txt单位").Text = "斤";
+                    Control<TextBox>(f, "txt价格").Text = "1.5";
+                    Control<Button>(f, "btnQD").PerformClick();
+                    return true;
+                });
+                NavButton(list, "btnAdd").PerformClick();
+                Assert.Equal("玉米", grid.Rows.Cast<DataGridViewRow>().Single().Cells["itemName"].Value);
+                Assert.Equal("交易产品", DbHelperSQL.GetSingle("select itemClassCode from zd_item where itemCode='P01'"));
+
+                WhenModal(f =>
+                {
+                    if (!(f is frm交易产品明细窗体)) return false;
+                    Control<TextBox>(f, "txt价格").Text = "2";
+                    Control<Button>(f, "btnQD").PerformClick();
+                    return true;
+                });
+                NavButton(list, "btnEdit").PerformClick();
+                Assert.Equal(2m, Convert.ToDecimal(grid.Rows[0].Cells["price"].Value));
+
+                Answer(DialogResult.Yes);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(0, grid.Rows.Count);
+                Assert.Equal(1, Count("zd_item"));
+            }
+        }
     }
 }

@@ -57,16 +57,14 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public int Add(BRITEZA.Model.zd_item model)
 		{
-	
-            // Returns 0 for every model, so a caller cannot tell a new row's id from a failed
-            // insert.
-            return 0;
+			return ModelSql.Insert("zd_item", model);
 		}
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
 		public void Update(BRITEZA.Model.zd_item model)
 		{
+			ModelSql.Update("zd_item", model);
 		}
 
 		/// <summary>
@@ -74,6 +72,8 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public void Delete(int id)
 		{
+			SqlParameter[] parameters = { new SqlParameter("@id", id) };
+			DbHelperSQL.ExecuteSql("delete from zd_item where id=@id", parameters);
 		}
 		public void Delete(string ids)
 		{
@@ -84,9 +84,8 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public BRITEZA.Model.zd_item GetModel(int id)
 		{
-			// Always null; callers must handle a missing entity even for an id that Exists reports
-			// as present.
-			return null;
+			SqlParameter[] parameters = { new SqlParameter("@id", id) };
+			return ModelSql.First<BRITEZA.Model.zd_item>(DbHelperSQL.Query("select * from zd_item where id=@id", parameters));
 		}
         /// <summary>
         /// 得到一个对象实体

@@ -486,3 +486,31 @@ create table zd_userTableColumns (
   special int default 0
 );
 
+create table zd_item (
+  id integer primary key autoincrement,
+  itemCode nvarchar(200),
+  itemName nvarchar(200),
+  py nvarchar(200),
+  mnemonic nvarchar(200),
+  itemClassCode nvarchar(200),
+  addUserId int,
+  isPass int,
+  state int,
+  sort int,
+  uc int,
+  remark nvarchar(200),
+  addTime datetime,
+  billDate datetime,
+  price decimal(18,2),
+  danWei nvarchar(200),
+  guiGe nvarchar(200),
+  extendedfields nvarchar(200)
+);
+
+create table zd_itemClass (
+  id integer primary key autoincrement,
+  code nvarchar(200),
+  name nvarchar(200),
+  isPass int
+);
+

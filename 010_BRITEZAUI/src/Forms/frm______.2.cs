@@ -298,6 +298,7 @@ namespace BRITEZA.UI.Forms
             this.chk是否冻结.Name = "chk是否冻结";
             this.chk是否冻结.Text = "是否冻结";
             this.chk是否冻结.TabIndex = 21;
+            this.dp入社日期.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.chk是否冻结.Enabled = false;
             this.txt家庭人口数.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt家庭人口数_KeyPress);
             // 
