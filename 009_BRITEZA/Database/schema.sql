@@ -366,7 +366,7 @@ create table zd_customer (
 );
 
 -- 010 Forms, second group (issue 6)
-create table zd_article (
+create table if not exists zd_article (
   id integer primary key autoincrement,
   title nvarchar(200),
   subTitle nvarchar(200),
@@ -394,7 +394,7 @@ create table zd_article (
   uc int
 );
 
-create table zd_purchase (
+create table if not exists zd_purchase (
   id integer primary key autoincrement,
   purchaseCode nvarchar(200),
   purchaseName nvarchar(200),
@@ -417,7 +417,7 @@ create table zd_purchase (
   addTime datetime
 );
 
-create table zd_accountantInfo (
+create table if not exists zd_accountantInfo (
   id integer primary key autoincrement,
   title nvarchar(200),
   py nvarchar(200),
@@ -446,12 +446,12 @@ create table zd_accountantInfo (
   addTime datetime
 );
 
-create table Zd_RCJBGL_RYXX (
+create table if not exists Zd_RCJBGL_RYXX (
   id integer primary key autoincrement,
   recordId nvarchar(200),
   NotReg int
 );
-create table zd_memberAccount (
+create table if not exists zd_memberAccount (
   id integer primary key autoincrement,
   SN nvarchar(200),
   displayTitle nvarchar(200),
@@ -469,7 +469,7 @@ create table zd_memberAccount (
   addTime datetime
 );
 
-create table zd_userTableColumns (
+create table if not exists zd_userTableColumns (
   id integer primary key autoincrement,
   tables nvarchar(200),
   columnName nvarchar(200),
@@ -486,7 +486,7 @@ create table zd_userTableColumns (
   special int default 0
 );
 
-create table zd_item (
+create table if not exists zd_item (
   id integer primary key autoincrement,
   itemCode nvarchar(200),
   itemName nvarchar(200),
@@ -507,10 +507,105 @@ create table zd_item (
   extendedfields nvarchar(200)
 );
 
-create table zd_itemClass (
+create table if not exists zd_itemClass (
   id integer primary key autoincrement,
   code nvarchar(200),
   name nvarchar(200),
   isPass int
+);
+
+create table if not exists zd_accumulationfund (
+  id integer primary key autoincrement,
+  accumulationfundCode nvarchar(200),
+  accumulationfundName nvarchar(200),
+  py nvarchar(200),
+  mnenmonic nvarchar(200),
+  company nvarchar(200),
+  tel nvarchar(200),
+  mobiel nvarchar(200),
+  address nvarchar(200),
+  accumulationfundContent nvarchar(200),
+  price decimal(18,2),
+  accumulationfundDate datetime,
+  handled nvarchar(200),
+  content nvarchar(200),
+  addUserId int,
+  click int,
+  ispass int,
+  state int,
+  sort int,
+  uc int,
+  remark nvarchar(200),
+  addTime datetime,
+  accvouchId bigint
+);
+
+create table if not exists zd_hf_jingyingzhichu (
+  id integer primary key autoincrement,
+  title nvarchar(200),
+  subTitle nvarchar(200),
+  m1 decimal(18,2),
+  m2 decimal(18,2),
+  m3 decimal(18,2),
+  m4 decimal(18,2),
+  m5 decimal(18,2),
+  m6 decimal(18,2),
+  m7 decimal(18,2),
+  m8 decimal(18,2),
+  m9 decimal(18,2),
+  m10 decimal(18,2),
+  m11 decimal(18,2),
+  m12 decimal(18,2),
+  m13 decimal(18,2),
+  m14 decimal(18,2),
+  m15 decimal(18,2),
+  m16 decimal(18,2),
+  s nvarchar(200),
+  s1 nvarchar(200),
+  s2 nvarchar(200),
+  s3 nvarchar(200),
+  d decimal(18,2),
+  d1 decimal(18,2),
+  d2 decimal(18,2),
+  d3 decimal(18,2),
+  i int,
+  i1 int,
+  i2 int,
+  i3 int,
+  billDate datetime,
+  addTime datetime,
+  addUserId int,
+  click int,
+  isPass int,
+  state int,
+  remark nvarchar(200),
+  sort int,
+  uc int
+);
+
+create table if not exists zd_gl_jspzPrint (
+  id integer primary key autoincrement,
+  交款单位编码 nvarchar(200),
+  交款单位名称 nvarchar(200),
+  序号 nvarchar(200),
+  收款日期 datetime,
+  收款内容 nvarchar(200),
+  结算方式 nvarchar(200),
+  结算金额 decimal(18,2),
+  收款银行 nvarchar(200),
+  收款账号 nvarchar(200),
+  收款单位 nvarchar(200),
+  收款人 nvarchar(200),
+  收款人ID int,
+  收款码 nvarchar(200),
+  收款方式 int,
+  保管人 nvarchar(200),
+  复核人 nvarchar(200),
+  装订人 nvarchar(200),
+  打印时间 datetime,
+  添加人ID int,
+  uc int,
+  remark nvarchar(200),
+  addTime datetime
 );
 

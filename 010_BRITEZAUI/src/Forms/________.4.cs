@@ -7,69 +7,47 @@ namespace BRITEZA.UI.Forms
     /// <summary>
     /// 支出台账数据提供 类型说明
     /// </summary>
-    public class 支出台账数据提供 : Pub.Core.Interfaces.IDataManage
+    public class 支出台账数据提供 : IDataManage
     {
-        #region IDataManage 成员
-        public Pub.Core.Interfaces.iData EmptyData
+        public iData EmptyData
         {
-            get
-            {
-                return null;
-            }
+            get { return new BRITEZA.Model.zd_hf_jingyingzhichu(); }
         }
-
-        public Pub.Core.Interfaces.iData DefaultValue
+        public iData DefaultValue
         {
-            get
-            {
-                return null;
-            }
+            get { return new BRITEZA.Model.zd_hf_jingyingzhichu(); }
         }
-        /// <summary>
-        /// Update, insert and delete always report success and change nothing.
-        /// </summary>
-        public bool UpdateData(Pub.Core.Interfaces.iData data)
+        public bool UpdateData(iData data)
         {
-            return true;
+            return BRITEZA.DAL.ModelSql.Update(DefaultTableName, data);
         }
-        public bool InsertData(Pub.Core.Interfaces.iData data)
+        public bool InsertData(iData data)
         {
-            return true;
+            data.Identity = BRITEZA.DAL.ModelSql.Insert(DefaultTableName, data);
+            return System.Convert.ToInt64(data.Identity) != 0;
         }
         public bool DeleteData(object identity)
         {
-            return true;
+            System.Data.SqlClient.SqlParameter[] parameters = { new System.Data.SqlClient.SqlParameter("@id", System.Convert.ToInt64(identity)) };
+            return Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("delete from zd_hf_jingyingzhichu where id=@id", parameters) > 0;
         }
-        public Pub.Core.Interfaces.iData GetFromDataRow(DataRow data)
+        public iData GetFromDataRow(DataRow data)
         {
-            return null;
+            BRITEZA.Model.zd_hf_jingyingzhichu model = BRITEZA.DAL.ModelSql.ToModel<BRITEZA.Model.zd_hf_jingyingzhichu>(data);
+            model.Identity = model.id;
+            return model;
         }
-
-        /// <summary>
-        /// The out count is always zero and the list is null, whatever search, order or page is
-        /// passed.
-        /// </summary>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "id" : _OrderByString, page, size, out allcount);
         }
-
-        /// <summary>
-        /// Returns null, not an empty table; callers must check for null before binding.
-        /// </summary>
-        public System.Data.DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
+        public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "id" : _OrderByString, out allcount);
         }
-        /// <summary>
-        /// Null, so it cannot stand in as a table name.
-        /// </summary>
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_hf_jingyingzhichu"; }
         }
-        #endregion
     }
 }

@@ -16,52 +16,43 @@ namespace BRITEZA.UI.Forms
 
         public iData EmptyData
         {
-            get { return null; }
+            get { return new BRITEZA.Model.zd_gl_jspzPrint(); }
         }
-
         public iData DefaultValue
         {
-            get { return null; }
+            get { return new BRITEZA.Model.zd_gl_jspzPrint(); }
         }
-
         public bool UpdateData(iData data)
         {
-            return true;
+            return BRITEZA.DAL.ModelSql.Update(DefaultTableName, data);
         }
-
         public bool InsertData(iData data)
         {
-            return true;
+            data.Identity = BRITEZA.DAL.ModelSql.Insert(DefaultTableName, data);
+            return System.Convert.ToInt64(data.Identity) != 0;
         }
-
         public bool DeleteData(object identity)
         {
-            return true;
+            System.Data.SqlClient.SqlParameter[] parameters = { new System.Data.SqlClient.SqlParameter("@id", System.Convert.ToInt64(identity)) };
+            return Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("delete from zd_gl_jspzPrint where id=@id", parameters) > 0;
         }
-
         public iData GetFromDataRow(DataRow data)
         {
-            return null;
+            BRITEZA.Model.zd_gl_jspzPrint model = BRITEZA.DAL.ModelSql.ToModel<BRITEZA.Model.zd_gl_jspzPrint>(data);
+            model.Identity = model.id;
+            return model;
         }
-
-        /// <summary>
-        /// Callers get null, not an empty list, so they must check for null before iterating.
-        /// </summary>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "id" : _OrderByString, page, size, out allcount);
         }
-
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "id" : _OrderByString, out allcount);
         }
-
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_gl_jspzPrint"; }
         }
     }
 }

@@ -210,10 +210,11 @@ namespace BRITEZA.Model
         {
             set
             {
+                _id = Convert.ToInt32(value);
             }
             get
             {
-                return null;
+                return _id;
             }
         }
 
