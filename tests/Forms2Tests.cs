@@ -355,5 +355,28 @@ namespace BRITEZA.Tests
                 Assert.Equal(0, count);
             }
         }
+
+        [Fact]
+        public void 销售管理_SavesASaleToItsCustomer()
+        {
+            TestDb.Fresh();
+            new BRITEZA.BLL.zd_customer().Add(new BRITEZA.Model.zd_customer { customerCode = "C01", customerName = "张三" });
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Form detail = OpenFromMenu(main, "购销管理", "销售开单");
+                Control<TextBox>(detail, "txt产品名称").Text = "玉米";
+                Control<TextBox>(detail, "txt金额").Text = "300";
+                Assert.Equal("C01", Control<ComboBox>(detail, "cmb客户名称").SelectedValue);
+                Control<ComboBox>(detail, "cmb付款方式").SelectedIndex = 1;
+                Control<Button>(detail, "btnQD").PerformClick();
+                Assert.True(detail.IsDisposed);
+                DataRow row = DbHelperSQL.Query("select * from zd_sell").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("玉米", row["productName"]);
+                Assert.Equal("C01", row["customerCode"]);
+                Assert.Equal(300m, Convert.ToDecimal(row["price"]));
+                Assert.Equal(1, Convert.ToInt32(row["payment"]));
+            }
+        }
     }
 }

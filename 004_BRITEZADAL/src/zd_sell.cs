@@ -42,8 +42,7 @@ namespace BRITEZA.DAL
         /// <returns>int</returns>
         public int Add(BRITEZA.Model.zd_sell model)
         {
-            // Always 0 for the new id, whatever the model holds.
-            return 0;
+            return ModelSql.Insert("zd_sell", model);
         }
         /// <summary>
         /// 更新一条数据
@@ -51,6 +50,7 @@ namespace BRITEZA.DAL
         /// <param name="model">实体model</param>
         public void Update(BRITEZA.Model.zd_sell model)
         {
+            ModelSql.Update("zd_sell", model);
         }
 
         /// <summary>
@@ -59,6 +59,8 @@ namespace BRITEZA.DAL
         /// <param name="id">delInt</param>
 		public void Delete(int id)
 		{
+			SqlParameter[] parameters = { new SqlParameter("@id", id) };
+			DbHelperSQL.ExecuteSql("delete from zd_sell where id=@id", parameters);
 		}
         /// <summary>
 		/// 多id删除

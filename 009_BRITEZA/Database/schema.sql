@@ -609,3 +609,26 @@ create table if not exists zd_gl_jspzPrint (
   addTime datetime
 );
 
+create table if not exists zd_sell (
+  id integer primary key autoincrement,
+  sellCode nvarchar(200),
+  sellName nvarchar(200),
+  py nvarchar(200),
+  mnemonic nvarchar(200),
+  customerCode nvarchar(200),
+  productCode nvarchar(200),
+  productName nvarchar(200),
+  price decimal(18,2),
+  payment int,
+  handled nvarchar(200),
+  addUserId int,
+  click int,
+  ispass int,
+  state int,
+  billDate datetime,
+  remark nvarchar(200),
+  sort int,
+  uc int,
+  addTime datetime
+);
+

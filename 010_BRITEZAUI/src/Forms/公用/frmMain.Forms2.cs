@@ -22,6 +22,7 @@ namespace BRITEZA.UI.Forms.公用
             AddList("购销管理", "采购管理", () => new 采购管理列表(), new 采购管理数据提供(), null);
             AddList("购销管理", "交易产品", () => new frm交易产品列表("交易产品"), new 交易产品数据提供("交易产品"), () => new frm交易产品明细窗体("交易产品"));
             AddMenuItem("系统管理", "会计人员统计", () => OpenLatest(new frm会计人员统计明细窗体(), new 会计人员统计数据提供()));
+            AddMenuItem("购销管理", "销售开单", () => OpenNew(new frm销售管理(), new 销售管理数据提供()));
         }
 
         /// <summary>The member query list as the roster: its navigator adds, edits and deletes members.</summary>
@@ -34,6 +35,14 @@ namespace BRITEZA.UI.Forms.公用
                     navigator.AddVisible = navigator.EditVisible = navigator.DeleteVisible = true;
             }
             return list;
+        }
+
+        /// <summary>A detail form without a list, opened on a new record of the provider.</summary>
+        private static BaseFormDetail OpenNew(BaseFormDetail detail, IDataManage provider)
+        {
+            detail.DataManage = provider;
+            detail.BaseData = provider.DefaultValue;
+            return detail;
         }
 
         /// <summary>A detail form without a list: opened on the provider's latest record, a new one where there is none.</summary>
