@@ -378,5 +378,18 @@ namespace BRITEZA.Tests
                 Assert.Equal(1, Convert.ToInt32(row["payment"]));
             }
         }
+
+        [Fact]
+        public void 辅助明细账查询_HandsBackWhatItWasOpenedWith()
+        {
+            TestDb.Fresh();
+            using (var dialog = new frm辅助明细账查询(4, "101", "102", 2, 5, false, true, false, true))
+            {
+                dialog.Show();
+                Application.DoEvents();
+                Assert.Equal(new object[] { 4, "101", "102", 2, 5, false, true, false, true },
+                    new object[] { dialog.查询类型, dialog.CodeCode, dialog.CodeCode2, dialog.PeriodFrom, dialog.PeriodTo, dialog.IsAll, dialog.IsShowMdc, dialog.IsShowMe, dialog.IsAutoLoad });
+            }
+        }
     }
 }

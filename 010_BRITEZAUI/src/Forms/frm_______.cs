@@ -1,13 +1,10 @@
 using BaseClass;
 using Pub.Class;
-using Pub.Class.FontHelper;
 using System.Data;
 using BRITEZA.BLL;
 using BRITEZA.Common;
 using BRITEZA.Model;
 using System.Collections.Generic;
-using BRITEZA.BLL.辅助账.Function;
-using BRITEZA.Common.DataHelper;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -67,14 +64,14 @@ namespace BRITEZA.UI.Forms
         private string TableName;
         private bool IsShowMdc;
         private bool IsShowMe;
-        private frm辅助明细账分组查询 frm辅助查询;
+        private frm辅助明细账查询 frm辅助查询;
         private string CodeCode;
         private string[] CodeCode2;
         private int PeriodFrom;
         private int PeriodTo;
         private bool IsAll;
         private int _查询类型;
-        public frm辅助明细账分组查询 Frm分组查询;
+        public frm辅助明细账查询 Frm分组查询;
 
         /// <summary>
         /// 是否在关闭时，注册下一节点窗体的关闭
