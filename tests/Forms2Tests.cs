@@ -342,7 +342,7 @@ namespace BRITEZA.Tests
         public void ProvidersWithoutAForm_InsertReadAndDeleteTheirRows()
         {
             TestDb.Fresh();
-            foreach (Pub.Core.Interfaces.IDataManage provider in new Pub.Core.Interfaces.IDataManage[] { new 科目数据提供(), new 公积金量化数据提供(), new 记账凭证封面数据提供(), new 支出台账数据提供() })
+            foreach (Pub.Core.Interfaces.IDataManage provider in new Pub.Core.Interfaces.IDataManage[] { new 科目数据提供(), new 公积金量化数据提供(), new 记账凭证封面数据提供(), new 支出台账数据提供(), new 收据打印数据提供() })
             {
                 Assert.True(provider.InsertData(provider.DefaultValue));
                 int count;

@@ -2,13 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Pub.Controls;
-using Pub.Core.Common;
-using Pub.Core.Config;
-using Pub.Core.Enum;
 using Pub.Core.Interfaces;
-using Pub.Core.Models;
 using Pub.Utility;
-using BRITEZA.BLL.Qus;
 
 namespace BRITEZA.UI.Forms
 {
