@@ -391,5 +391,23 @@ namespace BRITEZA.Tests
                     new object[] { dialog.查询类型, dialog.CodeCode, dialog.CodeCode2, dialog.PeriodFrom, dialog.PeriodTo, dialog.IsAll, dialog.IsShowMdc, dialog.IsShowMe, dialog.IsAutoLoad });
             }
         }
+
+        [Fact]
+        public void 仓库_SavesAWarehouseOfItsClass()
+        {
+            TestDb.Fresh();
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Form detail = OpenFromMenu(main, "购销管理", "仓库资料");
+                Control<TextBox>(detail, "txtCode").Text = "W01";
+                Control<TextBox>(detail, "tbXMMXMC").Text = "一号仓";
+                Control<Button>(detail, "btnQD").PerformClick();
+                Assert.True(detail.IsDisposed);
+                DataRow row = DbHelperSQL.Query("select * from zd_item").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("一号仓", row["itemName"]);
+                Assert.Equal("仓库", row["itemClassCode"]);
+            }
+        }
     }
 }

@@ -38,15 +38,29 @@ namespace BRITEZA.UI.Forms
 
         private void btnQD_Click(object sender, EventArgs e)
         {
-            if (Commit())
-            {
-                this.DialogResult = DialogResult.OK;
-                this.Close();
-            }
+            PerFormName = Pub.Core.Enums.EPerForm.保存;
+            ProcessData();
         }
 
+        /// <summary>
+        /// 编码与名称必须填写; 填入本窗体的记录
+        /// </summary>
         public override bool Commit()
         {
+            foreach (TextBox box in new TextBox[] { txtCode, tbXMMXMC })
+            {
+                if (box.Text.Trim() == "")
+                {
+                    Pub.Core.BaseClass.UtilityMessageBox.ShowInformationMessageBox("请填写编码和名称！");
+                    box.Focus();
+                    return false;
+                }
+            }
+            if (this._currentData == null) this._currentData = new Data();
+            Data curData = this._currentData as Data;
+            curData.itemCode = txtCode.Text.Trim();
+            curData.itemName = tbXMMXMC.Text.Trim();
+            curData.itemClassCode = cmbXMLB.Text == "" ? ItemClassCode : cmbXMLB.Text;
             return true;
         }
 
@@ -70,6 +84,10 @@ namespace BRITEZA.UI.Forms
             Data newData = data as Data;
 
             newData.CopyTo(curData);
+            txtCode.Text = curData.itemCode;
+            txtCodeOld.Text = curData.itemCode;
+            tbXMMXMC.Text = curData.itemName;
+            cmbXMLB.Text = curData.itemClassCode ?? ItemClassCode;
         }
 
         protected override Pub.Core.Interfaces.iData GetData()
@@ -77,8 +95,16 @@ namespace BRITEZA.UI.Forms
             return this._currentData as Data;
         }
 
+        /// <summary>
+        /// 类别: 已有的项目类别 (zd_itemClass) 与本窗体的类别
+        /// </summary>
         private void frm仓库明细窗体_Load(object sender, EventArgs e)
         {
+            foreach (System.Data.DataRow row in Maticsoft.DBUtility.DbHelperSQL.Query("select code from zd_itemClass order by code").Tables[0].Rows)
+                cmbXMLB.Items.Add(row["code"].ToString());
+            if (!cmbXMLB.Items.Contains(ItemClassCode))
+                cmbXMLB.Items.Add(ItemClassCode);
+            cmbXMLB.Text = ItemClassCode;
         }
 
         #region Windows 窗体设计器生成的代码
@@ -209,5 +235,19 @@ namespace BRITEZA.UI.Forms
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.ComboBox cmbXMLB;
         private System.Windows.Forms.TextBox txtCodeOld;
+    
+        /// <summary>
+        /// 仓库的记录: 一个 zd_item (类别为仓库)
+        /// </summary>
+        public class Data : BRITEZA.Model.zd_item
+        {
+            /// <summary>把本记录的各项复制到 data</summary>
+            public void CopyTo(Data data)
+            {
+                foreach (System.Reflection.PropertyInfo p in typeof(BRITEZA.Model.zd_item).GetProperties())
+                    if (p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0)
+                        p.SetValue(data, p.GetValue(this, null), null);
+            }
+        }
     }
 }

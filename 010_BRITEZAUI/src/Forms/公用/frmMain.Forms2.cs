@@ -24,6 +24,7 @@ namespace BRITEZA.UI.Forms.公用
             AddList("购销管理", "交易产品", () => new frm交易产品列表("交易产品"), new 交易产品数据提供("交易产品"), () => new frm交易产品明细窗体("交易产品"));
             AddMenuItem("系统管理", "会计人员统计", () => OpenLatest(new frm会计人员统计明细窗体(), new 会计人员统计数据提供()));
             AddMenuItem("购销管理", "销售开单", () => OpenNew(new frm销售管理(), new 销售管理数据提供()));
+            AddMenuItem("购销管理", "仓库资料", () => new frm仓库明细窗体("仓库") { DataManage = new 交易产品数据提供("仓库"), BaseData = new frm仓库明细窗体.Data { itemClassCode = "仓库" } });
         }
 
         /// <summary>The member query list as the roster: its navigator adds, edits and deletes members.</summary>
