@@ -409,5 +409,27 @@ namespace BRITEZA.Tests
                 Assert.Equal("仓库", row["itemClassCode"]);
             }
         }
+
+        [Fact]
+        public void 项目类别_SavesAClassThatTheProductFormOffers()
+        {
+            TestDb.Fresh();
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Form detail = OpenFromMenu(main, "购销管理", "新增项目类别");
+                Control<TextBox>(detail, "txtItemClassCode").Text = "农产品";
+                Control<TextBox>(detail, "tbXMLBMC").Text = "农产品类";
+                Control<Button>(detail, "btnQD").PerformClick();
+                Assert.True(detail.IsDisposed);
+                Assert.Equal("农产品类", DbHelperSQL.GetSingle("select name from zd_itemClass where code='农产品'"));
+                using (var product = new frm交易产品明细窗体("交易产品"))
+                {
+                    product.Show();
+                    Application.DoEvents();
+                    Assert.Contains("农产品", Control<ComboBox>(product, "cmbXMLB").Items.Cast<object>());
+                }
+            }
+        }
     }
 }

@@ -5,7 +5,7 @@ namespace BRITEZA.Model
 	/// zd_itemClass:项目分类
 	/// </summary>
 	[Serializable]
-	public class zd_itemClass
+	public class zd_itemClass : Pub.Core.Interfaces.iData
 	{
 		public zd_itemClass()
 		{}
@@ -44,5 +44,20 @@ namespace BRITEZA.Model
 			get{return _ispass;}
 		}
 		#endregion Model
+			#region iData
+		public object Identity
+		{
+			get { return _id; }
+			set { _id = Convert.ToInt32(value); }
+		}
+		public Pub.Core.Interfaces.iData Clone()
+		{
+			return (Pub.Core.Interfaces.iData)this.MemberwiseClone();
+		}
+		public bool IsEmpty
+		{
+			get { return _id == 0; }
+		}
+		#endregion
 	}
 }
