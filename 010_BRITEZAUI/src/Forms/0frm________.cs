@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Pub.Controls;
 using Pub.Core.Interfaces;
+using Pub.Utility;
 
 namespace BRITEZA.UI.Forms
 {

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace Pub.Controls.DataGridViewHelper
 {
-    /// <summary>A column of check boxes for ticking rows; a click on its header ticks or clears them all.</summary>
+    /// <summary>An unbound tick column; a click on its header ticks every row, or clears them when all are ticked.</summary>
     public class DataGridViewCheckBoxSelectAllColumn : DataGridViewCheckBoxColumn
     {
         public DataGridViewCheckBoxSelectAllColumn()
@@ -14,16 +14,17 @@ namespace Pub.Controls.DataGridViewHelper
         {
             base.OnDataGridViewChanged();
             if (DataGridView != null)
-                DataGridView.ColumnHeaderMouseClick += (s, e) =>
-                {
-                    if (e.ColumnIndex != Index)
-                        return;
-                    bool all = true;
-                    foreach (DataGridViewRow row in DataGridView.Rows)
-                        all &= row.Cells[Index].Value is bool && (bool)row.Cells[Index].Value;
-                    foreach (DataGridViewRow row in DataGridView.Rows)
-                        row.Cells[Index].Value = !all;
-                };
+                DataGridView.ColumnHeaderMouseClick += (s, e) => { if (e.ColumnIndex == Index) SelectAll(); };
+        }
+
+        /// <summary>Ticks every row (clears them when all are ticked).</summary>
+        public void SelectAll()
+        {
+            bool all = true;
+            foreach (DataGridViewRow row in DataGridView.Rows)
+                all &= true.Equals(row.Cells[Index].Value);
+            foreach (DataGridViewRow row in DataGridView.Rows)
+                row.Cells[Index].Value = !all;
         }
     }
 }

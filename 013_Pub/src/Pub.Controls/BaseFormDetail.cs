@@ -134,6 +134,22 @@ namespace Pub.Controls
                 UtilityMessageBox.ShowInformationMessageBox("保存失败！");
         }
 
+        /// <summary>Shows an empty entry: clears the text boxes.</summary>
+        protected void FillEntity()
+        {
+            Fill(Controls);
+        }
+
+        private static void Fill(Control.ControlCollection controls)
+        {
+            foreach (Control c in controls)
+            {
+                if (c is TextBoxBase)
+                    c.Text = "";
+                Fill(c.Controls);
+            }
+        }
+
         /// <summary>Closes the form with OK, the record saved.</summary>
         public void Close(iData data)
         {
