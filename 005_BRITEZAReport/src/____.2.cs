@@ -163,7 +163,7 @@ namespace BRITEZA.Report
             Type type = this.crystalReportViewer1.GetType();
             type.InvokeMember("m_exportReportButton", System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.GetField, null, this.crystalReportViewer1, null);
             type.InvokeMember("m_exportReportButton", System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.SetField, null, this.crystalReportViewer1, new object[] { new kuozhan() });
-            type.InvokeMember("Refresh", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.NonPublic, null, this.crystalReportViewer1, null);
+            type.InvokeMember("Refresh", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, this.crystalReportViewer1, null);
         }
 
         private void SetVlaues(DataTable dt, bool _IsExcelModel)

@@ -297,7 +297,7 @@ namespace BRITEZA.Report
             Type type = this.crystalReportViewer1.GetType();
             type.InvokeMember("m_exportReportButton", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly | BindingFlags.GetField, null, this.crystalReportViewer1, null);
             type.InvokeMember("m_exportReportButton", BindingFlags.SetField | BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, this.crystalReportViewer1, new object[] { new kuozhan() });
-            type.InvokeMember("Refresh", BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, this.crystalReportViewer1, null);
+            type.InvokeMember("Refresh", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.InvokeMethod, null, this.crystalReportViewer1, null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

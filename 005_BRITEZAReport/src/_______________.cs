@@ -149,7 +149,7 @@ namespace BRITEZA.Report
             // viewer build without that field makes InvokeMember throw.
             type.InvokeMember("m_exportReportButton", System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.GetField, null, this.crystalReportViewer1, null);
             type.InvokeMember("m_exportReportButton", System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.SetField, null, this.crystalReportViewer1, new object[] { new kuozhan() });
-            type.InvokeMember("Refresh", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.NonPublic, null, this.crystalReportViewer1, null);
+            type.InvokeMember("Refresh", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, this.crystalReportViewer1, null);
         }
 
         protected override void Dispose(bool disposing)

@@ -96,6 +96,11 @@ namespace BRITEZA.Report
 
         #endregion
 
+        private void frm经营支出Report_Load(object sender, EventArgs e)
+        {
+            DataBindData();
+        }
+
         #region 报表设计格式化宏
         /// <summary>
         /// Only the exact code "5522" maps to 收款; every other value, including null, maps to 付款.
@@ -157,6 +162,7 @@ namespace BRITEZA.Report
             this.crystalReportViewer1.Name = "crystalReportViewer1";
             this.Controls.Add(this.crystalReportViewer1);
             this.Name = "frm经营支出Report";
+            this.Load += new System.EventHandler(this.frm经营支出Report_Load);
             this.ResumeLayout(false);
         }
     }

@@ -112,7 +112,8 @@ namespace CrystalDecisions.Windows.Forms
             ZoomFactor = zoomFactor;
         }
 
-        public override void Refresh()
+        /// <summary>Shows the report again (the program calls it by reflection after swapping the export button).</summary>
+        private new void Refresh()
         {
             ShowReport();
             base.Refresh();

@@ -1,0 +1,23 @@
+using System;
+using System.Data;
+using BRITEZA.Report;
+
+namespace BRITEZA.UI.Forms.公用
+{
+    /// <summary>The report forms of 005 on the main window's menu, for the current year.</summary>
+    public partial class frmMain
+    {
+        partial void AddReports()
+        {
+            int year = DateTime.Now.Year;
+            AddMenuItem("报表", "其他货币资金", () => new 其他货币资金(CodeOf("其他货币资金"), year, 1, 12, true));
+        }
+
+        /// <summary>The account code of the chart-of-accounts row with this name, "" if there is none.</summary>
+        private static string CodeOf(string codeName)
+        {
+            DataSet ds = new BRITEZA.BLL.zd_code().GetList("codeName='" + codeName + "'");
+            return ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0]["codeCode"].ToString() : "";
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Reflection;
+using CrystalDecisions.CrystalReports.Engine;
+using Maticsoft.DBUtility;
+using BRITEZA.Report;
+using Xunit;
+
+namespace BRITEZA.Tests
+{
+    /// <summary>The report forms of 005, each computing its figures from rows made here.</summary>
+    [Collection("db")]
+    public class ReportTests
+    {
+        private static void Code(string code, string name, int bd, int isLeaf)
+        {
+            DbHelperSQL.ExecuteSql("insert into zd_code(codeCode,codeName,codeFullName,bd,isLeaf,grade,isPass) values (@c,@n,@n,@bd,@leaf,@g,1)",
+                new SqlParameter("@c", code), new SqlParameter("@n", name), new SqlParameter("@bd", bd), new SqlParameter("@leaf", isLeaf), new SqlParameter("@g", code.Length / 2 - 1));
+        }
+
+        private static void Voucher(string no, int year, int period, string code, decimal md, decimal mc, string digest = "摘要")
+        {
+            DbHelperSQL.ExecuteSql("insert into zd_gl_accvouch(accvouchCode,years,period,billDate,digestName,codeCode,md,mc,isBook,lineNumber) values (@no,@y,@p,@d,@digest,@c,@md,@mc,1,1)",
+                new SqlParameter("@no", no), new SqlParameter("@y", year), new SqlParameter("@p", period), new SqlParameter("@d", new DateTime(year, period, 10)),
+                new SqlParameter("@digest", digest), new SqlParameter("@c", code), new SqlParameter("@md", md), new SqlParameter("@mc", mc));
+        }
+
+        private static void Balance(string code, int year, int period, decimal mb, decimal md, decimal mc, decimal me)
+        {
+            DbHelperSQL.ExecuteSql("insert into zd_gl_accsum(codeCode,years,period,mb,md,mc,me) values (@c,@y,@p,@mb,@md,@mc,@me)",
+                new SqlParameter("@c", code), new SqlParameter("@y", year), new SqlParameter("@p", period),
+                new SqlParameter("@mb", mb), new SqlParameter("@md", md), new SqlParameter("@mc", mc), new SqlParameter("@me", me));
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void OtherMonetaryFundsShowsOpeningBalancePlusMovements()
+        {
+            TestDb.Fresh();
+            Code("1012", "其他货币资金", 1, 0);
+            Code("101201", "外埠存款", 1, 1);
+            Balance("101201", 2026, 1, 100, 0, 0, 100);
+            Voucher("0001", 2026, 2, "101201", 50, 0);
+            Voucher("0002", 2026, 3, "101201", 0, 30);
+            using (var form = new 其他货币资金("1012", 2026, 1, 12, true))
+            {
+                form.CustomerDataSet();
+                DataRow row = Field<NumBreakReports>(form, "nbReport").GetDataSource().Tables[0].Rows[0];
+                Assert.Equal("101201", row["codeCode"]);
+                Assert.Equal(120m, Convert.ToDecimal(row["me"]));
+            }
+        }
+    }
+}
