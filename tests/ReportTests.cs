@@ -55,5 +55,43 @@ namespace BRITEZA.Tests
                 Assert.Equal(120m, Convert.ToDecimal(row["me"]));
             }
         }
+    
+        [Fact]
+        public void TrialBalanceSplitsBalancesBySideAndTotalsTopAccounts()
+        {
+            TestDb.Fresh();
+            Code("1001", "库存现金", 1, 1);
+            Code("3001", "资本", -1, 1);
+            Balance("1001", 2026, 1, 500, 200, 0, 700);
+            Balance("3001", 2026, 1, 500, 0, 200, 700);
+            using (var form = new 发生额及余额表("", 2026, 1, 1, false, false, null))
+            {
+                DataTable table = Field<CurredBreakReport>(form, "cbReport").GetDataSource().Tables["AmountBalanceTable"];
+                DataRow total = table.Select("codeName='合计'")[0];
+                Assert.Equal(500m, Convert.ToDecimal(total["qcjf"]));
+                Assert.Equal(500m, Convert.ToDecimal(total["qcdf"]));
+                Assert.Equal(200m, Convert.ToDecimal(total["bqjf"]));
+                Assert.Equal(700m, Convert.ToDecimal(total["qmdf"]));
+
+                string file = System.IO.Path.GetTempFileName();
+                Assert.Equal(file, form.ExplortExcl(file));
+                string text = System.IO.File.ReadAllText(file);
+                Assert.StartsWith("\uFEFF# PortableDocFormat", "\uFEFF" + text.TrimStart('\uFEFF'));
+                Assert.Contains("1001\t库存现金\t500", text);
+            }
+        }
+
+        [Fact]
+        public void TrialBalanceOfAPeriodWithoutRowsHasOnlyAZeroTotal()
+        {
+            TestDb.Fresh();
+            Code("1001", "库存现金", 1, 1);
+            using (var form = new 发生额及余额表("", 2026, 1, 12, false, false, null))
+            {
+                DataTable table = Field<CurredBreakReport>(form, "cbReport").GetDataSource().Tables["AmountBalanceTable"];
+                Assert.Single(table.Rows);
+                Assert.Equal(0m, Convert.ToDecimal(table.Rows[0]["qmjf"]));
+            }
+        }
     }
 }

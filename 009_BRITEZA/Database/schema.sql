@@ -285,3 +285,35 @@ create table zd_gl_accass (
 
 -- The administrator the program can't start without (user admin, password admin).
 insert into zd_user(userCode, userName, realName, userPassword, isPass, state, sort, addTime) values ('0001', 'admin', '系统管理员', 'admin', 1, 0, 0, '2026-01-01 00:00:00');
+
+-- 005_BRITEZAReport: report line settings and their formulas (shared with the report framework, hence "if not exists")
+create table if not exists zd_reportSetting (
+  id integer primary key autoincrement,
+  SN nvarchar(200),
+  displayTitle nvarchar(200),
+  columnIndex int,
+  rowIndex int,
+  tableType int,
+  addTime datetime,
+  addUserId int,
+  isPass int,
+  state int,
+  remark nvarchar(200),
+  sort int,
+  uc int
+);
+
+create table if not exists zd_reportFunction (
+  id integer primary key autoincrement,
+  reportid int,
+  Operator nvarchar(200),
+  mbme int,
+  function nvarchar(200),
+  addTime datetime,
+  addUserId int,
+  isPass int,
+  state int,
+  remark nvarchar(200),
+  sort int,
+  uc int
+);
