@@ -93,5 +93,28 @@ namespace BRITEZA.Tests
                 Assert.Equal(0m, Convert.ToDecimal(table.Rows[0]["qmjf"]));
             }
         }
+    
+        [Fact]
+        public void CashJournalRunsTheBalanceThroughTheVouchersAndSetsItsHeader()
+        {
+            TestDb.Fresh();
+            Code("1001", "库存现金", 1, 1);
+            Balance("1001", 2026, 1, 100, 0, 0, 100);
+            Voucher("0001", 2026, 1, "1001", 40, 0, "收款");
+            Voucher("0002", 2026, 1, "1001", 0, 150, "付款");
+            using (var form = new 现金日记账("1001", 2026, 1, 1, true, false, false))
+            {
+                form.Show();
+                var report = (ReportDocument)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1").ReportSource;
+                DataTable table = report.GetDataSource().Tables["Table"];
+                Assert.Equal("期初余额", table.Rows[0]["abstract"]);
+                Assert.Equal(140m, table.Rows[1]["balance"]);
+                Assert.Equal("贷", table.Rows[2]["fx"]);
+                Assert.Equal(10m, table.Rows[2]["balance"]);
+                Assert.Equal("本月合计", table.Rows[3]["abstract"]);
+                Assert.EndsWith("现金日记账", report.SummaryInfo.ReportTitle);
+                form.Close();
+            }
+        }
     }
 }

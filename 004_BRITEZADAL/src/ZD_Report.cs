@@ -55,5 +55,42 @@ namespace BRITEZA.DAL
 		{
 			return DbHelperSQL.Query("select top 1 accInfoCode,accInfoName,companyName,years,ceo,tel,address from zd_account order by id").Tables[0];
 		}
+
+		/// <summary>
+		/// 科目（含下级）的期初余额（起始期）
+		/// </summary>
+		public decimal GetOpeningBalance(string code, int years, int biod)
+		{
+			SqlParameter[] parameters = {
+					new SqlParameter("@codeCode", code),
+					new SqlParameter("@years", years),
+					new SqlParameter("@biod", biod)};
+			object obj = DbHelperSQL.GetSingle("select isnull(sum(mb),0) from zd_gl_accsum where codeCode=@codeCode and years=@years and period=@biod", parameters);
+			return obj == null ? 0 : Convert.ToDecimal(obj);
+		}
+
+		/// <summary>
+		/// 日记账的凭证行：科目（含下级）起止期内的凭证，isbook 为 true 时只取已记账凭证；wh、reportWh 为附加条件（表别名 s，摘要列 abstract，账套列 acc_id）
+		/// </summary>
+		public DataTable GetJournalLines(string acc, int years, int biod, int eiod, string code, bool isbook, string wh, string reportWh)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select s.period,s.billDate,s.accvouchCode,s.abstract,s.md,s.mc from ");
+			strSql.Append("(select v.*,v.digestName as abstract,@acc as acc_id from zd_gl_accvouch v) s");
+			strSql.Append(" where s.years=@years and s.period>=@biod and s.period<=@eiod and s.codeCode like @code");
+			if (isbook)
+			{
+				strSql.Append(" and s.isBook=1");
+			}
+			strSql.Append(wh + reportWh);
+			strSql.Append(" order by s.period,s.billDate,s.accvouchCode,s.lineNumber");
+			SqlParameter[] parameters = {
+					new SqlParameter("@acc", acc),
+					new SqlParameter("@years", years),
+					new SqlParameter("@biod", biod),
+					new SqlParameter("@eiod", eiod),
+					new SqlParameter("@code", code + "%")};
+			return DbHelperSQL.Query(strSql.ToString(), parameters).Tables[0];
+		}
 	}
 }

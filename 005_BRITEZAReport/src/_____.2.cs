@@ -83,6 +83,10 @@ namespace BRITEZA.Report
 		    this.Controls.Add(this.crystalReportViewer1);
             this.Text = "现金日记账";
 		    this.Name = "现金日记账";
+		    this.Load += new System.EventHandler(this.现金日记账_Load);
+		    this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.现金日记账_FormClosing);
+		    this.crystalReportViewer1.ToolStrip.Items[8].Click += new System.EventHandler(this.myEvent000);
+		    this.toolStrip1_ExportClick = delegate(Object obj, EventArgs ea) { ExplortExcl(GlobalUnit.PrintFile(ref GlobalUnit.OutExcel)); };
 		    this.ResumeLayout(false);
 
 			this.crystalReportViewer1.FormatButton = false;
@@ -288,12 +292,12 @@ namespace BRITEZA.Report
                         if (isbook == false)
                         {
                             wh = " and abstract<>'期初余额' and s.acc_id='" + SqlText(info2.acc_id) + "'";
-                            crystalReportViewer1.ReportSource = BRITEZA.BLL.ZD_Report_BLL.GetReport_Rjournal(info2.acc_id, years, bperiod, eperiod, KM_GLHC_Help.getBookType(), codeCode, isbook, wh);
+                            crystalReportViewer1.ReportSource = BRITEZA.BLL.ZD_Report_BLL.GetReport_Rjourna(info2.acc_id, years, bperiod, eperiod, KM_GLHC_Help.getBookType(), codeCode, isbook, wh);
                         }
                         else
                         {
                             wh += " and s.acc_id='" + SqlText(info2.acc_id) + "'";
-                            crystalReportViewer1.ReportSource = BRITEZA.BLL.ZD_Report_BLL.GetReport_Rjournal(info2.acc_id, years, bperiod, eperiod, KM_GLHC_Help.getBookType(), codeCode, isbook, wh);
+                            crystalReportViewer1.ReportSource = BRITEZA.BLL.ZD_Report_BLL.GetReport_Rjourna(info2.acc_id, years, bperiod, eperiod, KM_GLHC_Help.getBookType(), codeCode, isbook, wh);
                         }
                         if (mbReports == null)
                         {
@@ -306,12 +310,12 @@ namespace BRITEZA.Report
                         if (isbook == false)
                         {
                             wh = " and abstract<>'期初余额' and s.acc_id='" + SqlText(info.acc_id) + "'";
-                            crystalReportViewer1.ReportSource = BRITEZA.BLL.ZD_Report_BLL.GetReport_Rjournal(info.acc_id, years, bperiod, eperiod, KM_GLHC_Help.getBookType(), codeCode, isbook, wh);
+                            crystalReportViewer1.ReportSource = BRITEZA.BLL.ZD_Report_BLL.GetReport_Rjourna(info.acc_id, years, bperiod, eperiod, KM_GLHC_Help.getBookType(), codeCode, isbook, wh);
                         }
                         else
                         {
                             wh += " and s.acc_id='" + SqlText(info.acc_id) + "'";
-                            crystalReportViewer1.ReportSource = BRITEZA.BLL.ZD_Report_BLL.GetReport_Rjournal(info.acc_id, years, bperiod, eperiod, KM_GLHC_Help.getBookType(), codeCode, isbook, wh);
+                            crystalReportViewer1.ReportSource = BRITEZA.BLL.ZD_Report_BLL.GetReport_Rjourna(info.acc_id, years, bperiod, eperiod, KM_GLHC_Help.getBookType(), codeCode, isbook, wh);
                         }
                         if (mbReports == null)
                         {
@@ -403,7 +407,7 @@ namespace BRITEZA.Report
                     switch (Pub.Utility.PageStyleHelper.getStyleNum())
                     {
                         case Pub.Utility.PageStyle.ZD_PageStyle.Default:
-                            ZD_Report_Rjourna cachedBankBreakReports2 = new ZD_Report_Rjourna();
+                            ReportDocument cachedBankBreakReports2 = (ReportDocument)crystalReportViewer1.ReportSource;
                             InitialTitle(cachedBankBreakReports2, "年{0}月 {1}");
 
                             cachedBankBreakReports2.SetParameterValue("code", reportCode);
@@ -432,7 +436,7 @@ namespace BRITEZA.Report
                             cachedBankBreakReports2.SetParameterValue("title", Title.Text);
                             break;
                         case Pub.Utility.PageStyle.ZD_PageStyle.FaMao:
-                            FMBankBreakReports cachedBankBreakReports1 = new FMBankBreakReports();
+                            ReportDocument cachedBankBreakReports1 = (ReportDocument)crystalReportViewer1.ReportSource;
 
                             InitialTitle(cachedBankBreakReports1, "年{0}月 {1}");
 
@@ -453,7 +457,7 @@ namespace BRITEZA.Report
 
                             break;
                         case Pub.Utility.PageStyle.ZD_PageStyle.TheBigWinFaMao:
-                            ZD_Report_Rjourna cachedBankBreakReports = new ZD_Report_Rjourna();
+                            ReportDocument cachedBankBreakReports = (ReportDocument)crystalReportViewer1.ReportSource;
                             InitialTitle(cachedBankBreakReports, "年{0}月 {1}");
 
                             cachedBankBreakReports.SetParameterValue("code", reportCode);
@@ -478,7 +482,7 @@ namespace BRITEZA.Report
                     switch (Pub.Utility.PageStyleHelper.getStyleNum())
                     {
                         case Pub.Utility.PageStyle.ZD_PageStyle.Default:
-                            ZD_Report_Rjourna cachedBankBreakReports2 = new ZD_Report_Rjourna();
+                            ReportDocument cachedBankBreakReports2 = (ReportDocument)crystalReportViewer1.ReportSource;
 
                             InitialTitle(cachedBankBreakReports2, "年{0}月 {1}");
 
@@ -504,7 +508,7 @@ namespace BRITEZA.Report
                             cachedBankBreakReports2.SetParameterValue("title", Title.Text);
                             break;
                         case Pub.Utility.PageStyle.ZD_PageStyle.FaMao:
-                            FMBankBreakReports cachedBankBreakReports1 = new FMBankBreakReports();
+                            ReportDocument cachedBankBreakReports1 = (ReportDocument)crystalReportViewer1.ReportSource;
 
                             InitialTitle(cachedBankBreakReports1, "年{0}月 {1}");
 
@@ -518,7 +522,7 @@ namespace BRITEZA.Report
 
                             break;
                         case Pub.Utility.PageStyle.ZD_PageStyle.TheBigWinFaMao:
-                            ZD_Report_Rjourna cachedBankBreakReports = new ZD_Report_Rjourna();
+                            ReportDocument cachedBankBreakReports = (ReportDocument)crystalReportViewer1.ReportSource;
                             InitialTitle(cachedBankBreakReports, "年{0}月 {1}");
 
                             cachedBankBreakReports.SetParameterValue("code", codeCode);
