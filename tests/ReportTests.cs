@@ -116,5 +116,38 @@ namespace BRITEZA.Tests
                 form.Close();
             }
         }
+    
+        private static void Line(string sn, string title, int row, string code, int mbme)
+        {
+            DbHelperSQL.ExecuteSql("insert into zd_reportSetting(SN,displayTitle,columnIndex,rowIndex,tableType) values (@sn,@t,1,@r,2)",
+                new SqlParameter("@sn", sn), new SqlParameter("@t", title), new SqlParameter("@r", row));
+            if (code != null)
+                DbHelperSQL.ExecuteSql("insert into zd_reportFunction(reportid,Operator,mbme,function) values ((select max(id) from zd_reportSetting),'+',@mbme,@c)",
+                    new SqlParameter("@mbme", mbme), new SqlParameter("@c", code));
+        }
+
+        [Fact]
+        public void IncomeStatementAddsTheOperatingProfitLineFromTheRevenueLines()
+        {
+            TestDb.Fresh();
+            Line("21", "营业收入", 1, "5001", 1);
+            Line("23", "投资收益", 2, "5101", 1);
+            Line("25", "综合收益", 3, null, 0);
+            Line("45", "利润总额", 4, "5001", 1);
+            Line("47", "净利润", 5, "5001", 1);
+            Balance("5001", 2026, 1, 0, 0, 800, 0);
+            Balance("5101", 2026, 1, 0, 0, 200, 0);
+            Balance("5001", 2025, 12, 0, 0, 300, 0);
+            using (var form = new 利润表(new System.Collections.Generic.List<string> { "1" }, "2026", ""))
+            {
+                form.Show();
+                DataTable table = Field<LrbReports>(form, "lrb").GetDataSource().Tables["incomeStatement"];
+                Assert.Equal("800.00", table.Select("SN='21'")[0]["dbjf"]);
+                Assert.Equal("300.00", table.Select("SN='21'")[0]["mb"]);
+                Assert.Equal("1000.00", table.Select("SN='22'")[0]["dbjf"]);
+                Assert.Equal("800.00", table.Select("SN='28'")[0]["dbjf"]);
+                form.Close();
+            }
+        }
     }
 }

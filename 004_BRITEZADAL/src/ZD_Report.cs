@@ -53,7 +53,7 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public DataTable GetCompany()
 		{
-			return DbHelperSQL.Query("select top 1 accInfoCode,accInfoName,companyName,years,ceo,tel,address from zd_account order by id").Tables[0];
+			return DbHelperSQL.Query("select top 1 accInfoCode,accInfoName,companyName,years,ceo,tel from zd_account order by id").Tables[0];
 		}
 
 		/// <summary>
@@ -90,6 +90,24 @@ namespace BRITEZA.DAL
 					new SqlParameter("@biod", biod),
 					new SqlParameter("@eiod", eiod),
 					new SqlParameter("@code", code + "%")};
+			return DbHelperSQL.Query(strSql.ToString(), parameters).Tables[0];
+		}
+
+		/// <summary>
+		/// 报表（tableType）各行的取数公式及公式科目在该年的借贷发生额：全年（md、mc）与该年最后有数的一期（pmd、pmc）
+		/// </summary>
+		public DataTable GetStatementFunctions(int tableType, int years)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select f.reportid,f.Operator,f.mbme,f.function,");
+			strSql.Append("isnull((select sum(a.md) from zd_gl_accsum a where a.codeCode=f.function and a.years=@years),0) as md,");
+			strSql.Append("isnull((select sum(a.mc) from zd_gl_accsum a where a.codeCode=f.function and a.years=@years),0) as mc,");
+			strSql.Append("isnull((select sum(a.md) from zd_gl_accsum a where a.codeCode=f.function and a.years=@years and a.period=(select max(b.period) from zd_gl_accsum b where b.years=@years)),0) as pmd,");
+			strSql.Append("isnull((select sum(a.mc) from zd_gl_accsum a where a.codeCode=f.function and a.years=@years and a.period=(select max(b.period) from zd_gl_accsum b where b.years=@years)),0) as pmc");
+			strSql.Append(" from zd_reportFunction f inner join zd_reportSetting s on s.id=f.reportid where s.tableType=@tableType order by f.id");
+			SqlParameter[] parameters = {
+					new SqlParameter("@tableType", tableType),
+					new SqlParameter("@years", years)};
 			return DbHelperSQL.Query(strSql.ToString(), parameters).Tables[0];
 		}
 	}

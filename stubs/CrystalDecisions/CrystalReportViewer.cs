@@ -119,6 +119,13 @@ namespace CrystalDecisions.Windows.Forms
             base.Refresh();
         }
 
+        /// <summary>Shows the report as it is when the viewer first appears (the form's Load may have set more).</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            ShowReport();
+        }
+
         private void PrintClicked()
         {
             ViewerEventArgs args = new ViewerEventArgs();

@@ -18,6 +18,10 @@ namespace BaseClass
         protected ToolStripButton ExportButton;
         /// <summary>A form's own export button, when it has one.</summary>
         protected ToolStripButton ExptBtn;
+        /// <summary>Whether a report form is made for an Excel export rather than shown.</summary>
+        protected bool IsExcelModel;
+        /// <summary>Whether statement lines whose amounts are all zero are blanked.</summary>
+        protected bool IsShowZero;
         /// <summary>The title of the form's report.</summary>
         protected Label Title = new Label();
 
@@ -31,6 +35,12 @@ namespace BaseClass
             close.Click += (s, e) => Close();
             stext = new ToolStripItem[] { print, ExportButton, new ToolStripSeparator(), close };
             Controls.Add(toolStrip1);
+        }
+
+        /// <summary>Whether a statement line of this row type is a title line (type "1").</summary>
+        protected bool getTitle(string rytype)
+        {
+            return rytype == "1";
         }
 
         /// <summary>Lets the section shrink to its rows; rows beyond the given count go to the next page. The stand-in viewer lays out no pages.</summary>
