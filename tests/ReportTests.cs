@@ -117,10 +117,10 @@ namespace BRITEZA.Tests
             }
         }
     
-        private static void Line(string sn, string title, int row, string code, int mbme)
+        private static void Line(string sn, string title, int row, string code, int mbme, int tableType = 2, int column = 1)
         {
-            DbHelperSQL.ExecuteSql("insert into zd_reportSetting(SN,displayTitle,columnIndex,rowIndex,tableType) values (@sn,@t,1,@r,2)",
-                new SqlParameter("@sn", sn), new SqlParameter("@t", title), new SqlParameter("@r", row));
+            DbHelperSQL.ExecuteSql("insert into zd_reportSetting(SN,displayTitle,columnIndex,rowIndex,tableType) values (@sn,@t,@col,@r,@type)",
+                new SqlParameter("@sn", sn), new SqlParameter("@t", title), new SqlParameter("@r", row), new SqlParameter("@type", tableType), new SqlParameter("@col", column));
             if (code != null)
                 DbHelperSQL.ExecuteSql("insert into zd_reportFunction(reportid,Operator,mbme,function) values ((select max(id) from zd_reportSetting),'+',@mbme,@c)",
                     new SqlParameter("@mbme", mbme), new SqlParameter("@c", code));
@@ -146,6 +146,30 @@ namespace BRITEZA.Tests
                 Assert.Equal("300.00", table.Select("SN='21'")[0]["mb"]);
                 Assert.Equal("1000.00", table.Select("SN='22'")[0]["dbjf"]);
                 Assert.Equal("800.00", table.Select("SN='28'")[0]["dbjf"]);
+                form.Close();
+            }
+        }
+    
+        [Fact]
+        public void BalanceSheetShowsStartAndEndBalancesOfBothSides()
+        {
+            TestDb.Fresh();
+            Line("1", "货币资金", 1, "1001", 0, 1, 1);
+            Line("30", "短期借款", 1, "2001", 1, 1, 2);
+            Balance("1001", 2026, 1, 100, 50, 0, 150);
+            Balance("2001", 2026, 1, 50, 0, 30, 80);
+            BRITEZA.Common.ST.ShowReportInfo = new[] { "资产负债表", "1", "2026", "2026" };
+            using (var form = new 资产负债表(new System.Collections.Generic.List<string> { "1" }))
+            {
+                form.Show();
+                var report = (ReportDocument)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1").ReportSource;
+                DataSet data = report.GetDataSource();
+                DataRow row = data.Tables["zcfzb"].Rows[0];
+                Assert.Equal("100.00", row["mb"]);
+                Assert.Equal("150.00", row["me"]);
+                Assert.Equal("短期借款", row["displayTitle2"]);
+                Assert.Equal("80.00", row["me2"]);
+                Assert.Equal(36, data.Tables["dt_zhibiao"].Rows.Count);
                 form.Close();
             }
         }

@@ -110,5 +110,36 @@ namespace BRITEZA.DAL
 					new SqlParameter("@years", years)};
 			return DbHelperSQL.Query(strSql.ToString(), parameters).Tables[0];
 		}
+
+		/// <summary>
+		/// 报表（tableType）各行的取数公式及公式科目在该年的余额：年初（第 1 期期初 mb）与期末（最后有数一期的期末 me）
+		/// </summary>
+		public DataTable GetStatementBalances(int tableType, int years)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select f.reportid,f.Operator,f.mbme,f.function,");
+			strSql.Append("isnull((select sum(a.mb) from zd_gl_accsum a where a.codeCode=f.function and a.years=@years and a.period=(select min(b.period) from zd_gl_accsum b where b.years=@years)),0) as mb,");
+			strSql.Append("isnull((select sum(a.me) from zd_gl_accsum a where a.codeCode=f.function and a.years=@years and a.period=(select max(b.period) from zd_gl_accsum b where b.years=@years)),0) as me");
+			strSql.Append(" from zd_reportFunction f inner join zd_reportSetting s on s.id=f.reportid where s.tableType=@tableType order by f.id");
+			SqlParameter[] parameters = {
+					new SqlParameter("@tableType", tableType),
+					new SqlParameter("@years", years)};
+			return DbHelperSQL.Query(strSql.ToString(), parameters).Tables[0];
+		}
+
+		/// <summary>
+		/// 账套设置：单位名称（SDB_new）与账套编码（SDB_id）
+		/// </summary>
+		public DataSet GetSetupIntroduction(string strWhere, string filedOrder)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select companyName as SDB_new,accInfoCode as SDB_id from zd_account");
+			if (strWhere.Trim() != "")
+			{
+				strSql.Append(" where " + strWhere);
+			}
+			strSql.Append(filedOrder.Trim() != "" ? " order by " + filedOrder : " order by id");
+			return DbHelperSQL.Query(strSql.ToString());
+		}
 	}
 }

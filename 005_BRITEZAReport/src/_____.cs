@@ -19,12 +19,13 @@ using System.Management;
 namespace BRITEZA.Report
 {
     /// <summary>
-    /// Report form for the balance sheet. Rows come from GetList(), and the viewer is bound to a
-    /// ReportsDataSet that GetDataSet() creates fresh on each call.
+    /// Report form for the balance sheet. Rows come from GetList(), and the viewer is bound to the
+    /// form's ReportsDataSet, which GetDataSet() creates on its first call.
     /// </summary>
     public class 资产负债表 : BaseClass.BaseForm
     {
         private ZcfzReport tbr;
+        private ReportsDataSet reportsDataSet;
         public bool IsPrint
         {
             get { return isPrint; }
@@ -100,6 +101,8 @@ namespace BRITEZA.Report
         {
             InitializeComponent();
             LIST = ls;
+            tbr = new ZcfzReport();
+            crystalReportViewer1.ReportSource = new CrystalReport1();
         }
 
         private class stringValue
@@ -155,8 +158,6 @@ namespace BRITEZA.Report
 
             reportTable.EndLoadData();
 
-            // OpenReport builds its own dataset from GetDataSet(). The table filled above belongs
-            // to a separate instance and is not what the viewer binds to.
             OpenReport();
         }
 
@@ -242,11 +243,13 @@ namespace BRITEZA.Report
         /// <returns></returns>
         private ReportsDataSet GetDataSet()
         {
+            if (reportsDataSet != null)
+                return reportsDataSet;
             ReportsDataSet reportDateset = null;
-            // When running from the RootFiles folder, the dataset type is created from this form's
-            // own assembly. Elsewhere, ReportsDataSet.dll is loaded from the working directory,
+            // When running from the RootFiles folder, or when FolderPath holds no ReportsDataSet.dll,
+            // the dataset type is created from this form's own assembly. Elsewhere, ReportsDataSet.dll is loaded from the working directory,
             // after being copied from FolderPath if it is not already there.
-            if (Environment.CurrentDirectory.Contains(@"ZDzzjgDbfFiles\RootFiles"))
+            if (Environment.CurrentDirectory.Contains(@"ZDzzjgDbfFiles\RootFiles") || !File.Exists(FolderPath + @"\ReportsDataSet.dll"))
                 reportDateset = (ReportsDataSet)(base.GetType().Assembly.CreateInstance("BRITEZA.Report.ReportsDataSet"));
             else
             {
@@ -261,7 +264,7 @@ namespace BRITEZA.Report
                 reportDateset = (ReportsDataSet)assembly.CreateInstance("BRITEZA.Report.ReportsDataSet");
             }
 
-
+            reportsDataSet = reportDateset;
             return reportDateset;
         }
 
@@ -324,6 +327,7 @@ namespace BRITEZA.Report
         private void 资产负债表_Load(object sender, EventArgs e)
         {
             this.Text = "资产负债表";
+            this.CustomerDataSet();
         }
 
         private void myEvent000(object sender, EventArgs e)

@@ -22,6 +22,12 @@ namespace BaseClass
         protected bool IsExcelModel;
         /// <summary>Whether statement lines whose amounts are all zero are blanked.</summary>
         protected bool IsShowZero;
+        /// <summary>The program's folder.</summary>
+        protected string FolderPath = System.AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+        /// <summary>The machine's name, which marks the files it writes.</summary>
+        protected string IP = System.Environment.MachineName;
+        /// <summary>The drive the program runs from.</summary>
+        protected string DriveInfoMak = System.IO.Path.GetPathRoot(System.AppDomain.CurrentDomain.BaseDirectory);
         /// <summary>The title of the form's report.</summary>
         protected Label Title = new Label();
 

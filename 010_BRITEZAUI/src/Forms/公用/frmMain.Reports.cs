@@ -11,6 +11,11 @@ namespace BRITEZA.UI.Forms.公用
         partial void AddReports()
         {
             int year = DateTime.Now.Year;
+            AddMenuItem("报表", "资产负债表", () =>
+            {
+                BRITEZA.Common.ST.ShowReportInfo = new[] { "资产负债表", Pub_Class.loginInfo.CurrentAccId, year.ToString(), year.ToString() };
+                return new 资产负债表(new List<string> { Pub_Class.loginInfo.CurrentAccId });
+            });
             AddMenuItem("报表", "利润表", () => new 利润表(new List<string> { Pub_Class.loginInfo.CurrentAccId }, year.ToString(), ""));
             AddMenuItem("报表", "发生额及余额表", () => new 发生额及余额表("", year, 1, 12, false, false, null));
             AddMenuItem("报表", "现金日记账", () => new 现金日记账(CodeOf("库存现金"), year, 1, 12, true, false, false));
