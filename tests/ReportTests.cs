@@ -173,5 +173,22 @@ namespace BRITEZA.Tests
                 form.Close();
             }
         }
+    
+        [Fact]
+        public void PrinterSettingsSavedByPrintSetAreReadBackByPrintClass()
+        {
+            BRITEZA.BLL.PrinterConfigService.ConfigFile = System.IO.Path.GetTempFileName();
+            System.IO.File.Delete(BRITEZA.BLL.PrinterConfigService.ConfigFile);
+            Assert.Equal(28, PrintClass.left);
+            using (var form = new PrintSet())
+            {
+                form.Show();
+                Field<System.Windows.Forms.TextBox>(form, "txtL").Text = "40";
+                Field<System.Windows.Forms.TextBox>(form, "txtHeight").Text = "11.69";
+                form.GetType().GetMethod("btn保存配置_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+            Assert.Equal(40, PrintClass.left);
+            Assert.Equal(1, PrintClass.pageRate);
+        }
     }
 }

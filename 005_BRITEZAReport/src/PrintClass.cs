@@ -35,19 +35,19 @@ namespace BRITEZA.Report
         private static float pageScaleRate = 1f;
         public static string PrintName //获取或设置当前打印机名称
         {
-            get { return "LQ-1600K4"; }
+            get { BRITEZA.BLL.PrinterConfig c = BRITEZA.BLL.PrinterConfigService.GetConfig(); return c != null && c.Name != "" ? c.Name : "LQ-1600K4"; }
         }
         public static int left
         {
-            get { return 28; }
+            get { BRITEZA.BLL.PrinterConfig c = BRITEZA.BLL.PrinterConfigService.GetConfig(); return c != null ? c.ToplistL.StringToInt(28) : 28; }
         }
         public static int top
         {
-            get { return 0; }
+            get { BRITEZA.BLL.PrinterConfig c = BRITEZA.BLL.PrinterConfigService.GetConfig(); return c != null ? c.ToplistT.StringToInt(0) : 0; }
         }
         public static float inchWidth //纸宽
         {
-            get { return 8.27F; }
+            get { BRITEZA.BLL.PrinterConfig c = BRITEZA.BLL.PrinterConfigService.GetConfig(); return c != null ? c.Width.StringToFloat(8.27F) : 8.27F; }
         }
         public static bool isWriteLine // 是否打印分割
         {
@@ -62,11 +62,11 @@ namespace BRITEZA.Report
 
         public static float inchHeight //纸高
         {
-            get { return 10.25f; }
+            get { BRITEZA.BLL.PrinterConfig c = BRITEZA.BLL.PrinterConfigService.GetConfig(); return c != null ? c.Height.StringToFloat(10.25f) : 10.25f; }
         }
         public static int pageRate //打印时占整个页面的比例  【默认为1，向下取整】
         {
-            // Gives 1 for paper 11 inches or taller and 2 for anything shorter. The current
+            // Gives 1 for paper 11 inches or taller and 2 for anything shorter. The default
             // 10.25-inch height gives 2.
             get { return PrintClass.inchHeight >= 11 ? 1 : 2; }
         }

@@ -850,6 +850,8 @@ namespace BRITEZA.Report
                 // The connection string must be set before loading the configuration, in case the
                 // service reads from the database.
                 SqlHelper.SqlConnectionString = Config.Connection;
+                foreach (string printer in PrinterSettings.InstalledPrinters)
+                    cmbPrint.Items.Add(printer);
                 try
                 {
                     // Reading PrinterName can throw when there is no default printer. That error

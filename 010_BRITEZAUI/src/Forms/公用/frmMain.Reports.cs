@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing.Printing;
+using System.Windows.Forms;
 using BRITEZA.Report;
 
 namespace BRITEZA.UI.Forms.公用
@@ -15,6 +17,18 @@ namespace BRITEZA.UI.Forms.公用
             {
                 BRITEZA.Common.ST.ShowReportInfo = new[] { "资产负债表", Pub_Class.loginInfo.CurrentAccId, year.ToString(), year.ToString() };
                 return new 资产负债表(new List<string> { Pub_Class.loginInfo.CurrentAccId });
+            });
+            AddMenuItem("报表", "资产负债表打印（打印设置）", () =>
+            {
+                PrintSet set = new PrintSet();
+                if (set.ShowDialog(this) == DialogResult.OK && set.IsPrint)
+                {
+                    BRITEZA.Common.ST.ShowReportInfo = new[] { "资产负债表", Pub_Class.loginInfo.CurrentAccId, year.ToString(), year.ToString() };
+                    PrintDocument doc = new PrintDocument();
+                    doc.PrinterSettings.PrinterName = PrintClass.PrintName;
+                    PrintClass.Print(true, "", 0, year, "", doc);
+                }
+                return null;
             });
             AddMenuItem("报表", "利润表", () => new 利润表(new List<string> { Pub_Class.loginInfo.CurrentAccId }, year.ToString(), ""));
             AddMenuItem("报表", "发生额及余额表", () => new 发生额及余额表("", year, 1, 12, false, false, null));
