@@ -190,5 +190,26 @@ namespace BRITEZA.Tests
             Assert.Equal(40, PrintClass.left);
             Assert.Equal(1, PrintClass.pageRate);
         }
+    
+        [Fact]
+        public void EquityChangesShowEachEquityAccountsYear()
+        {
+            TestDb.Fresh();
+            Code("3001", "资本", -1, 1);
+            Code("1001", "库存现金", 1, 1);
+            Balance("3001", 2026, 1, 1000, 0, 300, 1300);
+            Balance("1001", 2026, 1, 1000, 300, 0, 1300);
+            using (var form = new 权益变动表(new System.Collections.Generic.List<string> { "1" }, "2026", ""))
+            {
+                form.Show();
+                var report = (PeopleChange)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1").ReportSource;
+                DataTable table = report.Section1.Data.Tables["权益变动表"];
+                Assert.Single(table.Rows);
+                Assert.Equal(300m, table.Rows[0]["本年增加"]);
+                Assert.Equal(1300m, table.Rows[0]["年末余额"]);
+                Assert.Equal("'2026年度'", form.GetType().GetField("customerReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form) is PeopleChange c ? c.DataDefinition.FormulaFields["年"].Text : null);
+                form.Close();
+            }
+        }
     }
 }

@@ -141,5 +141,39 @@ namespace BRITEZA.DAL
 			strSql.Append(filedOrder.Trim() != "" ? " order by " + filedOrder : " order by id");
 			return DbHelperSQL.Query(strSql.ToString());
 		}
+
+		/// <summary>
+		/// 所有者权益类（编码以 3 开头）的一级科目
+		/// </summary>
+		public DataTable GetEquityCodes()
+		{
+			return DbHelperSQL.Query("select codeCode,codeName,bd from zd_code where codeCode like '3%' and grade=1 order by codeCode").Tables[0];
+		}
+
+		/// <summary>
+		/// 科目在该年的年初余额（第一期期初）、本年借方、贷方发生额与年末余额（最后有数一期的期末）
+		/// </summary>
+		public DataTable GetYearBalances(string codes, int years)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select c.codeCode,c.codeName,");
+			strSql.Append("isnull((select sum(a.mb) from zd_gl_accsum a where a.codeCode=c.codeCode and a.years=@years and a.period=(select min(b.period) from zd_gl_accsum b where b.years=@years)),0) as mb,");
+			strSql.Append("isnull((select sum(a.md) from zd_gl_accsum a where a.codeCode=c.codeCode and a.years=@years),0) as md,");
+			strSql.Append("isnull((select sum(a.mc) from zd_gl_accsum a where a.codeCode=c.codeCode and a.years=@years),0) as mc,");
+			strSql.Append("isnull((select sum(a.me) from zd_gl_accsum a where a.codeCode=c.codeCode and a.years=@years and a.period=(select max(b.period) from zd_gl_accsum b where b.years=@years)),0) as me");
+			strSql.Append(" from zd_code c where ','||@codes||',' like '%,'||c.codeCode||',%' order by c.codeCode");
+			SqlParameter[] parameters = {
+					new SqlParameter("@codes", codes),
+					new SqlParameter("@years", years)};
+			return DbHelperSQL.Query(strSql.ToString(), parameters).Tables[0];
+		}
+
+		/// <summary>
+		/// 期初凭证（第 0 期）
+		/// </summary>
+		public DataSet GetOpeningVouchers()
+		{
+			return DbHelperSQL.Query("select * from zd_gl_accvouch where period=0 order by accvouchCode,lineNumber");
+		}
 	}
 }

@@ -21,7 +21,7 @@ namespace BRITEZA.Report
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return "CurredBreakReport.rpt";
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -50,7 +50,7 @@ namespace BRITEZA.Report
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return "BRITEZA.Report.CurredBreakReport.rpt";
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -69,7 +69,7 @@ namespace BRITEZA.Report
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section1"];
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace BRITEZA.Report
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section2"];
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace BRITEZA.Report
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["PageHeaderSection2"];
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace BRITEZA.Report
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["GroupHeaderSection1"];
 			}
 		}
 
@@ -116,7 +116,7 @@ namespace BRITEZA.Report
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section3"];
 			}
 		}
 
@@ -130,7 +130,7 @@ namespace BRITEZA.Report
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["GroupFooterSection1"];
 			}
 		}
 
@@ -141,7 +141,7 @@ namespace BRITEZA.Report
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section4"];
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace BRITEZA.Report
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section5"];
 			}
 		}
 	}

@@ -10,22 +10,21 @@ namespace BRITEZA.Report
 	public class NumBreakReports : ReportClass
 	{
 		/// <summary>
-		/// This report shell has no constructor logic, and every section accessor returns null, so
-		/// callers must not rely on any section object from this class.
+		/// This report has no constructor logic; its sections are looked up by name in the report
+		/// definition.
 		/// </summary>
 		public NumBreakReports()
 		{
 		}
 
 		/// <summary>
-		/// Returns null and ignores assignment, so no embedded report layout is named through this
-		/// property.
+		/// The embedded layout's name; assignment is ignored.
 		/// </summary>
 		public override string ResourceName
 		{
 			get
 			{
-				return null;
+				return "NumBreakReports.rpt";
 			}
 			set
 			{
@@ -47,13 +46,13 @@ namespace BRITEZA.Report
 		}
 
 		/// <summary>
-		/// Returns null and ignores assignment, in the same way as ResourceName.
+		/// The embedded layout's full name; assignment is ignored, as for ResourceName.
 		/// </summary>
 		public override string FullResourceName
 		{
 			get
 			{
-				return null;
+				return "BRITEZA.Report.NumBreakReports.rpt";
 			}
 			set
 			{
@@ -61,8 +60,7 @@ namespace BRITEZA.Report
 		}
 
 		/// <summary>
-		/// All section properties below are hidden from the designer and always return null, so any
-		/// formatting code that dereferences them will throw.
+		/// All section properties below are hidden from the designer.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		[Browsable(false)]
@@ -70,7 +68,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section1"];
 			}
 		}
 
@@ -80,7 +78,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section2"];
 			}
 		}
 
@@ -90,7 +88,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["PageHeaderSection2"];
 			}
 		}
 
@@ -100,7 +98,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["GroupHeaderSection1"];
 			}
 		}
 
@@ -110,7 +108,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section3"];
 			}
 		}
 
@@ -120,7 +118,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["GroupFooterSection1"];
 			}
 		}
 
@@ -130,7 +128,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section4"];
 			}
 		}
 
@@ -140,7 +138,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section5"];
 			}
 		}
 	}

@@ -10,22 +10,21 @@ namespace BRITEZA.Report
 	public class PeopleChange : ReportClass
 	{
 		/// <summary>
-		/// This report shell has no constructor logic, and every section accessor returns null, so
-		/// callers must not rely on any section object from this class.
+		/// This report has no constructor logic; its sections are looked up by name in the report
+		/// definition.
 		/// </summary>
 		public PeopleChange()
 		{
 		}
 
 		/// <summary>
-		/// Returns null and ignores assignment, so no embedded layout is named through this
-		/// property.
+		/// The embedded layout's name; assignment is ignored.
 		/// </summary>
 		public override string ResourceName
 		{
 			get
 			{
-				return null;
+				return "PeopleChange.rpt";
 			}
 			set
 			{
@@ -50,7 +49,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return "BRITEZA.Report.PeopleChange.rpt";
 			}
 			set
 			{
@@ -58,7 +57,7 @@ namespace BRITEZA.Report
 		}
 
 		/// <summary>
-		/// All section properties below are hidden from the designer and always return null.
+		/// All section properties below are hidden from the designer.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		[Browsable(false)]
@@ -66,7 +65,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section1"];
 			}
 		}
 
@@ -76,7 +75,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section2"];
 			}
 		}
 
@@ -86,7 +85,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["PageHeaderSection2"];
 			}
 		}
 
@@ -96,7 +95,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section3"];
 			}
 		}
 
@@ -106,7 +105,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section4"];
 			}
 		}
 
@@ -116,7 +115,7 @@ namespace BRITEZA.Report
 		{
 			get
 			{
-				return null;
+				return this.ReportDefinition.Sections["Section5"];
 			}
 		}
 	}

@@ -238,8 +238,7 @@ namespace BRITEZA.Report
             this.PeopleChange1.Refresh();
             this.GetList();
             this.crystalReportViewer1.ReportSource = this.PeopleChange1;
-            // IsPrint always returns true, so one copy is sent to the default printer every time
-            // the report opens.
+            // When IsPrint is set, one copy is sent to the default printer as the report opens.
             if (IsPrint)
             {
                 this.PeopleChange1.PrintToPrinter(1, false, 0, 0);
@@ -337,11 +336,12 @@ namespace BRITEZA.Report
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return this.isPrint;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.isPrint = value;
             }
         }
 

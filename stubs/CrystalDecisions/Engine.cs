@@ -329,7 +329,8 @@ namespace CrystalDecisions.CrystalReports.Engine
         public string Name { get; private set; }
         public ReportObjects ReportObjects { get; private set; }
         public SectionFormat SectionFormat { get; private set; }
-        internal DataSet Data { get; set; }
+        /// <summary>The data set handed to the section by CustomizeReport.</summary>
+        public DataSet Data { get; internal set; }
     }
 
     public class SectionFormat
