@@ -211,5 +211,22 @@ namespace BRITEZA.Tests
                 form.Close();
             }
         }
+    
+        [Fact]
+        public void StockStatisticsTotalsTheSlipsOfThePeriodByItem()
+        {
+            TestDb.Fresh();
+            foreach (var slip in new[] { ("R001", "2026-03-02", 10m), ("R002", "2026-03-20", 5m), ("R003", "2026-05-01", 7m) })
+                DbHelperSQL.ExecuteSql("insert into zd_churukudan(danhaoCode,billDate,itemCode,itemName,shuLiang,price,zongjine,cangkuCode,danJuLeiXing) values (@no,@d,'01','化肥',@n,2,@n*2,'K1',20)",
+                    new SqlParameter("@no", slip.Item1), new SqlParameter("@d", DateTime.Parse(slip.Item2)), new SqlParameter("@n", slip.Item3));
+            using (var form = new 出入库单统计(new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "", "", "", "", 10))
+            {
+                form.Show();
+                DataSet data = Field<zd_churukuReports>(form, "chuRuKuDanReport").GetDataSource();
+                Assert.Equal(2, data.Tables["zd_churukudan"].Rows.Count);
+                Assert.Equal(15m, data.Tables["统计"].Rows[0]["shuLiang"]);
+                form.Close();
+            }
+        }
     }
 }

@@ -34,6 +34,7 @@ namespace BRITEZA.UI.Forms.公用
             AddMenuItem("报表", "权益变动表", () => new 权益变动表(new List<string> { Pub_Class.loginInfo.CurrentAccId }, year.ToString(), ""));
             AddMenuItem("报表", "发生额及余额表", () => new 发生额及余额表("", year, 1, 12, false, false, null));
             AddMenuItem("报表", "现金日记账", () => new 现金日记账(CodeOf("库存现金"), year, 1, 12, true, false, false));
+            AddMenuItem("报表", "出入库单统计（本月）", () => new 出入库单统计(new DateTime(year, DateTime.Now.Month, 1), DateTime.Now, "", "", "", "", 10));
             AddMenuItem("报表", "其他货币资金", () => new 其他货币资金(CodeOf("其他货币资金"), year, 1, 12, true));
         }
 

@@ -1,0 +1,5 @@
+namespace BRITEZA.Report
+{
+    /// <summary>A call made on the window's own thread.</summary>
+    public delegate void ThreadInvoker();
+}
