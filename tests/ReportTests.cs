@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Reflection;
 using CrystalDecisions.CrystalReports.Engine;
 using Maticsoft.DBUtility;
@@ -227,6 +228,22 @@ namespace BRITEZA.Tests
                 Assert.Equal(15m, data.Tables["统计"].Rows[0]["shuLiang"]);
                 form.Close();
             }
+        }
+    
+        [Fact]
+        public void ReceiptPrintOpensThePreviewOnTheRows()
+        {
+            var rows = new DataTable();
+            rows.Columns.Add("hf_liqdjsj1");
+            rows.Columns.Add("hf_je");
+            rows.Rows.Add("A1", "120.00");
+            var form = new frm收据打印(rows, false);
+            var preview = System.Linq.Enumerable.OfType<Pub.Class.frmPreview>(System.Windows.Forms.Application.OpenForms).Single();
+            var report = (rpt收据打印)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(preview, "viewer").ReportSource;
+            Assert.Equal("120.00", report.GetDataSource().Tables["R_Liqdjsj"].Rows[0]["hf_je"]);
+            Assert.Equal("收  据  打  印", report.SummaryInfo.ReportTitle);
+            preview.Close();
+            form.Dispose();
         }
     }
 }

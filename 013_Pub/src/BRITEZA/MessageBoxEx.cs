@@ -9,5 +9,10 @@ namespace BRITEZA
         {
             return MessageBox.Show(text, Application.ProductName);
         }
+
+        public static DialogResult Show(IWin32Window owner, string text)
+        {
+            return MessageBox.Show(owner, text, Application.ProductName);
+        }
     }
 }
