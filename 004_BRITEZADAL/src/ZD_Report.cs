@@ -11,16 +11,16 @@ namespace BRITEZA.DAL
 	public class ZD_Report
 	{
 		/// <summary>
-		/// 科目的期初余额（起始期）、本期借贷发生额（起止期）、期末余额（截止期），code 为空时全部科目
+		/// 科目的期初余额（起止期内第一个有数期的期初）、本期借贷发生额（起止期）、期末余额（截止期及以前最后有数期的期末），code 为空时全部科目
 		/// </summary>
 		public DataTable GetAmountBalance(string code, int years, int biod, int eiod)
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("select c.codeCode,c.codeName,c.bd,c.grade,");
-			strSql.Append("isnull((select sum(s.mb) from zd_gl_accsum s where s.codeCode=c.codeCode and s.years=@years and s.period=@biod),0) as mb,");
+			strSql.Append("isnull((select sum(s.mb) from zd_gl_accsum s where s.codeCode=c.codeCode and s.years=@years and s.period=(select min(b.period) from zd_gl_accsum b where b.codeCode=c.codeCode and b.years=@years and b.period>=@biod and b.period<=@eiod)),0) as mb,");
 			strSql.Append("isnull((select sum(s.md) from zd_gl_accsum s where s.codeCode=c.codeCode and s.years=@years and s.period>=@biod and s.period<=@eiod),0) as md,");
 			strSql.Append("isnull((select sum(s.mc) from zd_gl_accsum s where s.codeCode=c.codeCode and s.years=@years and s.period>=@biod and s.period<=@eiod),0) as mc,");
-			strSql.Append("isnull((select sum(s.me) from zd_gl_accsum s where s.codeCode=c.codeCode and s.years=@years and s.period=@eiod),0) as me");
+			strSql.Append("isnull((select sum(s.me) from zd_gl_accsum s where s.codeCode=c.codeCode and s.years=@years and s.period=(select max(b.period) from zd_gl_accsum b where b.codeCode=c.codeCode and b.years=@years and b.period<=@eiod)),0) as me");
 			strSql.Append(" from zd_code c where c.codeCode like @code order by c.codeCode");
 			SqlParameter[] parameters = {
 					new SqlParameter("@years", years),

@@ -74,7 +74,20 @@ namespace CrystalDecisions.Windows.Forms
         public object ReportSource
         {
             get { return reportSource; }
-            set { reportSource = value; ShowReport(); }
+            set
+            {
+                ReportDocument old = reportSource as ReportDocument;
+                if (old != null) old.Changed -= ReportChanged;
+                reportSource = value;
+                ReportDocument doc = reportSource as ReportDocument;
+                if (doc != null) doc.Changed += ReportChanged;
+                ShowReport();
+            }
+        }
+
+        private void ReportChanged(object sender, EventArgs e)
+        {
+            ShowReport();
         }
 
         public ReportDocument Report
@@ -178,6 +191,14 @@ namespace CrystalDecisions.Windows.Forms
                 };
                 page.Controls.Add(grid);
                 tabs.TabPages.Add(page);
+            }
+            for (int i = 0; i < tabs.TabCount; i++)
+            {
+                if (((DataTable)((DataGridView)tabs.TabPages[i].Controls[0]).DataSource).Rows.Count > 0)
+                {
+                    tabs.SelectedIndex = i;
+                    break;
+                }
             }
         }
     }

@@ -44,6 +44,13 @@ namespace CrystalDecisions.CrystalReports.Engine
         public SummaryInfo SummaryInfo { get; private set; }
         internal IEnumerable<KeyValuePair<string, ReportDocument>> Subreports { get { return subreports; } }
         internal string LogOnInfo { get; private set; }
+        /// <summary>Raised when the report is handed data, parameters or properties, so a viewer can show them.</summary>
+        internal event EventHandler Changed;
+
+        private void OnChanged()
+        {
+            if (Changed != null) Changed(this, EventArgs.Empty);
+        }
 
         public void Load(string filename)
         {
@@ -59,12 +66,14 @@ namespace CrystalDecisions.CrystalReports.Engine
             DataTable copy = dataTable.Copy();
             copy.TableName = name;
             data.Tables.Add(copy);
+            OnChanged();
         }
 
         /// <summary>Keeps copies of the data set's tables in place of everything kept before.</summary>
         public void SetDataSource(DataSet dataSet)
         {
             data.Tables.Clear();
+            OnChanged();
             if (dataSet == null) return;
             foreach (DataTable table in dataSet.Tables) SetDataSource(table);
         }
@@ -109,11 +118,13 @@ namespace CrystalDecisions.CrystalReports.Engine
         public void SetParameterValue(string name, object val)
         {
             Parameters[name] = val;
+            OnChanged();
         }
 
         public void SetProperty(string name, string val)
         {
             Properties[name] = val;
+            OnChanged();
         }
 
         public void SetDatabaseLogon(string user, string password)
@@ -131,6 +142,7 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             if (first != null) first.Data = dataSet;
             if (second != null) second.Data = dataSet;
+            OnChanged();
         }
 
         public ReportDocument OpenSubreport(string subreportName)
