@@ -245,5 +245,25 @@ namespace BRITEZA.Tests
             preview.Close();
             form.Dispose();
         }
+    
+        [Fact]
+        public void VoucherPrintPadsThePageAndTotalsBothSides()
+        {
+            TestDb.Fresh();
+            Code("1001", "库存现金", 1, 1);
+            Code("3001", "资本", -1, 1);
+            Voucher("0007", 2026, 4, "1001", 500, 0, "收到投资");
+            Voucher("0007", 2026, 4, "3001", 0, 500, "收到投资");
+            Voucher("0008", 2026, 4, "1001", 0, 20, "另一张");
+            using (var form = new 记账凭证("0007", "4", "2026"))
+            {
+                DataTable table = Field<VsouchersReport>(form, "cprkd").GetDataSource().Tables["Table"];
+                Assert.Equal(6, table.Rows.Count);
+                Assert.Equal("库存现金", table.Rows[0]["codeName"]);
+                Assert.Equal("合计", table.Rows[5]["digestName"]);
+                Assert.Equal("500.00", table.Rows[5]["md"]);
+                Assert.Equal("500.00", table.Rows[5]["mc"]);
+            }
+        }
     }
 }
