@@ -265,5 +265,25 @@ namespace BRITEZA.Tests
                 Assert.Equal("500.00", table.Rows[5]["mc"]);
             }
         }
+    
+        [Fact]
+        public void OperatingIncomeAndExpenseReportsShowTheYearsAmounts()
+        {
+            TestDb.Fresh();
+            Code("501", "经营收入", -1, 1);
+            Code("502", "经营支出", 1, 1);
+            Balance("501", 2026, 1, 0, 0, 900, 900);
+            Balance("502", 2026, 1, 0, 400, 0, 400);
+            using (var income = new frm经营收入Report(BRITEZA.BLL.ZD_Report_BLL.Get科目发生额("501", 2026), false))
+            using (var expense = new frm经营支出Report(BRITEZA.BLL.ZD_Report_BLL.Get科目发生额("502", 2026), false))
+            {
+                income.Show();
+                expense.Show();
+                Assert.Equal(900m, Field<rpt经营收入>(income, "bReport").GetDataSource().Tables[0].Rows[0]["JFFASE"]);
+                DataRow row = Field<rpt经营支出>(expense, "bReport").GetDataSource().Tables[0].Rows[0];
+                Assert.Equal(400m, row["JFFASE"]);
+                Assert.Equal(0m, row["taxamt"]);
+            }
+        }
     }
 }

@@ -54,6 +54,29 @@ namespace BRITEZA.BLL
 			return report;
 		}
 
+		/// <summary>
+		/// 科目（含下级）本年的发生额与年末余额：JFFASE 按科目方向的本年发生额（bd: 1 借方减贷方，-1 贷方减借方），JFQMYE 年末余额，taxamt 税额（账上不记，为空）
+		/// </summary>
+		public static DataTable Get科目发生额(string code, int years)
+		{
+			DataTable source = dal.GetAmountBalance(code, years, 1, 12);
+			DataTable table = new DataTable("科目发生额");
+			table.Columns.Add("codeCode");
+			table.Columns.Add("codeName");
+			table.Columns.Add("JFFASE", typeof(decimal));
+			table.Columns.Add("JFQMYE", typeof(decimal));
+			table.Columns.Add("taxamt", typeof(decimal));
+			foreach (DataRow r in source.Rows)
+			{
+				int bd = r["bd"] == DBNull.Value || Convert.ToInt32(r["bd"]) >= 0 ? 1 : -1;
+				decimal amount = (Convert.ToDecimal(r["md"]) - Convert.ToDecimal(r["mc"])) * bd;
+				if (amount == 0 && Convert.ToDecimal(r["me"]) == 0)
+					continue;
+				table.Rows.Add(r["codeCode"], r["codeName"], amount, r["me"], DBNull.Value);
+			}
+			return table;
+		}
+
 		private static string Fx(decimal balance, int bd)
 		{
 			if (balance == 0)

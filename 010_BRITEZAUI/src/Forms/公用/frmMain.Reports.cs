@@ -35,6 +35,8 @@ namespace BRITEZA.UI.Forms.公用
             AddMenuItem("报表", "发生额及余额表", () => new 发生额及余额表("", year, 1, 12, false, false, null));
             AddMenuItem("报表", "现金日记账", () => new 现金日记账(CodeOf("库存现金"), year, 1, 12, true, false, false));
             AddMenuItem("报表", "出入库单统计（本月）", () => new 出入库单统计(new DateTime(year, DateTime.Now.Month, 1), DateTime.Now, "", "", "", "", 10));
+            AddMenuItem("报表", "经营成果表（经营收入）", () => new frm经营收入Report(BRITEZA.BLL.ZD_Report_BLL.Get科目发生额(CodeOf("经营收入"), year), false));
+            AddMenuItem("报表", "经营支出", () => new frm经营支出Report(BRITEZA.BLL.ZD_Report_BLL.Get科目发生额(CodeOf("经营支出"), year), false));
             AddMenuItem("报表", "其他货币资金", () => new 其他货币资金(CodeOf("其他货币资金"), year, 1, 12, true));
         }
 
