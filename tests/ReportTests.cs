@@ -285,5 +285,22 @@ namespace BRITEZA.Tests
                 Assert.Equal(0m, row["taxamt"]);
             }
         }
+    
+        [Fact]
+        public void StockSlipPrintShowsTheOneSlip()
+        {
+            TestDb.Fresh();
+            foreach (var line in new[] { ("R001", "01"), ("R001", "02"), ("R002", "01") })
+                DbHelperSQL.ExecuteSql("insert into zd_churukudan(danhaoCode,billDate,itemCode,shuLiang,zongjine,danJuLeiXing) values (@no,@d,@item,1,10,20)",
+                    new SqlParameter("@no", line.Item1), new SqlParameter("@d", new DateTime(2026, 3, 2)), new SqlParameter("@item", line.Item2));
+            using (var form = new 出入库单打印("R001", 20))
+            {
+                form.Show();
+                var report = Field<zd_churukudanReports2>(form, "chuRuKuDanReport");
+                Assert.Equal(2, report.GetDataSource().Tables["zd_churukudan"].Rows.Count);
+                Assert.Equal("入库单 R001", report.SummaryInfo.ReportTitle);
+                form.Close();
+            }
+        }
     }
 }

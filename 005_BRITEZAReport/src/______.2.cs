@@ -35,7 +35,27 @@ namespace BRITEZA.Report
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public static int[] Get_PaperSizes(string printer)
 			{
-				return null;
+				// DC_PAPERS (2): first the count, then the paper kind numbers (16-bit each).
+				int count = FastDeviceCapabilities(2, IntPtr.Zero, 0, printer);
+				if (count <= 0)
+				{
+					return new int[0];
+				}
+				IntPtr buffer = Marshal.AllocHGlobal(count * 2);
+				try
+				{
+					count = FastDeviceCapabilities(2, buffer, 0, printer);
+					int[] kinds = new int[Math.Max(count, 0)];
+					for (int i = 0; i < kinds.Length; i++)
+					{
+						kinds[i] = Marshal.ReadInt16(buffer, i * 2);
+					}
+					return kinds;
+				}
+				finally
+				{
+					Marshal.FreeHGlobal(buffer);
+				}
 			}
 
 			/// <summary>
@@ -44,7 +64,20 @@ namespace BRITEZA.Report
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private static int FastDeviceCapabilities(short capability, IntPtr pointerToBuffer, int defaultValue, string printerName)
 			{
-				return 0;
+				try
+				{
+					int result = DeviceCapabilities(printerName, OutputPort, capability, pointerToBuffer, IntPtr.Zero);
+					return result == -1 ? defaultValue : result;
+				}
+				catch (DllNotFoundException)
+				{
+					// No Windows spooler on this system.
+					return defaultValue;
+				}
+				catch (EntryPointNotFoundException)
+				{
+					return defaultValue;
+				}
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -82,6 +115,10 @@ namespace BRITEZA.Report
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public 出入库单打印(string danhaoCode, int danJuLeiXing)
 		{
+			this.InitializeComponent();
+			this.DanhaoCode = danhaoCode;
+			this.DanJuLeiXing = danJuLeiXing;
+			base.Text = this.DATATABLE_NAME = getFangxiang(danJuLeiXing.ToString());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -92,50 +129,99 @@ namespace BRITEZA.Report
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void crystalReportViewer1_Paint(object sender, PaintEventArgs e)
 		{
+			this.ReplaceExportButton();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ConfigureCrystalReports()
 		{
+			this.chuRuKuDanReport = new zd_churukudanReports2();
+			this.chuRuKuDanReport.SetDataSource(FillDataSet.get_churukuDs(this.DanhaoCode));
+			this.chuRuKuDanReport.SummaryInfo.ReportTitle = this.DATATABLE_NAME + " " + this.DanhaoCode;
+			this.crystalReportViewer1.ReportSource = this.chuRuKuDanReport;
+			this.crystalReportViewer1.Zoom(1);
+			this.crystalReportViewer1.Dock = DockStyle.Fill;
+			this.crystalReportViewer1.DisplayToolbar = true;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private string getDay(string day)
 		{
-			return null;
+			DateTime time = Convert.ToDateTime(day);
+			return (time.Year.ToString("0000") + "年" + time.Month.ToString("00") + "月" + time.Day.ToString("00") + "日");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private string FormatNum(string num)
 		{
-			return null;
+			return Convert.ToString(Convert.ToDouble(num)).Replace(".00", "");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected string getFangxiang(string type)
 		{
-			return null;
+			switch (type)
+			{
+				case "10":
+				case "20":
+					return "入库单";
+				case "30":
+				case "50":
+				case "60":
+					return "出库单";
+			}
+			return "出入库单";
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected string getNum(double num)
 		{
-			return null;
+			if (num == 0.0)
+			{
+				return "";
+			}
+			return Convert.ToString(num);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 出入库单打印_Load(object sender, EventArgs e)
 		{
+			this.ConfigureCrystalReports();
+			foreach (string printer in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
+			{
+				this.comboBoxPrinters.Items.Add(printer);
+			}
+			string defaultPrinter = BRITEZA.LicenseLimit.PrinterAccountType.GetDefaultPrinter();
+			this.comboBoxPrinters.Text = defaultPrinter;
+			this.chuRuKuDanReport.PrintOptions.PrinterName = defaultPrinter;
+			this.comboBoxPrinters_SelectedIndexChanged(this, EventArgs.Empty);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void myEvent000(object sender, EventArgs e)
 		{
+			if (this.listBoxPapers.SelectedItem != null)
+			{
+				this.chuRuKuDanReport.PrintOptions.PaperSize = ((BRITEZA.LicenseLimit.PaperSize)this.listBoxPapers.SelectedItem).PaperSize;
+			}
+			this.chuRuKuDanReport.PrintOptions.PrinterName = this.comboBoxPrinters.Text;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ReplaceExportButton()
 		{
+			ToolStrip toolStrip = (ToolStrip)this.crystalReportViewer1.Controls["CrystalReportViewer1_Toolbar"];
+			if (toolStrip != null)
+			{
+				foreach (ToolStripItem button in toolStrip.Items)
+				{
+					if (button.ToolTipText == "打印")
+					{
+						button.Click -= new EventHandler(this.myEvent000);
+						button.Click += new EventHandler(this.myEvent000);
+					}
+				}
+			}
 		}
 
 		/// <summary>
@@ -144,6 +230,24 @@ namespace BRITEZA.Report
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void comboBoxPrinters_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			// The slip papers the printer reports (all slip papers when it reports none).
+			int[] kinds = PaperSizeGetter.Get_PaperSizes(this.comboBoxPrinters.Text);
+			this.listBoxPapers.Items.Clear();
+			foreach (BRITEZA.LicenseLimit.PaperSize size in BRITEZA.LicenseLimit.PaperSizeList.Instance)
+			{
+				if (size.ChineseName.Contains("出入库单打印") && (kinds.Length == 0 || Array.IndexOf(kinds, (int)size.PaperSize) >= 0 || size.PaperKind == System.Drawing.Printing.PaperKind.Custom.ToString()))
+				{
+					this.listBoxPapers.Items.Add(size);
+				}
+			}
+			if (this.chuRuKuDanReport != null)
+			{
+				this.chuRuKuDanReport.PrintOptions.PrinterName = this.comboBoxPrinters.Text;
+			}
+			if (this.listBoxPapers.Items.Count > 0)
+			{
+				this.listBoxPapers.SelectedIndex = 0;
+			}
 		}
 
 		/// <summary>
@@ -152,16 +256,55 @@ namespace BRITEZA.Report
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void listBoxPapers_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			BRITEZA.LicenseLimit.PaperSize size = this.listBoxPapers.SelectedItem as BRITEZA.LicenseLimit.PaperSize;
+			if (this.chuRuKuDanReport == null || size == null)
+			{
+				return;
+			}
+			this.chuRuKuDanReport.PrintOptions.PaperSize = size.PaperSize;
+			this.chuRuKuDanReport.PrintOptions.PaperSource = size.PaperSource;
+			if (size.BorderFill != null)
+			{
+				this.chuRuKuDanReport.PrintOptions.ApplyPageMargins(new PageMargins(size.BorderFill.LeftMargin, size.BorderFill.TopMargin, size.BorderFill.RightMargin, size.BorderFill.BottomMargin));
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && (this.components != null))
+			{
+				this.components.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
+			this.comboBoxPrinters = new ComboBox();
+			this.listBoxPapers = new ListBox();
+			this.crystalReportViewer1 = new CrystalReportViewer();
+			base.SuspendLayout();
+			this.comboBoxPrinters.Name = "comboBoxPrinters";
+			this.comboBoxPrinters.Dock = DockStyle.Top;
+			this.comboBoxPrinters.SelectedIndexChanged += new EventHandler(this.comboBoxPrinters_SelectedIndexChanged);
+			this.listBoxPapers.DisplayMember = "ChineseName";
+			this.listBoxPapers.Name = "listBoxPapers";
+			this.listBoxPapers.Dock = DockStyle.Left;
+			this.listBoxPapers.Width = 180;
+			this.listBoxPapers.SelectedIndexChanged += new EventHandler(this.listBoxPapers_SelectedIndexChanged);
+			this.crystalReportViewer1.ActiveViewIndex = -1;
+			this.crystalReportViewer1.Name = "crystalReportViewer1";
+			this.crystalReportViewer1.Paint += new PaintEventHandler(this.crystalReportViewer1_Paint);
+			base.ClientSize = new System.Drawing.Size(0x331, 0x266);
+			base.Controls.Add(this.crystalReportViewer1);
+			base.Controls.Add(this.listBoxPapers);
+			base.Controls.Add(this.comboBoxPrinters);
+			base.Name = "出入库单打印";
+			this.Text = "出入库单打印";
+			base.Load += new EventHandler(this.出入库单打印_Load);
+			base.ResumeLayout(false);
 		}
 	}
 }
