@@ -302,5 +302,26 @@ namespace BRITEZA.Tests
                 form.Close();
             }
         }
+    
+        [Fact]
+        public void AuxiliaryLedgerGroupsTheLinesByCustomerWithSubtotals()
+        {
+            TestDb.Fresh();
+            Code("1122", "应收款", 1, 1);
+            foreach (var line in new[] { ("0001", "C2", 50m, 0m), ("0002", "C1", 80m, 0m), ("0003", "C1", 0m, 30m) })
+                DbHelperSQL.ExecuteSql("insert into zd_gl_accvouch(accvouchCode,years,period,billDate,digestName,codeCode,customerCode,md,mc,isBook) values (@no,2026,2,@d,'往来','1122',@c,@md,@mc,1)",
+                    new SqlParameter("@no", line.Item1), new SqlParameter("@d", new DateTime(2026, 2, 1)), new SqlParameter("@c", line.Item2), new SqlParameter("@md", line.Item3), new SqlParameter("@mc", line.Item4));
+            using (var form = new frm辅助明细账分组("1122", 2026, 1, 12, true, "客户", false, false, false, ""))
+            {
+                form.Show();
+                DataTable table = Field<rpt辅助明细账分组>(form, "rptReport").GetDataSource().Tables["辅助明细账分组"];
+                Assert.Equal(5, table.Rows.Count);
+                Assert.Equal("小计", table.Rows[2]["digestName"]);
+                Assert.Equal("C1", table.Rows[2]["auxCode"]);
+                Assert.Equal("50.00", table.Rows[2]["balance"]);
+                Assert.Equal("借", table.Rows[4]["fx"]);
+                form.Close();
+            }
+        }
     }
 }

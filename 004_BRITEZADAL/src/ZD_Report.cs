@@ -175,5 +175,30 @@ namespace BRITEZA.DAL
 		{
 			return DbHelperSQL.Query("select * from zd_gl_accvouch where period=0 order by accvouchCode,lineNumber");
 		}
+
+		/// <summary>
+		/// 辅助明细账的凭证行：科目（含下级）起止期内按辅助核算项（auxColumn: personCode、customerCode、vendorCode、itemCode、departmentCode 之一）排列，isbook 为 true 时只取已记账凭证
+		/// </summary>
+		public DataTable GetAuxLines(string code, int years, int biod, int eiod, bool isbook, string auxColumn)
+		{
+			if (Array.IndexOf(new[] { "personCode", "customerCode", "vendorCode", "itemCode", "departmentCode" }, auxColumn) < 0)
+			{
+				throw new ArgumentException("auxColumn");
+			}
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select isnull(" + auxColumn + ",'') as auxCode,period,billDate,accvouchCode,digestName,codeCode,md,mc from zd_gl_accvouch");
+			strSql.Append(" where years=@years and period>=@biod and period<=@eiod and codeCode like @code");
+			if (isbook)
+			{
+				strSql.Append(" and isBook=1");
+			}
+			strSql.Append(" order by auxCode,period,billDate,accvouchCode,lineNumber");
+			SqlParameter[] parameters = {
+					new SqlParameter("@years", years),
+					new SqlParameter("@biod", biod),
+					new SqlParameter("@eiod", eiod),
+					new SqlParameter("@code", code + "%")};
+			return DbHelperSQL.Query(strSql.ToString(), parameters).Tables[0];
+		}
 	}
 }

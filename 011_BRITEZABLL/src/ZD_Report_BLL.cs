@@ -77,6 +77,14 @@ namespace BRITEZA.BLL
 			return table;
 		}
 
+		/// <summary>
+		/// 辅助明细账的凭证行（按辅助核算项排列）
+		/// </summary>
+		public static DataTable GetAuxLines(string code, int years, int bperiod, int eperiod, bool isbook, string auxColumn)
+		{
+			return dal.GetAuxLines(code, years, bperiod, eperiod, isbook, auxColumn);
+		}
+
 		private static string Fx(decimal balance, int bd)
 		{
 			if (balance == 0)
