@@ -208,7 +208,7 @@ namespace BRITEZA.Tests
                 Assert.Single(table.Rows);
                 Assert.Equal(300m, table.Rows[0]["本年增加"]);
                 Assert.Equal(1300m, table.Rows[0]["年末余额"]);
-                Assert.Equal("'2026年度'", form.GetType().GetField("customerReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form) is PeopleChange c ? c.DataDefinition.FormulaFields["年"].Text : null);
+                Assert.Equal("'2026年度'", report.DataDefinition.FormulaFields["年"].Text);
                 form.Close();
             }
         }

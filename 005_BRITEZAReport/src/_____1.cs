@@ -152,14 +152,14 @@ namespace BRITEZA.Report
         private void OpenReport(List<string> ls)
         {
             DataSet dataSetBytree = null;
-            // customerReport only gets the logon info and the unit and year headers. Everything
-            // that is displayed and printed goes through PeopleChange1.
+            // customerReport only gets the logon info. The unit and year headers and everything
+            // that is displayed and printed go through PeopleChange1.
             this.customerReport = new PeopleChange();
             this.customerReport.SetLogOnInfo(ConstHelper.SERVER_NAME, ConstHelper.CATALOG, ConstHelper.HUMANRESOURCEID, ConstHelper.HUMANRESOURCEPWD);
             // Crystal formula text needs the value wrapped in single quotes so that it is a string
             // literal.
-            this.customerReport.DataDefinition.FormulaFields["单位"].Text = "'" + (ModuleData.Convert2String("ORGNAME") as string) + "'";
-            this.customerReport.DataDefinition.FormulaFields["年"].Text = '\'' + this.year + "年度'";
+            this.PeopleChange1.DataDefinition.FormulaFields["单位"].Text = "'" + (ModuleData.Convert2String("ORGNAME") as string) + "'";
+            this.PeopleChange1.DataDefinition.FormulaFields["年"].Text = '\'' + this.year + "年度'";
             // dataSetBytree is still null at this point, so the subreport receives a null source.
             this.PeopleChange1.OpenSubreport("权益变动表_内部/子容器/权益内部").SetDataSource(dataSetBytree);
             DataSet zBYezzDataSet = BRITEZA.Common.zcfzb.GetZBYezzDataSet(ls, this.year);
