@@ -18,7 +18,7 @@ namespace BRITEZA.UI.Forms.公用
                 BRITEZA.Common.ST.ShowReportInfo = new[] { "资产负债表", Pub_Class.loginInfo.CurrentAccId, year.ToString(), year.ToString() };
                 return new 资产负债表(new List<string> { Pub_Class.loginInfo.CurrentAccId });
             });
-            AddMenuItem("报表", "资产负债表打印（打印设置）", () =>
+            AddMenuItem("报表", "打印设置（资产负债表打印）", () =>
             {
                 PrintSet set = new PrintSet();
                 if (set.ShowDialog(this) == DialogResult.OK && set.IsPrint)
