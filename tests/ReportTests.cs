@@ -323,5 +323,25 @@ namespace BRITEZA.Tests
                 form.Close();
             }
         }
+    
+        [Fact]
+        public void LandEquityChangesKeepTheRowsTheFilterNames()
+        {
+            TestDb.Fresh();
+            Code("3001", "资本", -1, 1);
+            Code("3002", "土地股份", -1, 1);
+            Balance("3001", DateTime.Now.Year, 1, 1000, 0, 0, 1000);
+            Balance("3002", DateTime.Now.Year, 1, 200, 0, 50, 250);
+            using (var form = new 权益变动土地())
+            {
+                DataTable table = form.CustomerDataSet("科目编码 = '3002'").Tables[0];
+                Assert.Single(table.Rows);
+                Assert.Equal(250m, table.Rows[0]["年末余额"]);
+                form.Show();
+                var report = (PeopleChangeTD)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1").ReportSource;
+                Assert.Equal(2, report.GetDataSource().Tables[0].Rows.Count);
+                form.Close();
+            }
+        }
     }
 }

@@ -32,16 +32,38 @@ namespace BRITEZA.Report
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && (this.components != null))
+			{
+				this.components.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
+			this.crystalReportViewer1 = new CrystalReportViewer();
+			this.PeopleChangeTD1 = new PeopleChangeTD();
+			base.SuspendLayout();
+			this.crystalReportViewer1.ActiveViewIndex = -1;
+			this.crystalReportViewer1.Dock = DockStyle.Fill;
+			this.crystalReportViewer1.Name = "crystalReportViewer1";
+			this.crystalReportViewer1.ReportSource = this.PeopleChangeTD1;
+			base.ClientSize = new System.Drawing.Size(0x36e, 0x11c);
+			base.Controls.Add(this.crystalReportViewer1);
+			base.Name = "权益变动土地";
+			this.Text = "权益变动表（土地）";
+			base.FormClosing += new FormClosingEventHandler(this.权益变动土地_FormClosing);
+			base.Load += new EventHandler(this.权益变动土地_Load);
+			base.ResumeLayout(false);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public 权益变动土地()
 		{
+			this.InitializeComponent();
+			this.year = DateTime.Now.Year.ToString();
+			this.period = DateTime.Now.Month.ToString();
 		}
 
 		/// <summary>
@@ -50,6 +72,10 @@ namespace BRITEZA.Report
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ConfigureCrystalReports()
 		{
+			this.ptd = new PeopleChangeTD();
+			this.ptd.SetDataSource(this.CustomerDataSet(""));
+			this.ptd.SummaryInfo.ReportTitle = this.year + "年度 权益变动表（土地）";
+			this.crystalReportViewer1.ReportSource = this.ptd;
 		}
 
 		/// <summary>
@@ -58,28 +84,58 @@ namespace BRITEZA.Report
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public DataSet CustomerDataSet(string stWhere)
 		{
-			return null;
+			// The equity accounts' year; stWhere, a row filter on its columns (for example
+			// "科目编码 like '3002%'"), keeps the land shares' rows. Empty keeps all.
+			DataSet ds = zcfzb.GetZBYezzDataSet(null, this.year);
+			if (!string.IsNullOrEmpty(stWhere))
+			{
+				DataTable table = ds.Tables[0];
+				DataTable kept = table.Clone();
+				foreach (DataRow row in table.Select(stWhere))
+				{
+					kept.ImportRow(row);
+				}
+				ds.Tables.Clear();
+				ds.Tables.Add(kept);
+			}
+			return ds;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private string FormatNum(string num)
 		{
-			return null;
+			double value;
+			if (!double.TryParse(num, out value) || value == 0)
+			{
+				return "";
+			}
+			return value.ToString("#,##0.00");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 权益变动土地_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (this.ptd != null)
+			{
+				this.ptd.Dispose();
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void 权益变动土地_Load(object sender, EventArgs e)
 		{
+			this.ConfigureCrystalReports();
+			this.ReplaceExportButton();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void myEvent000(object sender, EventArgs e)
 		{
+			string file = BRITEZA.Report.GlobalUnit.PrintFile(ref BRITEZA.Report.GlobalUnit.OutExcel);
+			if (file != "")
+			{
+				this.ptd.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.Excel, file);
+			}
 		}
 
 		/// <summary>
@@ -88,6 +144,9 @@ namespace BRITEZA.Report
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ReplaceExportButton()
 		{
+			ToolStripItem item = this.crystalReportViewer1.ToolStrip.Items[8];
+			item.Click -= new EventHandler(this.myEvent000);
+			item.Click += new EventHandler(this.myEvent000);
 		}
 	}
 }

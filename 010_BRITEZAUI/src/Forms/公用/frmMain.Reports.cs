@@ -32,6 +32,7 @@ namespace BRITEZA.UI.Forms.公用
             });
             AddMenuItem("报表", "利润表", () => new 利润表(new List<string> { Pub_Class.loginInfo.CurrentAccId }, year.ToString(), ""));
             AddMenuItem("报表", "权益变动表", () => new 权益变动表(new List<string> { Pub_Class.loginInfo.CurrentAccId }, year.ToString(), ""));
+            AddMenuItem("报表", "权益变动表（土地）", () => new 权益变动土地());
             AddMenuItem("报表", "发生额及余额表", () => new 发生额及余额表("", year, 1, 12, false, false, null));
             AddMenuItem("报表", "现金日记账", () => new 现金日记账(CodeOf("库存现金"), year, 1, 12, true, false, false));
             AddMenuItem("报表", "出入库单统计（本月）", () => new 出入库单统计(new DateTime(year, DateTime.Now.Month, 1), DateTime.Now, "", "", "", "", 10));
