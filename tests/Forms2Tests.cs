@@ -273,7 +273,7 @@ namespace BRITEZA.Tests
                 grid.CurrentCell = grid.Rows[0].Cells["列别名"];
                 grid.Rows[0].Cells["列别名"].Value = "成员姓名";
                 grid.Rows[0].Cells["sort"].Value = 5;
-                ToolStrip bar = form.Controls.OfType<ToolStrip>().Single();
+                ToolStrip bar = form.Controls.OfType<ToolStrip>().Single(t => t.Items.Count > 0);
                 Answer(DialogResult.OK);
                 bar.Items[0].PerformClick();
                 DataRow row = DbHelperSQL.Query("select * from zd_userTableColumns where columnName='personName'").Tables[0].Rows[0];

@@ -152,14 +152,14 @@ namespace BRITEZA.Report
         private void OpenReport(List<string> ls)
         {
             DataSet dataSetBytree = null;
-            // customerReport only gets the logon info and the unit and year headers. Everything
-            // that is displayed and printed goes through PeopleChange1.
+            // customerReport only gets the logon info. The unit and year headers and everything
+            // that is displayed and printed go through PeopleChange1.
             this.customerReport = new PeopleChange();
             this.customerReport.SetLogOnInfo(ConstHelper.SERVER_NAME, ConstHelper.CATALOG, ConstHelper.HUMANRESOURCEID, ConstHelper.HUMANRESOURCEPWD);
             // Crystal formula text needs the value wrapped in single quotes so that it is a string
             // literal.
-            this.customerReport.DataDefinition.FormulaFields["单位"].Text = "'" + (ModuleData.Convert2String("ORGNAME") as string) + "'";
-            this.customerReport.DataDefinition.FormulaFields["年"].Text = '\'' + this.year + "年度'";
+            this.PeopleChange1.DataDefinition.FormulaFields["单位"].Text = "'" + (ModuleData.Convert2String("ORGNAME") as string) + "'";
+            this.PeopleChange1.DataDefinition.FormulaFields["年"].Text = '\'' + this.year + "年度'";
             // dataSetBytree is still null at this point, so the subreport receives a null source.
             this.PeopleChange1.OpenSubreport("权益变动表_内部/子容器/权益内部").SetDataSource(dataSetBytree);
             DataSet zBYezzDataSet = BRITEZA.Common.zcfzb.GetZBYezzDataSet(ls, this.year);
@@ -238,8 +238,7 @@ namespace BRITEZA.Report
             this.PeopleChange1.Refresh();
             this.GetList();
             this.crystalReportViewer1.ReportSource = this.PeopleChange1;
-            // IsPrint always returns true, so one copy is sent to the default printer every time
-            // the report opens.
+            // When IsPrint is set, one copy is sent to the default printer as the report opens.
             if (IsPrint)
             {
                 this.PeopleChange1.PrintToPrinter(1, false, 0, 0);
@@ -297,7 +296,7 @@ namespace BRITEZA.Report
             Type type = this.crystalReportViewer1.GetType();
             type.InvokeMember("m_exportReportButton", BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly | BindingFlags.GetField, null, this.crystalReportViewer1, null);
             type.InvokeMember("m_exportReportButton", BindingFlags.SetField | BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, this.crystalReportViewer1, new object[] { new kuozhan() });
-            type.InvokeMember("Refresh", BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, this.crystalReportViewer1, null);
+            type.InvokeMember("Refresh", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.InvokeMethod, null, this.crystalReportViewer1, null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -337,11 +336,12 @@ namespace BRITEZA.Report
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return this.isPrint;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.isPrint = value;
             }
         }
 

@@ -783,3 +783,67 @@ create table if not exists zd_sell (
   addTime datetime
 );
 
+
+
+-- 005_BRITEZAReport: report line settings and their formulas (shared with the report framework, hence "if not exists")
+create table if not exists zd_reportSetting (
+  id integer primary key autoincrement,
+  SN nvarchar(200),
+  displayTitle nvarchar(200),
+  columnIndex int,
+  rowIndex int,
+  tableType int,
+  addTime datetime,
+  addUserId int,
+  isPass int,
+  state int,
+  remark nvarchar(200),
+  sort int,
+  uc int
+);
+
+create table if not exists zd_reportFunction (
+  id integer primary key autoincrement,
+  reportid int,
+  Operator nvarchar(200),
+  mbme int,
+  function nvarchar(200),
+  addTime datetime,
+  addUserId int,
+  isPass int,
+  state int,
+  remark nvarchar(200),
+  sort int,
+  uc int
+);
+
+-- 005_BRITEZAReport: stock in/out slips the slip print and statistics read (shared with the slip forms, hence "if not exists")
+create table if not exists zd_churukudan (
+  id integer primary key autoincrement,
+  danhaoCode nvarchar(200),
+  billUserId bigint,
+  billUserName nvarchar(200),
+  billDate datetime,
+  checkUserId int,
+  checkUserName nvarchar(200),
+  checkDate datetime,
+  hezuoFangCode nvarchar(200),
+  hezuoFangName nvarchar(200),
+  itemCode nvarchar(200),
+  itemName nvarchar(200),
+  guiGe nvarchar(200),
+  danWei nvarchar(200),
+  price decimal(18,2),
+  shuLiang decimal(18,2),
+  zongjine decimal(18,2),
+  cangkuCode nvarchar(200),
+  cangkuName nvarchar(200),
+  danJuLeiXing int,
+  addUserId int,
+  isPass int,
+  state int,
+  sort int,
+  remark nvarchar(200),
+  addTime datetime
+);
+
