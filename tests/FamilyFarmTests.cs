@@ -3,7 +3,10 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using BRITEZA.UI.Forms.家庭农场.生产作业记录;
+using Maticsoft.DBUtility;
 using Xunit;
+using static BRITEZA.Tests.FormsFrameworkTests;
 
 namespace BRITEZA.Tests
 {
@@ -11,6 +14,101 @@ namespace BRITEZA.Tests
     [Collection("db")]
     public class FamilyFarmTests
     {
+        /// <summary>Opens the form of a menu item of the main window.</summary>
+        internal static T OpenFromMenu<T>(BRITEZA.UI.Forms.公用.frmMain main, string module, string caption) where T : Form
+        {
+            var item = main.MainMenu.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == module).DropDownItems.Cast<ToolStripItem>().Single(m => m.Text == caption);
+            main.Show();
+            item.PerformClick();
+            Application.DoEvents();
+            return main.MdiChildren.OfType<T>().Single();
+        }
+
+        /// <summary>Answers the next <paramref name="count"/> message boxes with the button.</summary>
+        internal static void AnswerEach(DialogResult button, int count)
+        {
+            Answer(button);
+            if (count > 1)
+                WhenModal(f => { AnswerEach(button, count - 1); return true; });
+        }
+
+        internal static ToolStripItem Tool(Form form, string name)
+        {
+            return form.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Name == name);
+        }
+
+        internal static int Count(string sql)
+        {
+            return Convert.ToInt32(DbHelperSQL.GetSingle(sql));
+        }
+
+        [Fact]
+        public void 生产作业记录_add_query_and_list_from_the_menu()
+        {
+            TestDb.Fresh();
+            DbHelperSQL.ExecuteSql("insert into ZC_Item(itemType,displaytitle,displayorder) values('DLCY-CP-1','复合肥',1)");
+            var main = new BRITEZA.UI.Forms.公用.frmMain();
+            var list = OpenFromMenu<frm生产作业记录列表>(main, "家庭农场", "生产作业记录");
+            WhenModal(f =>
+            {
+                if (!(f is frm生产作业记录详细窗体)) return false;
+                Control<TextBox>(f, "txt生产作业内容").Text = "施肥";
+                Control<ComboBox>(f, "cmb使用投入品名称").SelectedIndex = 1;
+                Control<Button>(f, "btn确定").PerformClick();
+                return true;
+            });
+            list.AddNew();
+            DataGridView grid = Grid(list);
+            Assert.Equal(1, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            Assert.Equal(1, Count("select count(1) from zd_jtnc_production where productName='施肥' and itemName='复合肥' and itemCode='1'"));
+
+            WhenModal(f =>
+            {
+                if (!(f is frm生产作业记录查询)) return false;
+                Control<TextBox>(f, "txt生产作业内容").Text = "收割";
+                Control<Button>(f, "btn确定").PerformClick();
+                return true;
+            });
+            Tool(list, "tsb查询").PerformClick();
+            Assert.Equal(0, list.RecordCount);
+            main.Close();
+        }
+
+        [Fact]
+        public void 生产作业记录_delete_is_refused_while_a_receipt_names_the_record()
+        {
+            TestDb.Fresh();
+            DbHelperSQL.ExecuteSql("insert into zd_jtnc_production(productionCode,productName) values('SC001','施肥')");
+            DbHelperSQL.ExecuteSql("insert into zd_jtnc_crudeproduct(productionCode) values('SC001')");
+            var main = new BRITEZA.UI.Forms.公用.frmMain();
+            var list = OpenFromMenu<frm生产作业记录列表>(main, "家庭农场", "生产作业记录");
+            Answer(DialogResult.OK);
+            Tool(list, "tsb删除").PerformClick();
+            Assert.Equal(1, Count("select count(1) from zd_jtnc_production"));
+
+            DbHelperSQL.ExecuteSql("delete from zd_jtnc_crudeproduct");
+            AnswerEach(DialogResult.Yes, 2);
+            Tool(list, "tsb删除").PerformClick();
+            Assert.Equal(0, Count("select count(1) from zd_jtnc_production"));
+            main.Close();
+        }
+
+        [Fact]
+        public void 生产作业记录_detail_refuses_an_empty_work_content()
+        {
+            TestDb.Fresh();
+            var provider = new 生产作业记录数据提供();
+            using (var detail = new frm生产作业记录详细窗体 { DataManage = provider, BaseData = provider.DefaultValue })
+            {
+                detail.Show();
+                Application.DoEvents();
+                Answer(DialogResult.OK);
+                Control<Button>(detail, "btn确定").PerformClick();
+                Assert.False(detail.IsDisposed);
+                Assert.Equal(0, Count("select count(1) from zd_jtnc_production"));
+            }
+        }
+
         [Fact]
         public void 联系我们_opens_its_page_shipped_with_the_program()
         {

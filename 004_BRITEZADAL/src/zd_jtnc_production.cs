@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Text;
 using Maticsoft.DBUtility;
 namespace BRITEZA.DAL
 {
@@ -10,8 +11,7 @@ namespace BRITEZA.DAL
 	public class zd_jtnc_production
 	{
 		/// <summary>
-		/// Data access for production records; this class reads no connection string, and every
-		/// method returns a fixed value without touching a database.
+		/// Data access for production records (table zd_jtnc_production).
 		/// </summary>
 		public zd_jtnc_production()
 		{}
@@ -22,15 +22,14 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public long  Add(BRITEZA.Model.zd_jtnc_production model)
 		{
-			// Always 0, so callers cannot tell a new row's id from a failed insert.
-			return 0;
+			return ModelSql.Insert("zd_jtnc_production", model);
 		}
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
 		public bool Update(BRITEZA.Model.zd_jtnc_production model)
 		{
-			return true;
+			return ModelSql.Update("zd_jtnc_production", model);
 		}
 
 		/// <summary>
@@ -38,15 +37,15 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public bool Delete(long id)
 		{
-			// Always true whatever id is passed, including one that does not exist.
-			return true;
+			SqlParameter[] parameters = { new SqlParameter("@id", id) };
+			return DbHelperSQL.ExecuteSql("delete from zd_jtnc_production where id=@id", parameters) > 0;
 		}
 		/// <summary>
 		/// 批量删除数据
 		/// </summary>
 		public bool DeleteList(string idlist )
 		{
-			return true;
+			return DbHelperSQL.ExecuteSql("delete from zd_jtnc_production where id in (" + idlist + ")") > 0;
 		}
 
 
@@ -55,8 +54,8 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public BRITEZA.Model.zd_jtnc_production GetModel(long id)
 		{
-            // Always null, so every caller must handle a missing record.
-            return null;
+			SqlParameter[] parameters = { new SqlParameter("@id", id) };
+			return ModelSql.First<BRITEZA.Model.zd_jtnc_production>(DbHelperSQL.Query("select * from zd_jtnc_production where id=@id", parameters));
 		}
 
 
@@ -65,7 +64,7 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public BRITEZA.Model.zd_jtnc_production DataRowToModel(DataRow row)
 		{
-            return null;
+			return ModelSql.ToModel<BRITEZA.Model.zd_jtnc_production>(row);
 		}
 
 		/// <summary>
@@ -73,7 +72,11 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public DataSet GetList(string strWhere)
 		{
-            return null;
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * FROM zd_jtnc_production ");
+			if (strWhere.Trim() != "")
+				strSql.Append(" where " + strWhere);
+			return DbHelperSQL.Query(strSql.ToString());
 		}
 		/// <summary>
 		/// 获得前几行数据
@@ -87,15 +90,30 @@ namespace BRITEZA.DAL
 		/// </summary>
         public int GetRecordCount(string strWhere)
 		{
-            // Always 0 whatever the filter, which paging code sees as an empty table.
-            return 0;
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select count(1) FROM zd_jtnc_production ");
+			if (strWhere.Trim() != "")
+				strSql.Append(" where " + strWhere);
+			object obj = DbHelperSQL.GetSingle(strSql.ToString());
+			return obj == null ? 0 : Convert.ToInt32(obj);
 		}
 		/// <summary>
 		/// 分页获取数据列表
 		/// </summary>
 		public DataSet GetListByPage(string strWhere, string orderby, int startIndex, int endIndex)
 		{
-            return null;
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * FROM zd_jtnc_production ");
+			if (!string.IsNullOrEmpty(strWhere) && strWhere.Trim() != "")
+				strSql.Append(" where " + strWhere);
+			strSql.Append(" order by " + (string.IsNullOrEmpty(orderby) ? "id desc" : orderby));
+			strSql.Append(" limit @size offset @skip");
+			SqlParameter[] parameters = {
+					new SqlParameter("@size", SqlDbType.BigInt),
+					new SqlParameter("@skip", SqlDbType.BigInt)};
+			parameters[0].Value = (long)endIndex - startIndex + 1;
+			parameters[1].Value = (long)startIndex - 1;
+			return DbHelperSQL.Query(strSql.ToString(), parameters);
 		}
 
 		#endregion  BasicMethod

@@ -365,3 +365,65 @@ create table zd_customer (
   customerClassCode nvarchar(200)
 );
 
+
+-- 010 family farm (issue 7)
+create table zd_jtnc_production (
+  id integer primary key autoincrement,
+  productionCode nvarchar(200),
+  productCode nvarchar(200),
+  productName nvarchar(200),
+  productGuiGe nvarchar(200),
+  num decimal(18,2),
+  price decimal(18,2),
+  zongjine decimal(18,2),
+  shengChanDanWeiCode nvarchar(200),
+  shengChanDanWei nvarchar(200),
+  xiaoShouDanWeiCode nvarchar(200),
+  xiaoShouDanWei nvarchar(200),
+  shengChanPiHao nvarchar(200),
+  piaoJuHao nvarchar(200),
+  iBeiYong1 int,
+  iBeiYong2 int,
+  sBeiYong1 nvarchar(200),
+  sBeiYong2 nvarchar(200),
+  addTime datetime,
+  billTime datetime,
+  checkTime datetime,
+  bookTime datetime,
+  addUserId int,
+  checkUserId int,
+  bookUserId int,
+  isPass int,
+  state int,
+  remark nvarchar(200),
+  sort int,
+  uc int,
+  mnemonic nvarchar(200),
+  itemName nvarchar(200),
+  classCode nvarchar(200),
+  itemCode nvarchar(200)
+);
+
+create table zd_jtnc_crudeproduct (
+  id integer primary key autoincrement,
+  productionCode nvarchar(200)
+);
+
+create table zd_jtnc_productsale (
+  id integer primary key autoincrement,
+  productionCode nvarchar(200)
+);
+
+create table ZC_Item (
+  id integer primary key autoincrement,
+  itemType nvarchar(200),
+  displaytitle nvarchar(200),
+  displaytypetext nvarchar(200),
+  displayorder int
+);
+
+create table sn_SystemSet (
+  id integer primary key autoincrement,
+  specialType int,
+  specialContent nvarchar(4000)
+);

@@ -33,6 +33,36 @@ namespace BRITEZA.UI {
 
         }
 
+        /// <summary>
+        /// The form's operations on its tool bar: a button for each of 查询, 刷新, 打印, 导出Excel, 删除, 关闭 that
+        /// the form handles (its tsb…_Click / tsi…_Click handler, its tsi_导出 property, a list's DeleteCurrent).
+        /// </summary>
+        public static void LoadOperateInfo(string code, string text, string formName, ToolStrip ts, string kind) {
+            Form form = ts.FindForm();
+            foreach (string op in new[] { "查询", "刷新", "打印", "导出Excel", "删除", "关闭" }) {
+                System.EventHandler handler = OperateHandler(form, op);
+                if (handler == null)
+                    continue;
+                var button = new ToolStripButton(op) { Name = "tsb" + op };
+                button.Click += handler;
+                ts.Items.Add(button);
+            }
+        }
+
+        private static System.EventHandler OperateHandler(Form form, string op) {
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+            if (op == "删除" && form is Pub.Controls.BaseFormList)
+                return (s, e) => ((Pub.Controls.BaseFormList)form).DeleteCurrent();
+            var property = form.GetType().GetProperty("tsi_" + op.Replace("Excel", ""), flags);
+            if (property != null && property.GetValue(form, null) is System.EventHandler)
+                return (System.EventHandler)property.GetValue(form, null);
+            foreach (string prefix in new[] { "tsb", "tsi" }) {
+                var method = form.GetType().GetMethod(prefix + op + "_Click", flags);
+                if (method != null)
+                    return (System.EventHandler)System.Delegate.CreateDelegate(typeof(System.EventHandler), form, method);
+            }
+            return null;
+        }
     }
 
 }

@@ -42,6 +42,16 @@ namespace Pub.Controls.DataGridViewHelper
             get { return CurrentRow == null ? null : CurrentRow.DataBoundItem; }
         }
 
+        /// <summary>The data names (or, <paramref name="header"/>, the header texts) of the columns (only the visible ones unless <paramref name="all"/>).</summary>
+        public System.Collections.Generic.List<string> GetListColumnName(bool header, bool all)
+        {
+            var names = new System.Collections.Generic.List<string>();
+            foreach (DataGridViewColumn column in Columns)
+                if (all || column.Visible)
+                    names.Add(header ? column.HeaderText : (string.IsNullOrEmpty(column.DataPropertyName) ? column.Name : column.DataPropertyName));
+            return names;
+        }
+
         /// <summary>The int value of the column in the current row, or null when there is no row or no number.</summary>
         public int? GetSelectRowIdentity(string col)
         {

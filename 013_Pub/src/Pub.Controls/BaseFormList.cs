@@ -45,6 +45,22 @@ namespace Pub.Controls
         /// <summary>Makes the detail form that adds and edits a record; null for a list without one.</summary>
         public Func<BaseFormDetail> DetailForm { get; set; }
 
+        /// <summary>Makes the search form of the list (query); null for a list without one.</summary>
+        public Func<BaseFormSearch> SearchForm { get; set; }
+
+        /// <summary>The binding source the grid shows the page through (a BLL's), or null: the grid shows the table.</summary>
+        public BindingSource DefaultBindingSource { get; set; }
+
+        /// <summary>True while the window loads for the first time (set by the form).</summary>
+        protected bool bl窗体第一次加载;
+
+        /// <summary>The form's special-business settings (XML), as the export reads them.</summary>
+        protected string SO_Set;
+
+        protected ToolStripStatusLabel tssl记录数 = new ToolStripStatusLabel();
+
+        protected ToolStripButton tspbtnFilter = new ToolStripButton();
+
         /// <summary>The search the provider gets.</summary>
         public string WhereSql { get; set; }
 
@@ -156,9 +172,123 @@ namespace Pub.Controls
             RecordCount = count;
             if (grid.Columns.Count > 0)
                 grid.AutoGenerateColumns = false;
-            grid.DataSource = table;
+            if (DefaultBindingSource != null)
+            {
+                grid.DataSource = null;
+                DefaultBindingSource.DataSource = table;
+                grid.DataSource = DefaultBindingSource;
+            }
+            else
+                grid.DataSource = table;
+            tssl记录数.Text = "记录数：" + count;
             if (navigator != null)
                 navigator.ShowPage(CurrentPage, pages, count);
+        }
+
+        /// <summary>Binds the grid to the list's rows (the current page).</summary>
+        public new void DataBindings()
+        {
+            ReloadData();
+        }
+
+        /// <summary>The grid's context menu: 打印 and 导出 as the form's tool bar has them.</summary>
+        public void AddMenus()
+        {
+            FormLoadMethod();
+            if (grid == null)
+                return;
+            var menu = new ContextMenuStrip();
+            foreach (ToolStrip bar in FindAll<ToolStrip>(Controls))
+                foreach (ToolStripItem item in bar.Items)
+                    if (item.Name == "tsb打印" || item.Name == "tsb导出Excel")
+                    {
+                        ToolStripItem source = item;
+                        menu.Items.Add(new ToolStripMenuItem(item.Text, null, (s, e) => source.PerformClick()) { Name = item.Name == "tsb打印" ? "btn打印" : "btn导出" });
+                    }
+            if (menu.Items.Count > 0)
+                grid.ContextMenuStrip = menu;
+        }
+
+        private static List<T> FindAll<T>(Control.ControlCollection controls) where T : Control
+        {
+            var list = new List<T>();
+            foreach (Control c in controls)
+            {
+                if (c is T) list.Add((T)c);
+                list.AddRange(FindAll<T>(c.Controls));
+            }
+            return list;
+        }
+
+        /// <summary>Opens the search form; with OK its condition becomes the list's and the first page is read.</summary>
+        public void query()
+        {
+            if (SearchForm == null)
+                return;
+            using (BaseFormSearch search = SearchForm())
+            {
+                if (search.ShowDialog(this) != DialogResult.OK)
+                    return;
+                WhereSql = search.GenerateSqlString() ?? "";
+            }
+            GoPage(1);
+        }
+
+        /// <summary>Reads the current page again.</summary>
+        public void RefreshLists()
+        {
+            ReloadData();
+        }
+
+        /// <summary>Closes the list.</summary>
+        public void CloseTabWindow()
+        {
+            Close();
+        }
+
+        /// <summary>The key of the current row's record; 0 when no row is selected.</summary>
+        public int CurrentID
+        {
+            get
+            {
+                FormLoadMethod();
+                iData data = grid == null ? null : GetRowData(grid.CurrentRow);
+                return data == null || data.Identity == null ? 0 : Convert.ToInt32(data.Identity);
+            }
+        }
+
+        /// <summary>
+        /// Prints the report data set that <paramref name="build"/> makes from the list's rows. The print
+        /// template (<paramref name="template"/>, an Excel sheet) can't be filled here: the preview shows the
+        /// report tables as text lines, one table after the other.
+        /// </summary>
+        public void Print(string template, Func<DataTable, Form, DataSet> build)
+        {
+            FormLoadMethod();
+            DataTable table = grid == null ? null : (grid.DataSource as DataTable ?? (grid.DataSource as BindingSource)?.DataSource as DataTable);
+            DataSet ds = build(table ?? new DataTable(), this);
+            var lines = new List<string>();
+            foreach (DataTable t in ds.Tables)
+            {
+                var cells = new List<string>();
+                foreach (DataColumn c in t.Columns) cells.Add(c.ColumnName);
+                lines.Add(string.Join("\t", cells));
+                foreach (DataRow r in t.Rows)
+                    lines.Add(string.Join("\t", Array.ConvertAll(r.ItemArray, v => Convert.ToString(v))));
+                lines.Add("");
+            }
+            int next = 0;
+            var document = new System.Drawing.Printing.PrintDocument { DocumentName = Text };
+            document.BeginPrint += (s, e) => next = 0;
+            document.PrintPage += (s, e) =>
+            {
+                float y = e.MarginBounds.Top;
+                for (; next < lines.Count && y < e.MarginBounds.Bottom; next++, y += Font.GetHeight(e.Graphics))
+                    e.Graphics.DrawString(lines[next], Font, System.Drawing.Brushes.Black, e.MarginBounds.Left, y);
+                e.HasMorePages = next < lines.Count;
+            };
+            using (var preview = new PrintPreviewDialog { Document = document })
+                preview.ShowDialog(this);
         }
 
         /// <summary>The record of a grid row, read back through the provider.</summary>

@@ -10,6 +10,12 @@ namespace BRITEZA.UI.Forms.公用
     {
         partial void AddFamilyFarm()
         {
+            AddMenuItem("家庭农场", "生产作业记录", () => new 家庭农场.生产作业记录.frm生产作业记录列表
+            {
+                DataManage = new 家庭农场.生产作业记录.生产作业记录数据提供(),
+                DetailForm = () => new 家庭农场.生产作业记录.frm生产作业记录详细窗体(),
+                SearchForm = () => new 家庭农场.生产作业记录.frm生产作业记录查询()
+            });
             AddMenuItem("帮助", "联系我们", () => new 联系我们.frm联系我们 { Url = 联系我们.frm联系我们.GetPathAbsolute });
         }
     }

@@ -9,43 +9,45 @@ using BRITEZA.BLL;
 namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
 {
     /// <summary>
-    /// Paged read source for HOME_FARM_PRODUCTION_RECORDS. The table name is fixed in both read
-    /// methods, and the years and period fields are not used by them.
+    /// Paged read source for zd_jtnc_production (the table the work record forms' SQL names); writes
+    /// go through zd_jtnc_productionBLL. The years and period fields are not used.
     /// </summary>
     public class 生产作业记录数据提供 : IDataManage
     {
         private int years;
         private int period;
         #region "接口实现"
+        private readonly zd_jtnc_productionBLL bll = new zd_jtnc_productionBLL();
         public iData EmptyData
         {
             get
             {
-                return null;
+                return new zd_jtnc_production();
             }
         }
         public iData DefaultValue
         {
             get
             {
-                return null;
+                return new zd_jtnc_production { billTime = System.DateTime.Today, addTime = System.DateTime.Now };
             }
         }
         public bool UpdateData(iData data)
         {
-            return true;
+            return bll.Update((zd_jtnc_production)data);
         }
         public bool InsertData(iData data)
         {
-            return true;
+            data.Identity = bll.Add((zd_jtnc_production)data);
+            return !data.IsEmpty;
         }
         public bool DeleteData(object identity)
         {
-            return true;
+            return bll.Delete(System.Convert.ToInt64(identity));
         }
         public iData GetFromDataRow(DataRow data)
         {
-            return null;
+            return bll.DataRowToModel(data);
         }
         /// <summary>
         /// Returns one page of work records. allcount is filled with the total match count across
@@ -53,7 +55,7 @@ namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
         /// </summary>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return CustomData.GetList("HOME_FARM_PRODUCTION_RECORDS", _SearchSql, _OrderByString, page, size, out allcount);
+            return CustomData.GetList(DefaultTableName, _SearchSql, _OrderByString, page, size, out allcount);
         }
 
         /// <summary>
@@ -62,12 +64,12 @@ namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
         /// </summary>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return CustomData.GetPageDataTable(page, size, "HOME_FARM_PRODUCTION_RECORDS", _SearchSql, _OrderByString, out allcount);
+            return CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, _OrderByString, out allcount);
         }
 
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_jtnc_production"; }
         }
         #endregion
     }

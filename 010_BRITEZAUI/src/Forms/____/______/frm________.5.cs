@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using Pub.Controls.DataGridViewHelper;
 using System.Windows.Forms;
-using BRITEZA.Common.ViewModel;
 using BRITEZA.BLL.家庭农场.生产记录;
 
 namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
@@ -103,7 +102,7 @@ namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
             // 
             // txt制单日期2
             // 
-            this.txt制单日期2.Location = new System.Drawing.Point(104, 21);
+            this.txt制单日期2.Location = new System.Drawing.Point(272, 21);
             this.txt制单日期2.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.txt制单日期2.Name = "txt制单日期2";
             this.txt制单日期2.Size = new System.Drawing.Size(130, 23);
@@ -113,7 +112,7 @@ namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
             // 
             // txt制单日期1
             // 
-            this.txt制单日期1.Location = new System.Drawing.Point(272, 21);
+            this.txt制单日期1.Location = new System.Drawing.Point(104, 21);
             this.txt制单日期1.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.txt制单日期1.Name = "txt制单日期1";
             this.txt制单日期1.Size = new System.Drawing.Size(130, 23);
@@ -288,8 +287,8 @@ namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
 
             // Start is the first day of the current month: on day 15, AddDays(-14). This keeps the
             // time of day, while the reset button uses Date.
-            this.txt制单日期1.Value = DateTime.Now.AddDays(-DateTime.Now.Day + 1);
             this.txt制单日期2.Value = DateTime.Now;
+            this.txt制单日期1.Value = DateTime.Now.AddDays(-DateTime.Now.Day + 1);
             } 
         private void btn取消_Click(object sender, EventArgs e)
         {
@@ -319,7 +318,7 @@ namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
             if (this.cmb产品.SelectedValue.ToString() != "全部")
                 sql += " and itemCode='" + cmb产品.SelectedValue.ToString().Replace("'", "''") + "' ";
             if (!string.IsNullOrEmpty(this.txt生产作业内容.Text.Trim()))
-                sql += " and agriOperations like '%" + this.txt生产作业内容.Text.Trim().Replace("'", "''") + "%' ";
+                sql += " and productName like '%" + this.txt生产作业内容.Text.Trim().Replace("'", "''") + "%' ";
 
             return sql;
         }
@@ -337,14 +336,15 @@ namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
                 }
             }
 
-            // The clause holds only the product and work-text filters; the dates chosen on this
-            // form are not added to it.
+            // The clause holds the product and work-text filters; GenerateSqlString adds the dates.
             this.SqlWhere = GetSqlWhere();
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
         public override string GenerateSqlString()
         {
-            return null;
+            if (SqlWhere == null)
+                return null;
+            return SqlWhere + " and billTime>='" + this.txt制单日期1.Value.ToString("yyyy-MM-dd") + "' and billTime<'" + this.txt制单日期2.Value.Date.AddDays(1).ToString("yyyy-MM-dd") + "' ";
         }
 
         private void btn重置_Click(object sender, EventArgs e)

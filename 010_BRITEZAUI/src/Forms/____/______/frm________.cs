@@ -8,7 +8,6 @@ using Pub.Controls;
 using Pub.Core.Interfaces;
 using BRITEZA.BLL;
 using BRITEZA.Common;
-using BRITEZA.Data;
 using BRITEZA.Model;
 using Pub.Class;
 using Pub.Report;
@@ -256,6 +255,20 @@ namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
              return list;
          }
          /// <summary>
+         /// The model's fields of the grid's columns, one DuiXiang (column, value) each.
+         /// </summary>
+         private List<DuiXiang> GetDuiXiangsFilter(zd_jtnc_production model)
+         {
+             var list = new List<DuiXiang>();
+             foreach (DataGridViewColumn column in this.dgv生产作业记录.Columns)
+             {
+                 var property = typeof(zd_jtnc_production).GetProperty(column.DataPropertyName);
+                 if (property != null)
+                     list.Add(new DuiXiang { KeyName = column.DataPropertyName, ValueName = property.GetValue(model, null).ToStr() });
+             }
+             return list;
+         }
+         /// <summary>
          /// 导出excel的列头
          /// </summary>
          /// <returns></returns>
@@ -309,8 +322,6 @@ namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
              DataGridViewHelper.SetDGVHStyle(dgv生产作业记录);
 
              DataGridViewHelper.SetDGVDateTimeStyle(this.dgv生产作业记录, this.billTime, false);
-             // Formats the id column with the date-time style as well as billTime.
-             DataGridViewHelper.SetDGVDateTimeStyle(this.dgv生产作业记录, this.id, false);
 
          }
          private void tsb查询_Click(object sender, EventArgs e)

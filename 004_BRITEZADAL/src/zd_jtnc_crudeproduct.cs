@@ -1,0 +1,26 @@
+using System;
+using System.Text;
+using Maticsoft.DBUtility;
+namespace BRITEZA.DAL
+{
+	/// <summary>
+	/// 数据访问类:zd_jtnc_crudeproduct
+	/// </summary>
+	public class zd_jtnc_crudeproduct
+	{
+		public zd_jtnc_crudeproduct()
+		{}
+
+		/// <summary>
+		/// 是否存在该记录
+		/// </summary>
+		public bool Exists(string strWhere)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select count(1) from zd_jtnc_crudeproduct");
+			if (strWhere.Trim() != "")
+				strSql.Append(" where " + strWhere);
+			return DbHelperSQL.Exists(strSql.ToString());
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Pub.Controls
+{
+    /// <summary>What a MultiColumnComboBox shows of its rows.</summary>
+    public enum EnumComboBoxShowFlag
+    {
+        Code,
+        Name
+    }
+}
