@@ -124,5 +124,71 @@ namespace BRITEZA.Tests
             Assert.True(File.Exists(page.LocalPath.Split('?')[0]), page.LocalPath);
             main.Close();
         }
+
+        /// <summary>The main window with a login as the program's start leaves them.</summary>
+        internal static BRITEZA.UI.Forms.公用.frmMain Start(string user)
+        {
+            BRITEZA.UI.Forms.公用.frm公共事件.frmLogin = new BRITEZA.UI.Forms.公用.frmLogin();
+            BRITEZA.UI.Forms.公用.frm公共事件.frmLogin.txt用户名.Text = user;
+            return BRITEZA.UI.Forms.公用.frm公共事件.frmMain = new BRITEZA.UI.Forms.公用.frmMain();
+        }
+
+        [Fact]
+        public void 入库单_save_audit_unaudit_delete()
+        {
+            TestDb.Fresh();
+            var main = Start("admin");
+            var form = OpenFromMenu<BRITEZA.UI.Forms.出入库单.frm出入库单明细>(main, "家庭农场", "入库单");
+            var grid = Control<DataGridView>(form, "dgv出入库单");
+            DataGridViewRow line = grid.Rows[grid.Rows.Add()];
+            ((Pub.Controls.DataWindow.DataGridViewDataWindowCell)line.Cells["itemName"]).DWSetting.DisplayMemberValue = "I01";
+            ((Pub.Controls.DataWindow.DataGridViewDataWindowCell)line.Cells["cangkuName"]).DWSetting.DisplayMemberValue = "C01";
+            line.Cells["danWei"].Value = "kg";
+            line.Cells["price"].Value = 2;
+            line.Cells["shuLiang"].Value = 3;
+            line.Cells["zongjine"].Value = 6;
+            Control<TextBox>(form, "txt审核人").Text = "admin";
+            AnswerEach(DialogResult.OK, 1);
+            Tool(form, "tsp保存").PerformClick();
+            Assert.Equal(1, Count("select count(1) from zd_jtnc_churukudan where state=1 and isOut=0 and allPrice=6"));
+            Assert.Equal(1, Count("select count(1) from zd_jtnc_churukudan_child where itemCode='I01' and cangkuCode='C01' and zongjine=6"));
+
+            AnswerEach(DialogResult.OK, 2);
+            Tool(form, "tsb审核").PerformClick();
+            Assert.Equal(1, Count("select count(1) from zd_jtnc_churukudan where state=2"));
+
+            int id = Count("select id from zd_jtnc_churukudan");
+            DbHelperSQL.ExecuteSql("insert into zd_jtnc_kucun(isOut,outTableid) values(0," + id + ")");
+            AnswerEach(DialogResult.OK, 2);
+            Tool(form, "tsb反审").PerformClick();
+            Assert.Equal(1, Count("select count(1) from zd_jtnc_churukudan where state=1"));
+            Assert.Equal(0, Count("select count(1) from zd_jtnc_kucun"));
+
+            AnswerEach(DialogResult.OK, 2);
+            Tool(form, "tsb删除").PerformClick();
+            Assert.Equal(0, Count("select count(1) from zd_jtnc_churukudan"));
+            Assert.Equal(0, Count("select count(1) from zd_jtnc_churukudan_child"));
+            main.Close();
+        }
+
+        [Fact]
+        public void 出入库单_audit_is_refused_to_another_auditor_and_unaudit_to_a_document_not_audited()
+        {
+            TestDb.Fresh();
+            DbHelperSQL.ExecuteSql("insert into zd_jtnc_churukudan(danhaoCode,auditorCode,isOut,state,yhid) values('261213010101','admin',1,1,'')");
+            var main = Start("clerk");
+            var form = new BRITEZA.UI.Forms.出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.出库单, FormModel = ZdClass.EnumFormModel出入库.缺省 };
+            form.Show();
+            Application.DoEvents();
+            AnswerEach(DialogResult.OK, 1);
+            Tool(form, "tsb审核").PerformClick();
+            Assert.Equal(1, Count("select count(1) from zd_jtnc_churukudan where state=1"));
+
+            BRITEZA.UI.Forms.公用.frm公共事件.frmLogin.txt用户名.Text = "admin";
+            AnswerEach(DialogResult.OK, 1);
+            Tool(form, "tsb反审").PerformClick();
+            Assert.Equal(1, Count("select count(1) from zd_jtnc_churukudan where state=1"));
+            main.Close();
+        }
     }
 }

@@ -427,3 +427,58 @@ create table sn_SystemSet (
   specialType int,
   specialContent nvarchar(4000)
 );
+
+create table zd_jtnc_churukudan (
+  id integer primary key autoincrement,
+  danhaoCode nvarchar(200),
+  zhidanrenCode nvarchar(200),
+  churukuDate nvarchar(200),
+  auditorCode nvarchar(200),
+  allPrice decimal(18,2),
+  dep nvarchar(200),
+  isOut int,
+  companyCode nvarchar(200),
+  checkState int,
+  state int,
+  sourceCode nvarchar(200),
+  yhid nvarchar(200),
+  isYuangong int,
+  isCompany int,
+  isTrainDate int,
+  isField int,
+  isyiQi int,
+  isklycl int
+);
+
+create table zd_jtnc_churukudan_child (
+  id integer primary key autoincrement,
+  churukudanId int,
+  itemCode nvarchar(200),
+  guige nvarchar(200),
+  danwei nvarchar(200),
+  price decimal(18,2),
+  shuliang decimal(18,2),
+  zongjine decimal(18,2),
+  cangkuCode nvarchar(200),
+  chanpinId int
+);
+
+create table zd_jtnc_kucun (
+  id integer primary key autoincrement,
+  isOut int,
+  outTableid int,
+  chanpinId int
+);
+
+create table zd_jtnc_cangku (
+  id integer primary key autoincrement,
+  shouliyouxiang int,
+  fenleicode nvarchar(200)
+);
+
+create table zd_supplyer (
+  id integer primary key autoincrement,
+  supplyerCode nvarchar(200),
+  supplyerName nvarchar(200),
+  danweijilu nvarchar(200)
+);

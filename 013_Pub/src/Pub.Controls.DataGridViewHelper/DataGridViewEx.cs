@@ -42,6 +42,25 @@ namespace Pub.Controls.DataGridViewHelper
             get { return CurrentRow == null ? null : CurrentRow.DataBoundItem; }
         }
 
+        /// <summary>Row and column of the cell the tip (and the context menu) is for.</summary>
+        public void SetTipCoord(int row, int column)
+        {
+            if (row >= 0 && column >= 0 && row < Rows.Count && column < Columns.Count)
+                CurrentCell = Rows[row].Cells[column];
+        }
+
+        /// <summary>Commits the cell being edited; false when the grid refuses the value.</summary>
+        public bool ValidateControls(bool endEdit)
+        {
+            return !IsCurrentCellInEditMode || !endEdit || EndEdit();
+        }
+
+        /// <summary>Ends the current edit of the grid and of its row.</summary>
+        public bool EndCurEdit()
+        {
+            return EndEdit();
+        }
+
         /// <summary>The data names (or, <paramref name="header"/>, the header texts) of the columns (only the visible ones unless <paramref name="all"/>).</summary>
         public System.Collections.Generic.List<string> GetListColumnName(bool header, bool all)
         {

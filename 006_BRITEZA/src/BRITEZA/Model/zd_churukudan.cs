@@ -274,6 +274,14 @@ namespace BRITEZA.Model
 			set{ _addtime=value;}
 			get{return _addtime;}
 		}
+		/// <summary>
+		/// 出入库时间 (zd_jtnc_churukudan.churukuDate, as the form writes it)
+		/// </summary>
+		public string churukuDate { set; get; }
+		/// <summary>
+		/// 是否出库 (zd_jtnc_churukudan.isOut)
+		/// </summary>
+		public int isOut { set; get; }
 		#endregion Model
 
         #region IData 成员

@@ -314,7 +314,25 @@ namespace BRITEZA.UI.Forms.出入库单
 
         private void BindDataToGrid(DataSet ds)
         {
-            
+            dgv出入库单.Rows.Clear();
+            if (ds == null || !ds.Tables.Contains("子表"))
+                return;
+            foreach (DataRow dr in ds.Tables["子表"].Rows)
+            {
+                DataGridViewRow row = dgv出入库单.Rows[dgv出入库单.Rows.Add()];
+                row.Cells["itemName"].Value = dr["itemCode"];
+                ((DataGridViewDataWindowCell)row.Cells["itemName"]).DWSetting.DisplayMemberValue = dr["itemCode"];
+                row.Cells["itemCode"].Value = dr["itemCode"];
+                row.Cells["guiGe"].Value = dr["guige"];
+                row.Cells["danWei"].Value = dr["danwei"];
+                row.Cells["price"].Value = dr["price"];
+                row.Cells["shuLiang"].Value = dr["shuliang"];
+                row.Cells["zongjine"].Value = dr["zongjine"];
+                row.Cells["cangkuName"].Value = dr["cangkuCode"];
+                ((DataGridViewDataWindowCell)row.Cells["cangkuName"]).DWSetting.DisplayMemberValue = dr["cangkuCode"];
+                row.Cells["cangkuCode"].Value = dr["cangkuCode"];
+                row.Cells["id"].Value = dr["id"];
+            }
         }
 
         /// <summary>
@@ -523,6 +541,7 @@ namespace BRITEZA.UI.Forms.出入库单
                 dt主表.Columns.Add("state");
                 dt主表.Columns.Add("sourceCode");
                 dt主表.Columns.Add("yhid");
+                dt主表.Columns.Add("id");
 
                 dt子表 = new DataTable("子表");
                 dt子表.Columns.Add("itemCode");
@@ -533,6 +552,8 @@ namespace BRITEZA.UI.Forms.出入库单
                 dt子表.Columns.Add("zongjine");
                 dt子表.Columns.Add("cangkuCode");
                 dt子表.Columns.Add("id",typeof(int));
+                ds出入库单.Tables.Add(dt主表);
+                ds出入库单.Tables.Add(dt子表);
             }
             else
             {
@@ -540,18 +561,21 @@ namespace BRITEZA.UI.Forms.出入库单
                 dt子表 = ds出入库单.Tables["子表"];
                 dt子表.Clear();
             }
+            object id主表 = dt主表.Rows.Count > 0 ? dt主表.Rows[0]["id"] : 0;
+            dt主表.Clear();
 
             DataRow dr主表 = dt主表.NewRow();
+            dr主表["id"] = id主表; //编号 (0: 新单)
             dr主表["danhaoCode"] = DanHaoCode;//单号
             dr主表["yhid"] = Pub.Class.UserInfo.yhid; //用户编码
             dr主表["zhidanrenCode"] = txt制单人.Text; //制单人
             dr主表["churukuDate"] = txt制单日期.Value.ToString("D");    //制单日期
             // The total is read from the zongJine cell of the last real row, not summed over all
             // rows. An empty grid makes the index -1 and throws.
-            if (!dgv出入库单.Rows[dgv出入库单.Rows.Count - 1].IsNewRow)
-                dr主表["allPrice"] = Convert.ToDouble(dgv出入库单.Rows[dgv出入库单.Rows.Count - 1].Cells["zongJine"].Value); //金额
-            else
-                dr主表["allPrice"] = 0;
+            dr主表["allPrice"] = 0; //金额: the lines' total
+            foreach (DataGridViewRow row in dgv出入库单.Rows)
+                if (!row.IsNewRow)
+                    dr主表["allPrice"] = Convert.ToDouble(dr主表["allPrice"]) + row.Cells["zongJine"].Value.ToDouble();
             dr主表["auditorCode"] = txt审核人.Text; //审核人
 
             dr主表["dep"] = cmb供应商.Tag; //供应商
@@ -560,7 +584,7 @@ namespace BRITEZA.UI.Forms.出入库单
             dr主表["isOut"] = DanJuLeiXing == Enum出入库类型.入库单 ? 0 : 1; //是否出库
             dr主表["companyCode"] = Pub.Class.UserInfo.companyCode; //合作社编码
             dr主表["checkState"] = 0; //订单模式审核
-            dr主表["state"] = 0; //状态
+            dr主表["state"] = 1; //状态: 待审
             dt主表.Rows.Add(dr主表);
 
             if (dgv出入库单.Rows.Count > 0)
@@ -597,7 +621,7 @@ namespace BRITEZA.UI.Forms.出入库单
                     // the master row has already been added.
                     if (dr子表["cangkuCode"].IsNull() || dr子表["cangkuCode"].ToString() == "0")
                     {
-                        MessageBox.Show("请选择会计科目！", "出入库单提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show("请选择仓库！", "出入库单提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return null;
                     }
                     // A detail id of 0 marks a line that has no database record yet.
@@ -678,6 +702,7 @@ namespace BRITEZA.UI.Forms.出入库单
         {
             if (保存())
             {
+                formModel = EnumFormModel出入库.缺省;
                 UpdateControls();
                 // Set only for the duration of the success message, then always reset.
                 Bol强制关闭 = true;
@@ -972,10 +997,10 @@ namespace BRITEZA.UI.Forms.出入库单
             // state update fails, these deletes are not undone.
             Excutedbhelper.ExecuteNonQuery("delete from zd_jtnc_kucun where isOut=" + (int)DanJuLeiXing + " and outTableid=" + Convert.ToInt32(ds出入库单.Tables["主表"].Rows[0]["id"]));
             Excutedbhelper.ExecuteNonQuery("update zd_jtnc_cangku set shouliyouxiang=0 where fenleicode='" + ds出入库单.Tables["主表"].Rows[0]["danhaocode"].ToString().Replace("'", "''") + "'");
-            if (bll.UpdateFieldByKey("state", 0, Convert.ToInt32(ds出入库单.Tables["主表"].Rows[0]["id"])))
+            if (bll.UpdateFieldByKey("state", 1, Convert.ToInt32(ds出入库单.Tables["主表"].Rows[0]["id"])))
             {
                 DG.ShowSuccess(EnumSHStates.单据反审成功);
-                ChangePictureState(EnumState出入库.冻结);
+                ChangePictureState(EnumState出入库.待审);
                 dgv出入库单.Enabled = false;
             }
         }

@@ -16,6 +16,10 @@ namespace BRITEZA.UI.Forms.公用
                 DetailForm = () => new 家庭农场.生产作业记录.frm生产作业记录详细窗体(),
                 SearchForm = () => new 家庭农场.生产作业记录.frm生产作业记录查询()
             });
+            AddMenuItem("家庭农场", "入库单", () => new 出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.入库单, FormModel = ZdClass.EnumFormModel出入库.新单 });
+            AddMenuItem("家庭农场", "出库单", () => new 出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.出库单, FormModel = ZdClass.EnumFormModel出入库.新单 });
+            AddMenuItem("家庭农场", "入库单查询", () => new 出入库单.frm出入库单查询 { DanJuLeiXing = ZdClass.Enum出入库类型.入库单 });
+            AddMenuItem("家庭农场", "出库单查询", () => new 出入库单.frm出入库单查询 { DanJuLeiXing = ZdClass.Enum出入库类型.出库单 });
             AddMenuItem("帮助", "联系我们", () => new 联系我们.frm联系我们 { Url = 联系我们.frm联系我们.GetPathAbsolute });
         }
     }
