@@ -12,6 +12,13 @@ namespace Pub.Controls.DataWindow
             get { return setting; }
         }
 
+        /// <summary>A value typed into the cell is the code until a row is chosen.</summary>
+        protected override bool SetValue(int rowIndex, object value)
+        {
+            setting.DisplayMemberValue = value;
+            return base.SetValue(rowIndex, value);
+        }
+
         public override object Clone()
         {
             var cell = (DataGridViewDataWindowCell)base.Clone();

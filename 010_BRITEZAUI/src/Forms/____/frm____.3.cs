@@ -1277,10 +1277,12 @@ namespace BRITEZA.UI.Forms.出入库单
             this.btn保存.Name = "btn保存";
             this.btn保存.Size = new Size(80, 28);
             this.btn保存.Text = "保存";
+            this.btn保存.Click += new EventHandler(this.tsp保存_Click);
             this.btn取消.Location = new Point(690, 8);
             this.btn取消.Name = "btn取消";
             this.btn取消.Size = new Size(80, 28);
             this.btn取消.Text = "取消";
+            this.btn取消.Click += (s, e) => base.Close();
             base.AutoScaleMode = AutoScaleMode.Dpi;
             base.ClientSize = new Size(800, 520);
             base.Controls.Add(this.pnlGrid);
