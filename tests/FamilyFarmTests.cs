@@ -190,5 +190,17 @@ namespace BRITEZA.Tests
             Assert.Equal(1, Count("select count(1) from zd_jtnc_churukudan where state=1"));
             main.Close();
         }
+
+        [Fact]
+        public void 入库单查询_lists_the_documents_of_its_kind()
+        {
+            TestDb.Fresh();
+            DbHelperSQL.ExecuteSql("insert into zd_jtnc_churukudan(danhaoCode,isOut,state) values('A1',0,1),('B1',1,1)");
+            var main = Start("admin");
+            var form = OpenFromMenu<BRITEZA.UI.Forms.出入库单.frm出入库单查询>(main, "家庭农场", "入库单查询");
+            var grid = Control<DataGridView>(form, "dgv出入库单");
+            Assert.Equal("A1", grid.Rows.Cast<DataGridViewRow>().Single().Cells["danhaoCode"].Value);
+            main.Close();
+        }
     }
 }
