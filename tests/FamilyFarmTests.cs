@@ -202,5 +202,19 @@ namespace BRITEZA.Tests
             Assert.Equal("A1", grid.Rows.Cast<DataGridViewRow>().Single().Cells["danhaoCode"].Value);
             main.Close();
         }
+
+        [Fact]
+        public void 入库单统计_totals_the_lines_by_item_and_warehouse()
+        {
+            TestDb.Fresh();
+            DbHelperSQL.ExecuteSql("insert into zd_jtnc_churukudan(id,danhaoCode,isOut,state) values(1,'A1',0,2),(2,'B1',1,2)");
+            DbHelperSQL.ExecuteSql("insert into zd_jtnc_churukudan_child(churukudanId,itemCode,cangkuCode,shuliang,zongjine) values(1,'I01','C01',3,6),(1,'I01','C01',2,4),(2,'I01','C01',1,2)");
+            var main = Start("admin");
+            var form = OpenFromMenu<BRITEZA.UI.Forms.出入库单.frm出入库单查询>(main, "家庭农场", "入库单统计");
+            DataGridViewRow row = Control<DataGridView>(form, "dgv出入库单").Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal(5m, Convert.ToDecimal(row.Cells["shuliang"].Value));
+            Assert.Equal(10m, Convert.ToDecimal(row.Cells["zongjine"].Value));
+            main.Close();
+        }
     }
 }

@@ -36,7 +36,7 @@ namespace BRITEZA.UI.Forms.出入库单
         {
             get
             {
-                return null;
+                return new BRITEZA.Model.zd_churukudan();
             }
         }
 
@@ -44,7 +44,7 @@ namespace BRITEZA.UI.Forms.出入库单
         {
             get
             {
-                return null;
+                return new BRITEZA.Model.zd_churukudan { isOut = (int)DanJuLeiXing, churukuDate = DateTime.Today.ToString("D") };
             }
         }
 
@@ -52,8 +52,8 @@ namespace BRITEZA.UI.Forms.出入库单
 
         #region 数据操作
         /// <summary>
-        /// Reports success for update, insert and delete without touching storage, so callers
-        /// cannot tell that nothing was stored.
+        /// Update and insert report success without touching storage: the documents are written by
+        /// frm出入库单明细 through BLL.zd_churukudan (header and lines together), not through this provider.
         /// </summary>
         public bool UpdateData(iData data)
         {
@@ -65,14 +65,19 @@ namespace BRITEZA.UI.Forms.出入库单
             return true;
         }
 
+        /// <summary>
+        /// Deletes the document's lines, then the document.
+        /// </summary>
         public bool DeleteData(object identity)
         {
-            return true;
+            BRITEZA.BLL.zd_churukudan bll = new BRITEZA.BLL.zd_churukudan();
+            bll.DeleteDetailsByChuRuKuDanId(Convert.ToInt32(identity));
+            return bll.Delete(Convert.ToInt32(identity));
         }
 
         public iData GetFromDataRow(DataRow data)
         {
-            return null;
+            return new BRITEZA.BLL.zd_churukudan().GetModel(Convert.ToInt32(data["id"]));
         }
 
         /// <summary>
@@ -86,8 +91,7 @@ namespace BRITEZA.UI.Forms.出入库单
         /// <returns>数据列表</returns>
         public List<object> GetList(string _SearchSql, string _OrderByString, Int32 page, Int32 size, out Int32 allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetList(DefaultTableName, Where(_SearchSql), _OrderByString, page, size, out allcount);
         }
         /// <summary>
         /// 得到符合搜索条件的出入库单列表
@@ -100,15 +104,20 @@ namespace BRITEZA.UI.Forms.出入库单
         /// <returns>数据列表</returns>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, Int32 page, Int32 size, out Int32 allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, Where(_SearchSql), _OrderByString, out allcount);
+        }
+
+        /// <summary>The documents of the kind (isOut), and the search.</summary>
+        private string Where(string _SearchSql)
+        {
+            return "isOut=" + (int)DanJuLeiXing + (string.IsNullOrEmpty(_SearchSql) ? "" : " and (" + _SearchSql + ")");
         }
         #endregion
 
         #region 对象属性
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_jtnc_churukudan"; }
         }
         #endregion
     }

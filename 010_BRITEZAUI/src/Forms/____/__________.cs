@@ -65,13 +65,11 @@ namespace BRITEZA.UI.Forms.出入库单
         }
 
         /// <summary>
-        /// The out count is always zero and the list is null; a pager must check for null before it
-        /// enumerates.
+        /// One page of the totals (quantity and amount) by item and warehouse of the documents of the kind.
         /// </summary>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, _OrderByString, page, size, out allcount);
         }
 
         /// <summary>
@@ -80,15 +78,14 @@ namespace BRITEZA.UI.Forms.出入库单
         /// </summary>
         public System.Data.DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, _OrderByString, out allcount);
         }
         /// <summary>
-        /// Null, so any caller that builds a query from the table name has no name to use.
+        /// The totals by item and warehouse of the lines of the documents of the kind (a derived table).
         /// </summary>
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "(select c.itemCode,c.cangkuCode,sum(c.shuliang) shuliang,sum(c.zongjine) zongjine from zd_jtnc_churukudan_child c join zd_jtnc_churukudan h on c.churukudanId=h.id where h.isOut=" + (int)DanJuLeiXing + " group by c.itemCode,c.cangkuCode) t"; }
         }
         #endregion
     }

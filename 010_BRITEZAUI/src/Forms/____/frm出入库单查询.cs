@@ -6,7 +6,8 @@ using ZdClass;
 namespace BRITEZA.UI.Forms.出入库单
 {
     /// <summary>
-    /// The stock documents of one kind (入库单/出库单) in a grid; the document form refreshes it after a delete.
+    /// The rows of its provider in a grid: the stock documents of one kind (入库单/出库单), or their totals
+    /// by item and warehouse; the document form refreshes it after a delete.
     /// </summary>
     public class frm出入库单查询 : BaseClass.BaseForm
     {
@@ -16,6 +17,9 @@ namespace BRITEZA.UI.Forms.出入库单
         public DataSet ds出入库单;
 
         public Enum出入库类型 DanJuLeiXing { get; set; }
+
+        /// <summary>The provider of the rows (出入库单数据提供, or 出入库单统计数据提供 for the totals).</summary>
+        public Pub.Core.Interfaces.IDataManage DataManage { get; set; }
 
         public frm出入库单查询()
         {
@@ -29,7 +33,9 @@ namespace BRITEZA.UI.Forms.出入库单
         /// <summary>Reads the documents of the kind again.</summary>
         public void RefreshInfo()
         {
-            ds出入库单 = new BRITEZA.BLL.zd_churukudan().GetDsFromLocalServer("select id,danhaoCode,churukuDate,zhidanrenCode,auditorCode,allPrice,state from zd_jtnc_churukudan where isOut=" + (int)DanJuLeiXing + " order by danhaoCode", null);
+            int count;
+            ds出入库单 = new DataSet();
+            ds出入库单.Tables.Add(DataManage.GetDataTable("", "", 1, int.MaxValue, out count).Copy());
         }
 
         /// <summary>Shows the data set's first table.</summary>

@@ -18,8 +18,12 @@ namespace BRITEZA.UI.Forms.公用
             });
             AddMenuItem("家庭农场", "入库单", () => new 出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.入库单, FormModel = ZdClass.EnumFormModel出入库.新单 });
             AddMenuItem("家庭农场", "出库单", () => new 出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.出库单, FormModel = ZdClass.EnumFormModel出入库.新单 });
-            AddMenuItem("家庭农场", "入库单查询", () => new 出入库单.frm出入库单查询 { DanJuLeiXing = ZdClass.Enum出入库类型.入库单 });
-            AddMenuItem("家庭农场", "出库单查询", () => new 出入库单.frm出入库单查询 { DanJuLeiXing = ZdClass.Enum出入库类型.出库单 });
+            foreach (ZdClass.Enum出入库类型 kind in new[] { ZdClass.Enum出入库类型.入库单, ZdClass.Enum出入库类型.出库单 })
+            {
+                ZdClass.Enum出入库类型 type = kind;
+                AddMenuItem("家庭农场", type + "查询", () => new 出入库单.frm出入库单查询 { DanJuLeiXing = type, DataManage = new 出入库单.出入库单数据提供 { DanJuLeiXing = type } });
+                AddMenuItem("家庭农场", type + "统计", () => new 出入库单.frm出入库单查询 { DanJuLeiXing = type, Text = type + "统计", DataManage = new 出入库单.出入库单统计数据提供 { DanJuLeiXing = type } });
+            }
             AddMenuItem("帮助", "联系我们", () => new 联系我们.frm联系我们 { Url = 联系我们.frm联系我们.GetPathAbsolute });
         }
     }
