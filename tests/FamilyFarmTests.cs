@@ -71,6 +71,19 @@ namespace BRITEZA.Tests
             });
             Tool(list, "tsb查询").PerformClick();
             Assert.Equal(0, list.RecordCount);
+
+            string[] tabs = null;
+            WhenModal(f =>
+            {
+                var pages = f.Controls.OfType<TabControl>().SingleOrDefault();
+                if (pages == null) return false;
+                tabs = pages.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
+                f.Close();
+                return true;
+            });
+            Tool(list, "tsb打印").PerformClick();
+            Assert.Equal(2, tabs.Length);
+            Assert.Equal("生产作业记录", tabs[1]);
             main.Close();
         }
 

@@ -104,7 +104,10 @@ namespace BRITEZA.BLL
             strWhere = strWhere ?? "";
             allcount = dal.GetRecordCount(strWhere);
             long start = (long)(page - 1) * size + 1;
-            return dal.GetListByPage(strWhere, orderby, (int)start, (int)Math.Min(int.MaxValue, start + size - 1)).Tables[0];
+            DataSet ds = dal.GetListByPage(strWhere, orderby, (int)start, (int)Math.Min(int.MaxValue, start + size - 1));
+            DataTable dt = ds.Tables[0];
+            ds.Tables.Remove(dt);
+            return dt;
         }
         #endregion  BasicMethod
     }

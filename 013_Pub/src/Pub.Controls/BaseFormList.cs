@@ -258,37 +258,27 @@ namespace Pub.Controls
         }
 
         /// <summary>
-        /// Prints the report data set that <paramref name="build"/> makes from the list's rows. The print
-        /// template (<paramref name="template"/>, an Excel sheet) can't be filled here: the preview shows the
-        /// report tables as text lines, one table after the other.
+        /// Shows the report data set that <paramref name="build"/> makes from the list's rows, for printing.
+        /// The print template (<paramref name="template"/>, an Excel sheet) and a printer can't be had here:
+        /// the report's tables show in a window, one tab each.
         /// </summary>
         public void Print(string template, Func<DataTable, Form, DataSet> build)
         {
             FormLoadMethod();
             DataTable table = grid == null ? null : (grid.DataSource as DataTable ?? (grid.DataSource as BindingSource)?.DataSource as DataTable);
             DataSet ds = build(table ?? new DataTable(), this);
-            var lines = new List<string>();
+            var tabs = new TabControl { Dock = DockStyle.Fill };
             foreach (DataTable t in ds.Tables)
             {
-                var cells = new List<string>();
-                foreach (DataColumn c in t.Columns) cells.Add(c.ColumnName);
-                lines.Add(string.Join("\t", cells));
-                foreach (DataRow r in t.Rows)
-                    lines.Add(string.Join("\t", Array.ConvertAll(r.ItemArray, v => Convert.ToString(v))));
-                lines.Add("");
+                var page = new TabPage(t.ExtendedProperties["Title"] as string ?? t.TableName);
+                page.Controls.Add(new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, DataSource = t });
+                tabs.TabPages.Add(page);
             }
-            int next = 0;
-            var document = new System.Drawing.Printing.PrintDocument { DocumentName = Text };
-            document.BeginPrint += (s, e) => next = 0;
-            document.PrintPage += (s, e) =>
+            using (var preview = new Form { Text = Text + " - 打印预览", ClientSize = new System.Drawing.Size(800, 500), StartPosition = FormStartPosition.CenterParent })
             {
-                float y = e.MarginBounds.Top;
-                for (; next < lines.Count && y < e.MarginBounds.Bottom; next++, y += Font.GetHeight(e.Graphics))
-                    e.Graphics.DrawString(lines[next], Font, System.Drawing.Brushes.Black, e.MarginBounds.Left, y);
-                e.HasMorePages = next < lines.Count;
-            };
-            using (var preview = new PrintPreviewDialog { Document = document })
+                preview.Controls.Add(tabs);
                 preview.ShowDialog(this);
+            }
         }
 
         /// <summary>The record of a grid row, read back through the provider.</summary>

@@ -217,7 +217,7 @@ namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
                   var ds = new System.Data.DataSet();
                   int index = biz生产作业记录.BindingSourceList.Position;
                   var dtCurrent = biz生产作业记录.GetDataTable(biz生产作业记录.BindingSourceList.Filter, "billTime", 1, 1, out allcount);
-                  var single = new BaseSingleReportSource(dt, "成员财产情况", "", this.dgv生产作业记录.GetListColumnName(false, false));
+                  var single = new BaseSingleReportSource(dt, "生产作业记录", "", this.dgv生产作业记录.GetListColumnName(false, false));
                   ds.Tables.Add(dtCurrent);
                   ds.Tables.Add(single.Result);
                   return ds;
