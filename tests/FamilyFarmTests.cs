@@ -88,6 +88,22 @@ namespace BRITEZA.Tests
         }
 
         [Fact]
+        public void 生产作业记录_exports_the_list_to_excel()
+        {
+            TestDb.Fresh();
+            DbHelperSQL.ExecuteSql("insert into zd_jtnc_production(productionCode,productName,billTime) values('SC001','施肥','2026-12-05')");
+            DbHelperSQL.ExecuteSql("insert into sn_SystemSet(specialType,specialContent) values(1,'<configjtnc><s产业类型>种植业</s产业类型></configjtnc>')");
+            var main = new BRITEZA.UI.Forms.公用.frmMain();
+            var list = OpenFromMenu<frm生产作业记录列表>(main, "家庭农场", "生产作业记录");
+            File.Delete("生产作业记录.xls");
+            Answer(DialogResult.OK);
+            Tool(list, "tsb导出Excel").PerformClick();
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook(File.OpenRead("生产作业记录.xls"));
+            Assert.Equal("施肥", book.GetSheet("生产记录").GetRow(1).GetCell(2).StringCellValue);
+            main.Close();
+        }
+
+        [Fact]
         public void 生产作业记录_delete_is_refused_while_a_receipt_names_the_record()
         {
             TestDb.Fresh();
