@@ -847,3 +847,121 @@ create table if not exists zd_churukudan (
   addTime datetime
 );
 
+
+
+-- 010 family farm (issue 7)
+create table zd_jtnc_production (
+  id integer primary key autoincrement,
+  productionCode nvarchar(200),
+  productCode nvarchar(200),
+  productName nvarchar(200),
+  productGuiGe nvarchar(200),
+  num decimal(18,2),
+  price decimal(18,2),
+  zongjine decimal(18,2),
+  shengChanDanWeiCode nvarchar(200),
+  shengChanDanWei nvarchar(200),
+  xiaoShouDanWeiCode nvarchar(200),
+  xiaoShouDanWei nvarchar(200),
+  shengChanPiHao nvarchar(200),
+  piaoJuHao nvarchar(200),
+  iBeiYong1 int,
+  iBeiYong2 int,
+  sBeiYong1 nvarchar(200),
+  sBeiYong2 nvarchar(200),
+  addTime datetime,
+  billTime datetime,
+  checkTime datetime,
+  bookTime datetime,
+  addUserId int,
+  checkUserId int,
+  bookUserId int,
+  isPass int,
+  state int,
+  remark nvarchar(200),
+  sort int,
+  uc int,
+  mnemonic nvarchar(200),
+  itemName nvarchar(200),
+  classCode nvarchar(200),
+  itemCode nvarchar(200)
+);
+
+create table zd_jtnc_crudeproduct (
+  id integer primary key autoincrement,
+  productionCode nvarchar(200)
+);
+
+create table zd_jtnc_productsale (
+  id integer primary key autoincrement,
+  productionCode nvarchar(200)
+);
+
+create table ZC_Item (
+  id integer primary key autoincrement,
+  itemType nvarchar(200),
+  displaytitle nvarchar(200),
+  displaytypetext nvarchar(200),
+  displayorder int
+);
+
+create table sn_SystemSet (
+  id integer primary key autoincrement,
+  specialType int,
+  specialContent nvarchar(4000)
+);
+
+create table zd_jtnc_churukudan (
+  id integer primary key autoincrement,
+  danhaoCode nvarchar(200),
+  zhidanrenCode nvarchar(200),
+  churukuDate nvarchar(200),
+  auditorCode nvarchar(200),
+  allPrice decimal(18,2),
+  dep nvarchar(200),
+  isOut int,
+  companyCode nvarchar(200),
+  checkState int,
+  state int,
+  sourceCode nvarchar(200),
+  yhid nvarchar(200),
+  isYuangong int,
+  isCompany int,
+  isTrainDate int,
+  isField int,
+  isyiQi int,
+  isklycl int
+);
+
+create table zd_jtnc_churukudan_child (
+  id integer primary key autoincrement,
+  churukudanId int,
+  itemCode nvarchar(200),
+  guige nvarchar(200),
+  danwei nvarchar(200),
+  price decimal(18,2),
+  shuliang decimal(18,2),
+  zongjine decimal(18,2),
+  cangkuCode nvarchar(200),
+  chanpinId int
+);
+
+create table zd_jtnc_kucun (
+  id integer primary key autoincrement,
+  isOut int,
+  outTableid int,
+  chanpinId int
+);
+
+create table zd_jtnc_cangku (
+  id integer primary key autoincrement,
+  shouliyouxiang int,
+  fenleicode nvarchar(200)
+);
+
+create table zd_supplyer (
+  id integer primary key autoincrement,
+  supplyerCode nvarchar(200),
+  supplyerName nvarchar(200),
+  danweijilu nvarchar(200)
+);

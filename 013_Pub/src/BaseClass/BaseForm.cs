@@ -28,8 +28,14 @@ namespace BaseClass
         protected string IP = System.Environment.MachineName;
         /// <summary>The drive the program runs from.</summary>
         protected string DriveInfoMak = System.IO.Path.GetPathRoot(System.AppDomain.CurrentDomain.BaseDirectory);
-        /// <summary>The title of the form's report.</summary>
-        protected Label Title = new Label();
+        private TitleLabel title = new TitleLabel();
+
+        /// <summary>The form's title: the report forms read its Text, the entry forms set it from a string (which titles the window).</summary>
+        public TitleLabel Title
+        {
+            get { return title; }
+            set { title = value; Text = value.Text; }
+        }
 
         public BaseForm()
         {
@@ -60,6 +66,15 @@ namespace BaseClass
         {
             Title.Text = DateTime.Now.Year + string.Format(format, DateTime.Now.Month, Text);
             report.SummaryInfo.ReportTitle = Title.Text;
+        }
+    }
+
+    /// <summary>The title of a BaseForm; a string given as the title becomes one.</summary>
+    public class TitleLabel : Label
+    {
+        public static implicit operator TitleLabel(string text)
+        {
+            return new TitleLabel { Text = text };
         }
     }
 }

@@ -45,6 +45,22 @@ namespace Pub.Controls
         /// <summary>Makes the detail form that adds and edits a record; null for a list without one.</summary>
         public Func<BaseFormDetail> DetailForm { get; set; }
 
+        /// <summary>Makes the search form of the list (query); null for a list without one.</summary>
+        public Func<BaseFormSearch> SearchForm { get; set; }
+
+        /// <summary>The binding source the grid shows the page through (a BLL's), or null: the grid shows the table.</summary>
+        public BindingSource DefaultBindingSource { get; set; }
+
+        /// <summary>True while the window loads for the first time (set by the form).</summary>
+        protected bool bl窗体第一次加载;
+
+        /// <summary>The form's special-business settings (XML), as the export reads them.</summary>
+        protected string SO_Set;
+
+        protected ToolStripStatusLabel tssl记录数 = new ToolStripStatusLabel();
+
+        protected ToolStripButton tspbtnFilter = new ToolStripButton();
+
         /// <summary>The search the provider gets.</summary>
         public string WhereSql { get; set; }
 
@@ -159,7 +175,15 @@ namespace Pub.Controls
             foreach (DataGridViewColumn column in grid.Columns)
                 if (column is DataGridViewCheckBoxColumn && table != null && table.Columns.Contains(column.DataPropertyName))
                     ToBoolColumn(table, column.DataPropertyName);
-            grid.DataSource = table;
+            if (DefaultBindingSource != null)
+            {
+                grid.DataSource = null;
+                DefaultBindingSource.DataSource = table;
+                grid.DataSource = DefaultBindingSource;
+            }
+            else
+                grid.DataSource = table;
+            tssl记录数.Text = "记录数：" + count;
             if (navigator != null)
                 navigator.ShowPage(CurrentPage, pages, count);
         }
@@ -178,6 +202,102 @@ namespace Pub.Controls
             flag.ColumnName = name;
             flag.SetOrdinal(ordinal);
             table.AcceptChanges();
+        }
+
+        /// <summary>Binds the grid to the list's rows (the current page).</summary>
+        public new void DataBindings()
+        {
+            ReloadData();
+        }
+
+        /// <summary>The grid's context menu: 打印 and 导出 as the form's tool bar has them.</summary>
+        public void AddMenus()
+        {
+            FormLoadMethod();
+            if (grid == null)
+                return;
+            var menu = new ContextMenuStrip();
+            foreach (ToolStrip bar in FindAll<ToolStrip>(Controls))
+                foreach (ToolStripItem item in bar.Items)
+                    if (item.Name == "tsb打印" || item.Name == "tsb导出Excel")
+                    {
+                        ToolStripItem source = item;
+                        menu.Items.Add(new ToolStripMenuItem(item.Text, null, (s, e) => source.PerformClick()) { Name = item.Name == "tsb打印" ? "btn打印" : "btn导出" });
+                    }
+            if (menu.Items.Count > 0)
+                grid.ContextMenuStrip = menu;
+        }
+
+        private static List<T> FindAll<T>(Control.ControlCollection controls) where T : Control
+        {
+            var list = new List<T>();
+            foreach (Control c in controls)
+            {
+                if (c is T) list.Add((T)c);
+                list.AddRange(FindAll<T>(c.Controls));
+            }
+            return list;
+        }
+
+        /// <summary>Opens the search form; with OK its condition becomes the list's and the first page is read.</summary>
+        public void query()
+        {
+            if (SearchForm == null)
+                return;
+            using (BaseFormSearch search = SearchForm())
+            {
+                if (search.ShowDialog(this) != DialogResult.OK)
+                    return;
+                WhereSql = search.GenerateSqlString() ?? "";
+            }
+            GoPage(1);
+        }
+
+        /// <summary>Reads the current page again.</summary>
+        public void RefreshLists()
+        {
+            ReloadData();
+        }
+
+        /// <summary>Closes the list.</summary>
+        public void CloseTabWindow()
+        {
+            Close();
+        }
+
+        /// <summary>The key of the current row's record; 0 when no row is selected.</summary>
+        public int CurrentID
+        {
+            get
+            {
+                FormLoadMethod();
+                iData data = grid == null ? null : GetRowData(grid.CurrentRow);
+                return data == null || data.Identity == null ? 0 : Convert.ToInt32(data.Identity);
+            }
+        }
+
+        /// <summary>
+        /// Shows the report data set that <paramref name="build"/> makes from the list's rows, for printing.
+        /// The print template (<paramref name="template"/>, an Excel sheet) and a printer can't be had here:
+        /// the report's tables show in a window, one tab each.
+        /// </summary>
+        public void Print(string template, Func<DataTable, Form, DataSet> build)
+        {
+            FormLoadMethod();
+            DataTable table = grid == null ? null : (grid.DataSource as DataTable ?? (grid.DataSource as BindingSource)?.DataSource as DataTable);
+            DataSet ds = build(table ?? new DataTable(), this);
+            var tabs = new TabControl { Dock = DockStyle.Fill };
+            foreach (DataTable t in ds.Tables)
+            {
+                var page = new TabPage(t.ExtendedProperties["Title"] as string ?? t.TableName);
+                page.Controls.Add(new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, DataSource = t });
+                tabs.TabPages.Add(page);
+            }
+            using (var preview = new Form { Text = Text + " - 打印预览", ClientSize = new System.Drawing.Size(800, 500), StartPosition = FormStartPosition.CenterParent })
+            {
+                preview.Controls.Add(tabs);
+                preview.ShowDialog(this);
+            }
         }
 
         /// <summary>The record of a grid row, read back through the provider.</summary>
