@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Text;
 using System.Collections.Generic; 
 using Maticsoft.DBUtility;//Please add references
 using System.Data.SqlClient;
@@ -31,15 +32,14 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public int  Add(BRITEZA.Model.zd_gl_accvouch model)
 		{
-			// Returns 0 whatever the model holds; callers reading this as a new key get 0 every
-			// time.
-			return 0;
+			return ModelSql.Insert("zd_gl_accvouch", model);
 		}
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
 		public void Update(BRITEZA.Model.zd_gl_accvouch model)
 		{
+			ModelSql.Update("zd_gl_accvouch", model);
 		}
 
 		/// <summary>
@@ -47,7 +47,10 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public void  Delete(long id)
 		{
-			
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("delete from zd_gl_accvouch where id=@id");
+			SqlParameter[] parameters = { new SqlParameter("@id", id) };
+			DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
 		}
         /// <summary>
         /// 批量删除数据
@@ -60,9 +63,11 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public BRITEZA.Model.zd_gl_accvouch GetModel(long id)
 		{
-
-			// Returns null for every id, so callers must handle null before touching the entity.
-			return null;
+			// null when no line has this id.
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from zd_gl_accvouch where id=@id");
+			SqlParameter[] parameters = { new SqlParameter("@id", id) };
+			return ModelSql.First<BRITEZA.Model.zd_gl_accvouch>(DbHelperSQL.Query(strSql.ToString(), parameters));
 		}
 
 		/// <summary>
@@ -70,9 +75,34 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public DataSet GetList(string strWhere)
 		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from zd_gl_accvouch ");
+			if (strWhere.Trim() != "")
+			{
+				strSql.Append(" where " + strWhere);
+			}
+			return DbHelperSQL.Query(strSql.ToString());
+		}
 
-			// Returns null rather than an empty DataSet; check for null before reading Tables.
-			return null;
+		/// <summary>
+		/// 一年的凭证列表: one row per voucher (year, period, code), its lines counted and summed,
+		/// under the names the voucher list shows; id is the voucher's first line. A sqlWhere on
+		/// the columns of zd_gl_accvouch keeps the vouchers that have a line matching it.
+		/// </summary>
+		public DataSet GetModelByYear(int years, string sqlWhere)
+		{
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select min(id) as id,accvouchCode as 凭证编号,years as 年,period as 会计期间,count(lineNumber) as 总分录数,");
+			strSql.Append("max(signName) as 凭证类别,sum(md) as 借方金额,sum(mc) as 贷方金额,max(state) as 状态,max(doc) as 单据数,");
+			strSql.Append("max(billName) as 制单人,max(checkName) as 审核人,max(bookName) as 记账人,max(billDate) as 制单日期 ");
+			strSql.Append("from zd_gl_accvouch a where years=@years ");
+			if (!string.IsNullOrEmpty(sqlWhere))
+			{
+				strSql.Append("and exists(select 1 from zd_gl_accvouch b where b.years=a.years and b.period=a.period and b.accvouchCode=a.accvouchCode and (" + sqlWhere + ")) ");
+			}
+			strSql.Append("group by years,period,accvouchCode order by period,accvouchCode");
+			SqlParameter[] parameters = { new SqlParameter("@years", years) };
+			return DbHelperSQL.Query(strSql.ToString(), parameters);
 		}
         public DataSet GetList凭证(string strSql)
         {
@@ -256,7 +286,13 @@ namespace BRITEZA.DAL
         /// </summary>
         public bool CheckAccvouch(int years, int period, string accvouchcode, int checkid, string checkName, DateTime checktime)
         {
-            return true;
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("update zd_gl_accvouch set checkId=@checkId,checkName=@checkName,checkTime=@checkTime,state=1 ");
+            strSql.Append("where years=@years and period=@period and accvouchCode=@accvouchCode");
+            SqlParameter[] parameters = {
+                new SqlParameter("@checkId", checkid), new SqlParameter("@checkName", checkName), new SqlParameter("@checkTime", checktime),
+                new SqlParameter("@years", years), new SqlParameter("@period", period), new SqlParameter("@accvouchCode", accvouchcode) };
+            return DbHelperSQL.ExecuteSql(strSql.ToString(), parameters) > 0;
         }
 
         /// <summary>
@@ -279,7 +315,16 @@ namespace BRITEZA.DAL
         /// </summary>
         public int BookAccvouch(int years, int period, string accvouchcode, int bookid, string bookName, DateTime booktime, bool isCheck, bool isBegin)
         {
-            return 0;
+            // Books the voucher's lines (with isCheck only those already checked); returns the lines booked.
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("update zd_gl_accvouch set bookId=@bookId,bookName=@bookName,bookTime=@bookTime,isBook=1,state=2 ");
+            strSql.Append("where years=@years and period=@period and accvouchCode=@accvouchCode");
+            if (isCheck)
+                strSql.Append(" and state=1");
+            SqlParameter[] parameters = {
+                new SqlParameter("@bookId", bookid), new SqlParameter("@bookName", bookName), new SqlParameter("@bookTime", booktime),
+                new SqlParameter("@years", years), new SqlParameter("@period", period), new SqlParameter("@accvouchCode", accvouchcode) };
+            return DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
         }
 
         public void UpdateAccass(int years, int period)
@@ -386,6 +431,29 @@ namespace BRITEZA.DAL
 
         public void SaveDataSet(DataSet ds, int years, int period, string accvouchcode, int userId, string userName)
         {
+            // The voucher's lines are replaced by the rows of the set's first table, numbered in order.
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("delete from zd_gl_accvouch where years=@years and period=@period and accvouchCode=@accvouchCode");
+            SqlParameter[] parameters = { new SqlParameter("@years", years), new SqlParameter("@period", period), new SqlParameter("@accvouchCode", accvouchcode) };
+            DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
+            int lineNumber = 0;
+            foreach (DataRow row in ds.Tables[0].Rows)
+            {
+                if (row.RowState == DataRowState.Deleted)
+                    continue;
+                BRITEZA.Model.zd_gl_accvouch model = ModelSql.ToModel<BRITEZA.Model.zd_gl_accvouch>(row);
+                model.years = years;
+                model.period = period;
+                model.accvouchCode = accvouchcode;
+                model.lineNumber = ++lineNumber;
+                model.billId = userId;
+                model.billName = userName;
+                model.addUserId = userId;
+                if (model.billTime == DateTime.MinValue)
+                    model.billTime = DateTime.Now;
+                model.addTime = DateTime.Now;
+                Add(model);
+            }
         }
         public void SaveDataSet(DataSet ds, string sqlWhere)
         {

@@ -75,6 +75,20 @@ namespace BRITEZA.BLL
 			return dal.GetList(strWhere);
 		}
 		/// <summary>
+		/// 获得一年的凭证列表(每张凭证一行)
+		/// </summary>
+		public DataSet GetModelByYear(int years)
+		{
+			return dal.GetModelByYear(years, null);
+		}
+		/// <summary>
+		/// 获得一年中有分录符合条件的凭证列表
+		/// </summary>
+		public DataSet GetModelByYear(int years, string sqlWhere)
+		{
+			return dal.GetModelByYear(years, sqlWhere);
+		}
+		/// <summary>
 		/// 获得前几行数据
 		/// </summary>
 		public DataSet GetList(int Top,string strWhere,string filedOrder)

@@ -35,6 +35,17 @@ namespace Pub.Controls.DataGridViewHelper
         /// <summary>Rows on one page; 0 leaves it to the navigator.</summary>
         public int 每页显示条数 { get; set; }
 
+        /// <summary>The page shown (from 1) when a pager pages the grid.</summary>
+        public int CurrentPageIndex { get; set; }
+
+        /// <summary>The pager control that pages the grid (none: all rows show).</summary>
+        public object PagerControl { get; set; }
+
+        public object Pagination { get; set; }
+
+        /// <summary>The condition of the rows shown.</summary>
+        public object QueryCondition { get; set; }
+
         /// <summary>The item bound to the current row (a DataRowView for a DataTable), or null.</summary>
         [Browsable(false)]
         public object CurrentRecord

@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
 using Pub.Controls;
+using System.Data;
 using BRITEZA.Utility;
 
-using BRITEZA.Model.DBModel;
 using BaseClass;
 
 namespace BRITEZA.Finance.凭证
@@ -17,6 +17,14 @@ namespace BRITEZA.Finance.凭证
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The query of a voucher list: it reads SqlWhere back when the dialog returns OK.
+        /// </summary>
+        public frm凭证查询(frm凭证列表 owner) : this()
+        {
+            this.Owner = owner;
+        }
+
         private void frm凭证查询_Load(object sender, EventArgs e)
         {
             // The year text comes from G会计年份, not from the picked date, so only the MM part
@@ -26,11 +34,30 @@ namespace BRITEZA.Finance.凭证
             // Month mode is the default on open, so the month picker starts enabled.
             rdb月份.Checked = true;
             txt月份.Enabled = true;
+
+            // The people, digests and accounts that the year's vouchers hold, and the accounts.
+            DataTable dt = new BRITEZA.BLL.zd_gl_accvouch().GetList("years=" + DBConnection.NowYear).Tables[0];
+            cmb制单人.DataSource = dt.DefaultView.ToTable(true, "billName");
+            cmb制单人.DisplayMember = "billName";
+            cmb制单人.SelectedIndex = -1;
+            cmb审核人.DataSource = dt.DefaultView.ToTable(true, "checkName");
+            cmb审核人.DisplayMember = "checkName";
+            cmb审核人.SelectedIndex = -1;
+            cmb摘要.DataSource = dt.DefaultView.ToTable(true, "digestName");
+            cmb摘要.DisplayMember = "digestName";
+            cmb摘要.SelectedIndex = -1;
+            DataTable codes = new BRITEZA.BLL.zd_code().GetList("").Tables[0];
+            codes.Columns.Add("codeText", typeof(string), "codeCode+' '+codeName");
+            cmb会计科目.DataSource = codes;
+            cmb会计科目.DisplayMember = "codeText";
+            cmb会计科目.ValueMember = "codeCode";
+            cmb会计科目.SelectedIndex = -1;
         }
 
         private void btn取消_Click(object sender, EventArgs e)
         {
-
+            SqlWhere = "";
+            this.DialogResult = DialogResult.Cancel;
         }
 
         /// <summary>
@@ -44,22 +71,64 @@ namespace BRITEZA.Finance.凭证
 
         private string GetSqlWhere()
         {
-            return null;
+            sqlWhere = "";
+
+            if (rdb范围.Checked == true)
+            {
+                sqlWhere = "(billDate>='" + this.txt制单日期1.Value.ToString("yyyy-MM-dd") + " 00:00:00')and(billDate<='" +
+                           this.txt制单日期2.Value.ToString("yyyy-MM-dd") + " 23:59:59')";
+            }
+
+            if (rdb月份.Checked == true)
+            {
+                sqlWhere = GlobalFun生成时间区间SqlWhere(this.txt月份.Value.ToString(), "billDate");
+            }
+
+            // Each filled field adds its condition, quotes doubled.
+            sqlWhere += Condition("accvouchCode>=", txt凭证号1.Text);
+            sqlWhere += Condition("accvouchCode<=", txt凭证号2.Text);
+            sqlWhere += Condition("billName=", cmb制单人.Text);
+            sqlWhere += Condition("checkName=", cmb审核人.Text);
+            sqlWhere += Condition("codeCode like ", cmb会计科目.SelectedValue == null ? cmb会计科目.Text : cmb会计科目.SelectedValue + "%");
+            sqlWhere += Condition("digestName like ", cmb摘要.Text == "" ? "" : "%" + cmb摘要.Text + "%");
+            decimal money;
+            if (decimal.TryParse(txt金额1.Text.Trim(), out money))
+                sqlWhere += (sqlWhere == "" ? "" : " and ") + "(md+mc)>=" + money;
+            if (decimal.TryParse(txt金额2.Text.Trim(), out money))
+                sqlWhere += (sqlWhere == "" ? "" : " and ") + "(md+mc)<=" + money;
+            return sqlWhere;
+        }
+
+        private string Condition(string column, string text)
+        {
+            if (text.Trim() == "")
+                return "";
+            return (sqlWhere == "" ? "" : " and ") + column + "'" + text.Trim().Replace("'", "''") + "'";
         }
 
         private void btn确定_Click(object sender, EventArgs e)
         {
-
+            SqlWhere = GetSqlWhere();
+            this.DialogResult = DialogResult.OK;
         }
 
         public override string GenerateSqlString()
         {
-            return null;
+            return SqlWhere;
         }
 
         private void btn重置_Click(object sender, EventArgs e)
         {
-
+            rdb月份.Checked = false;
+            rdb范围.Checked = false;
+            txt凭证号1.Text = "";
+            txt凭证号2.Text = "";
+            cmb制单人.SelectedIndex = -1;
+            cmb审核人.SelectedIndex = -1;
+            cmb会计科目.SelectedIndex = -1;
+            cmb摘要.SelectedIndex = -1;
+            txt金额1.Text = "";
+            txt金额2.Text = "";
         }
 
         private void frm凭证查询_KeyPress(object sender, KeyPressEventArgs e)
@@ -74,12 +143,13 @@ namespace BRITEZA.Finance.凭证
 
         private void txt月份_ValueChanged(object sender, EventArgs e)
         {
-
+            this.rdb月份.Checked = true;
         }
 
         private void txt制单日期1_ValueChanged(object sender, EventArgs e)
         {
-
+            // Editing the range date switches the query to range mode.
+            this.rdb范围.Checked = true;
         }
 
 

@@ -200,6 +200,7 @@ namespace BRITEZA.Finance.凭证
             dataGridViewCellStyle2.FormatProvider = new System.Globalization.CultureInfo("zh-CN");
             dataGridViewCellStyle2.NullValue = null;
             this.借方金额.DefaultCellStyle = dataGridViewCellStyle2;
+            this.借方金额.DataPropertyName = "借方金额";
             this.借方金额.HeaderText = "借方金额";
             this.借方金额.Name = "借方金额";
             this.借方金额.ReadOnly = true;
@@ -212,6 +213,7 @@ namespace BRITEZA.Finance.凭证
             dataGridViewCellStyle3.FormatProvider = new System.Globalization.CultureInfo("zh-CN");
             dataGridViewCellStyle3.NullValue = null;
             this.贷方金额.DefaultCellStyle = dataGridViewCellStyle3;
+            this.贷方金额.DataPropertyName = "贷方金额";
             this.贷方金额.HeaderText = "贷方金额";
             this.贷方金额.Name = "贷方金额";
             this.贷方金额.ReadOnly = true;
@@ -227,6 +229,7 @@ namespace BRITEZA.Finance.凭证
             // 
             // 单据数
             // 
+            this.单据数.DataPropertyName = "单据数";
             this.单据数.HeaderText = "单据数";
             this.单据数.Name = "单据数";
             this.单据数.ReadOnly = true;
@@ -261,6 +264,7 @@ namespace BRITEZA.Finance.凭证
             dataGridViewCellStyle4.Format = "yyyy-MM-dd";
             dataGridViewCellStyle4.NullValue = null;
             this.制单日期.DefaultCellStyle = dataGridViewCellStyle4;
+            this.制单日期.DataPropertyName = "制单日期";
             this.制单日期.HeaderText = "制单日期";
             this.制单日期.Name = "制单日期";
             this.制单日期.ReadOnly = true;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using BRITEZA.BLL;
 using BRITEZA.Model;
-using BRITEZA.Report;
 namespace BRITEZA.Finance.凭证
 {
     public partial class frm凭证列表 : BaseClass.BaseForm
@@ -34,8 +33,7 @@ namespace BRITEZA.Finance.凭证
         }
 
         /// <summary>
-        /// Double-clicking any cell opens the selected voucher. Rows whose bound item is not a
-        /// zd_gl_accvouch model are ignored.
+        /// Double-clicking any cell opens the selected voucher (the row's id is its first line).
         /// </summary>
         private void dgv凭证1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -43,14 +41,14 @@ namespace BRITEZA.Finance.凭证
             {
                 return;
             }
-            BRITEZA.Model.zd_gl_accvouch model = dgv凭证1.CurrentRow.DataBoundItem as BRITEZA.Model.zd_gl_accvouch;
+            System.Data.DataRowView model = dgv凭证1.CurrentRow.DataBoundItem as System.Data.DataRowView;
             if (model == null)
             {
                 return;
             }
-            // The voucher form is opened modally by the model's i_id, so this list is not
+            // The voucher form is opened modally by the row's id, so this list is not
             // refreshed while it is open.
-            frm凭证 frm = new frm凭证(model.i_id.Value);
+            frm凭证 frm = new frm凭证(Convert.ToInt64(model["id"]));
             frm.ShowDialog();
         }
 
@@ -75,6 +73,7 @@ namespace BRITEZA.Finance.凭证
             // rows.
             if (result == DialogResult.OK)
             {
+                SqlWhere = frm凭证查询.GenerateSqlString();
                 DataBindToGrid();
             }
 
@@ -94,11 +93,11 @@ namespace BRITEZA.Finance.凭证
         /// </summary>
         private void DataBindToGrid()
         {
-            // Any non-null SqlWhere, even an empty one, is run as-is through GetDataSet. Only null
-            // falls back to the current year's vouchers.
+            // A non-null SqlWhere (the query's WHERE clause) keeps the year's vouchers that have a
+            // line matching it. Only null lists all the current year's vouchers.
             if (this.SqlWhere != null)
             {
-                dgv凭证1.DataSource = BaseClass.DBConnection.GetDataSet(SqlWhere).Tables[0];
+                dgv凭证1.DataSource = bll.GetModelByYear(BaseClass.DBConnection.NowYear, SqlWhere).Tables[0];
             }
             else
             {

@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+
+namespace Pub.Controls
+{
+    /// <summary>The base of the query dialogs: they build a WHERE clause that their list reads back.</summary>
+    public class BaseFormSearch : Form
+    {
+        /// <summary>The WHERE clause of the last query (without "where").</summary>
+        public virtual string GenerateSqlString()
+        {
+            return "";
+        }
+
+        /// <summary>The whole month of the given date on the column: (col&gt;='yyyy-MM-01 00:00:00')and(col&lt;='yyyy-MM-last 23:59:59').</summary>
+        protected string GlobalFun生成时间区间SqlWhere(string month, string column)
+        {
+            DateTime d = DateTime.Parse(month);
+            DateTime first = new DateTime(d.Year, d.Month, 1);
+            DateTime last = first.AddMonths(1).AddDays(-1);
+            return "(" + column + ">='" + first.ToString("yyyy-MM-dd") + " 00:00:00')and(" + column + "<='" + last.ToString("yyyy-MM-dd") + " 23:59:59')";
+        }
+    }
+}
