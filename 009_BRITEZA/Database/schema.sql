@@ -365,3 +365,28 @@ create table zd_customer (
   customerClassCode nvarchar(200)
 );
 
+
+-- 010 finance (凭证, 技术员名册): the technicians.
+create table Tt_Technician (
+  id integer primary key autoincrement,
+  Theme_OId nvarchar(200),
+  technicianUid nvarchar(200),
+  orgOId nvarchar(200),
+  technicianOid nvarchar(200),
+  technicianName nvarchar(200),
+  personCode nvarchar(200),
+  workUnit nvarchar(200),
+  persionSex int,
+  dtBirthday datetime,
+  technicianPost nvarchar(200),
+  mobilePhone nvarchar(200),
+  isDelete int,
+  isFrezz int,
+  isUploaded int,
+  dateCreated datetime,
+  personCreated nvarchar(200),
+  dateModified datetime,
+  personModified nvarchar(200),
+  lastSynchronizeTime datetime,
+  ResultTechnicianType nvarchar(200)
+);

@@ -20,10 +20,34 @@ namespace Pub.Controls
 
         protected bool bl是否保存;
 
+        /// <summary>A reset button of the detail forms; hidden unless a form shows it.</summary>
+        public Button btn重置;
+
         public BaseFormDetail()
         {
             Operation = new Operation();
             StartPosition = FormStartPosition.CenterParent;
+            btn重置 = new Button { Name = "btn重置", Text = "重置", Visible = false };
+            Controls.Add(btn重置);
+        }
+
+        /// <summary>The record shown, as the detail forms read it.</summary>
+        protected iData data
+        {
+            get { return _currentData; }
+            set { _currentData = value; }
+        }
+
+        /// <summary>This form as its record's holder (MyData.EntityPrimaryKey).</summary>
+        protected BaseFormDetail MyData
+        {
+            get { return this; }
+        }
+
+        /// <summary>The key of the record shown (its Identity), null for a new one.</summary>
+        public object EntityPrimaryKey
+        {
+            get { return _currentData == null ? null : _currentData.Identity; }
         }
 
         /// <summary>The provider the record is saved through.</summary>

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Data;
 using Pub.Core.Interfaces;
+using BRITEZA.BLL.技术员信息;
+using BRITEZA.Model.技术员信息;
 namespace BRITEZA.UI.Forms.技术员名册
 {
     /// <summary>
@@ -32,28 +34,29 @@ namespace BRITEZA.UI.Forms.技术员名册
 
         public bool DeleteData(object identity)
         {
-            return true;
+            return new Tt_TechnicianService().DeleteTt_Technician(System.Convert.ToString(identity));
         }
 
         public iData GetFromDataRow(DataRow data)
         {
-            return null;
+            return new Tt_Technician(data);
         }
 
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            List<object> list = new List<object>();
+            foreach (DataRow row in GetDataTable(_SearchSql, _OrderByString, page, size, out allcount).Rows)
+                list.Add(row);
+            return list;
         }
 
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            return new Tt_TechnicianService().GetList(_SearchSql, _OrderByString, page, size, out allcount);
         }
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "Tt_Technician"; }
         }
         #endregion
     }

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Pub.Class;
 using Pub.Core.Comm;
 using Pub.Core.Interfaces;
 using BRITEZA.Common;
@@ -224,6 +223,8 @@ namespace BRITEZA.UI.Forms.技术员名册
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "技术员";
             this.Load += new System.EventHandler(this.frm技术员维护_Load);
+            this.btn确认.Click += new System.EventHandler(this.btn确认_Click);
+            this.btn关闭窗口.Click += new System.EventHandler(this.btn关闭窗口_Click);
             this.Controls.SetChildIndex(this.btn重置, 0);
             this.Controls.SetChildIndex(this.label1, 0);
             this.Controls.SetChildIndex(this.label2, 0);
@@ -277,6 +278,10 @@ namespace BRITEZA.UI.Forms.技术员名册
 
         private void frm技术员维护_Load(object sender, EventArgs e)
         {
+            // 性别 by value: 1 男, 2 女 (persionSex).
+            this.drp性别.DisplayMember = "Text";
+            this.drp性别.ValueMember = "Value";
+            this.drp性别.DataSource = new[] { new { Text = "男", Value = 1 }, new { Text = "女", Value = 2 } };
         }
 
         #endregion

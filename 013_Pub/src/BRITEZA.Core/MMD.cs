@@ -1,0 +1,8 @@
+namespace BRITEZA.Core
+{
+    /// <summary>The roster an export form works on.</summary>
+    public enum MMD
+    {
+        技术员
+    }
+}
