@@ -366,7 +366,7 @@ create table zd_customer (
 );
 
 
--- 010 finance (凭证, 技术员名册): the technicians.
+-- 010 finance (凭证, 技术员名册). The technicians:
 create table Tt_Technician (
   id integer primary key autoincrement,
   Theme_OId nvarchar(200),
@@ -389,4 +389,12 @@ create table Tt_Technician (
   personModified nvarchar(200),
   lastSynchronizeTime datetime,
   ResultTechnicianType nvarchar(200)
+);
+
+-- The sheet 商品信息 that 批量导入 reads from Excel (columns A-R, in the sheet's order; the
+-- import inserts by position, every value as text).
+create table 商品信息 (
+  商品编码 nvarchar(200), 商品名称 nvarchar(200), 规格 nvarchar(200), 单位 nvarchar(200), 单价 nvarchar(200), 数量 nvarchar(200),
+  金额 nvarchar(200), 摘要 nvarchar(200), "1号科目" nvarchar(200), 借方金额 nvarchar(200), "2号科目" nvarchar(200), 贷方金额 nvarchar(200),
+  成员 nvarchar(200), 客户 nvarchar(200), 供应商 nvarchar(200), 部门 nvarchar(200), 制单日期 nvarchar(200), 备注 nvarchar(200)
 );

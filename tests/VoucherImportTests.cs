@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BRITEZA.Common;
+using BRITEZA.Finance.凭证;
+using NPOI.HSSF.UserModel;
+using Xunit;
+using static BRITEZA.Tests.FormsFrameworkTests;
+
+namespace BRITEZA.Tests
+{
+    /// <summary>批量导入: the 商品信息 sheet of an Excel file into the table 商品信息.</summary>
+    [Collection("db")]
+    public class VoucherImportTests
+    {
+        internal static string MakeSheet()
+        {
+            var book = new HSSFWorkbook();
+            var sheet = book.CreateSheet("商品信息");
+            string[][] rows = {
+                new[] { "商品编码", "商品名称", "规格", "单位", "单价", "数量", "金额", "摘要", "1号科目", "借方金额", "2号科目", "贷方金额", "成员", "客户", "供应商", "部门", "制单日期", "备注" },
+                new[] { "P01", "玉米", "", "斤", "1.2", "100", "120", "卖玉米", "101", "120", "501", "120", "", "", "", "", "2026-12-01", "" },
+                new[] { "P02", "小麦", "", "斤", "1.5", "10", "15", "卖小麦", "", "15", "", "15", "", "", "", "", "", "" },
+                new[] { "P03", "大豆", "", "斤", "2", "50", "100", "卖大豆", "101", "100", "501", "100", "", "", "", "", "2026-12-02", "" } };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                var row = sheet.CreateRow(r);
+                for (int c = 0; c < rows[r].Length; c++)
+                    if (rows[r][c] != "")
+                        row.CreateCell(c).SetCellValue(rows[r][c]);
+            }
+            string file = Path.Combine(Path.GetTempPath(), "briteza-import-" + Guid.NewGuid().ToString("N") + ".xls");
+            using (var fs = File.Create(file))
+                book.Write(fs);
+            return file;
+        }
+
+        /// <summary>导入 replaces 商品信息 with the sheet's rows that have a 1号科目.</summary>
+        [Fact]
+        public void 批量导入_ImportsTheSheetsRows()
+        {
+            TestDb.Fresh();
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into 商品信息(商品编码) values ('OLD')");
+            using (var form = new frm批量导入 { ExcelFullPath = "" })
+            {
+                form.Show();
+                Application.DoEvents();
+                typeof(frm批量导入).GetField("bll", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new ExcelHelper(MakeSheet()));
+                Answer(DialogResult.OK);
+                Control<Button>(form, "btn导入").PerformClick();
+                Assert.Equal(2, Grid(form).Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                Assert.Equal("玉米,大豆", string.Join(",", Maticsoft.DBUtility.DbHelperSQL.Query("select 商品名称 from 商品信息").Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
+            }
+        }
+    }
+}
