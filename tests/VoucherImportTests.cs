@@ -52,6 +52,36 @@ namespace BRITEZA.Tests
                 Control<Button>(form, "btn导入").PerformClick();
                 Assert.Equal(2, Grid(form).Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
                 Assert.Equal("玉米,大豆", string.Join(",", Maticsoft.DBUtility.DbHelperSQL.Query("select 商品名称 from 商品信息").Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
+
+                Control<Button>(form, "btnCreate").PerformClick();
+                Assert.Equal("101:120:0,501:0:120,101:100:0,501:0:100", string.Join(",", form.Ds凭证.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r["codeCode"] + ":" + r["md"] + ":" + r["mc"])));
+            }
+        }
+
+        /// <summary>批量录入 in a voucher: one amount to each checked member on the chosen account.</summary>
+        [Fact]
+        public void 批量录入_OneAmountToEachCheckedMember()
+        {
+            TestDb.Fresh();
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_code(codeCode,codeName) values ('113','应收款')");
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_person(personCode,personName) values ('P01','张三'),('P02','李四'),('P03','王五')");
+            using (var voucher = new frm凭证(0))
+            {
+                voucher.Show();
+                WhenModal(f =>
+                {
+                    if (!(f is frm批量录入)) return false;
+                    var members = Control<CheckedListBox>(f, "clb成员选择");
+                    members.SetItemChecked(0, true);
+                    members.SetItemChecked(2, true);
+                    Control<ComboBox>(f, "cmb会计科目").SelectedValue = "113";
+                    Control<TextBox>(f, "txtMoney").Text = "50";
+                    Control<TextBox>(f, "txt摘要").Text = "收水费";
+                    Control<Button>(f, "btn确定").PerformClick();
+                    return true;
+                });
+                Control<Button>(voucher, "btn批量录入").PerformClick();
+                Assert.Equal("收水费 113 P01 50,收水费 113 P03 50", string.Join(",", voucher.Ds凭证.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r["digestName"] + " " + r["codeCode"] + " " + r["personCode"] + " " + Convert.ToDecimal(r["md"]).ToString("0"))));
             }
         }
     }

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Text;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;//Please add references
 namespace BRITEZA.DAL
@@ -111,9 +112,13 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public DataSet GetList(string strWhere)
 		{
-            // Always null rather than an empty DataSet, so callers must test before reading
-            // tables.
-            return null;
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from zd_customer ");
+			if (strWhere.Trim() != "")
+			{
+				strSql.Append(" where " + strWhere);
+			}
+			return DbHelperSQL.Query(strSql.ToString());
 		}
 
 		/// <summary>

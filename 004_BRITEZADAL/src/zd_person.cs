@@ -1,4 +1,5 @@
 using System.Data;
+using System.Text;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;
 namespace BRITEZA.DAL
@@ -71,11 +72,13 @@ namespace BRITEZA.DAL
         /// </summary>
         public DataSet GetList(string strWhere)
         {
-
-
-            // All GetList overloads, including the column-list one, return null rather than an
-            // empty DataSet.
-            return null;
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from zd_person ");
+			if (strWhere.Trim() != "")
+			{
+				strSql.Append(" where " + strWhere);
+			}
+			return DbHelperSQL.Query(strSql.ToString());
         }
 
         /// <summary>

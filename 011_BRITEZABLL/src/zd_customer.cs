@@ -109,7 +109,7 @@ namespace BRITEZA.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataSet GetList(string strWhere)
         {
-            return null;
+            return dal.GetList(strWhere);
         }
         /// <summary>
         /// 获得前几行数据

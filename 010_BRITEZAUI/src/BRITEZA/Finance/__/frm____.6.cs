@@ -286,8 +286,36 @@ namespace BRITEZA.Finance.凭证
 
         }
 
+        /// <summary>
+        /// Voucher lines from the imported rows: 摘要 with 1号科目 on the debit side (借方金额) and
+        /// 2号科目 on the credit side (贷方金额).
+        /// </summary>
         private void btnCreate_Click(object sender, EventArgs e)
         {
+            System.Data.DataTable dt = dgv凭证.DataSource as System.Data.DataTable;
+            if (dt == null || dt.Rows.Count == 0)
+            {
+                MessageBox.Show("请先导入Excel数据");
+                return;
+            }
+            ds凭证 = new BRITEZA.BLL.zd_gl_accvouch().GetList("1=0");
+            foreach (DataRow dr in dt.Rows)
+            {
+                string[,] sides = { { "1号科目", "借方金额", "md" }, { "2号科目", "贷方金额", "mc" } };
+                for (int i = 0; i < 2; i++)
+                {
+                    decimal money;
+                    if (!dt.Columns.Contains(sides[i, 0]) || Convert.ToString(dr[sides[i, 0]]).Trim() == "" || !decimal.TryParse(Convert.ToString(dr[sides[i, 1]]), out money))
+                        continue;
+                    DataRow row = ds凭证.Tables[0].NewRow();
+                    row["digestName"] = dt.Columns.Contains("摘要") ? dr["摘要"] : DBNull.Value;
+                    row["codeCode"] = Convert.ToString(dr[sides[i, 0]]).Trim();
+                    row["md"] = i == 0 ? money : 0;
+                    row["mc"] = i == 0 ? 0 : money;
+                    ds凭证.Tables[0].Rows.Add(row);
+                }
+            }
+            this.DialogResult = DialogResult.OK;
         }
 
         public DataSet Ds凭证

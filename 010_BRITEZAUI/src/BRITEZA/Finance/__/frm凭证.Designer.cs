@@ -192,6 +192,7 @@ namespace BRITEZA.Finance.凭证
             // pnl按钮
             // 
             this.pnl按钮.Controls.Add(this.lbl合计);
+            this.pnl按钮.Controls.Add(this.btn批量录入);
             this.pnl按钮.Controls.Add(this.btn保存);
             this.pnl按钮.Controls.Add(this.btn关闭);
             this.pnl按钮.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -210,6 +211,7 @@ namespace BRITEZA.Finance.凭证
             this.btn批量录入.Name = "btn批量录入";
             this.btn批量录入.Size = new System.Drawing.Size(90, 23);
             this.btn批量录入.Text = "批量录入";
+            this.btn批量录入.Click += new System.EventHandler(this.btn批量录入_Click);
             // 
             // btn保存
             // 

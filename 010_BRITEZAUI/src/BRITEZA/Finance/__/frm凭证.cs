@@ -67,6 +67,19 @@ namespace BRITEZA.Finance.凭证
         }
 
         /// <summary>
+        /// One amount to each chosen member: the batch entry's lines join the voucher.
+        /// </summary>
+        private void btn批量录入_Click(object sender, EventArgs e)
+        {
+            frm批量录入 frm = new frm批量录入();
+            if (frm.ShowDialog() != DialogResult.OK || frm.Ds凭证 == null)
+                return;
+            foreach (DataRow row in frm.Ds凭证.Tables[0].Rows)
+                ds凭证.Tables[0].ImportRow(row);
+            ShowTotal();
+        }
+
+        /// <summary>
         /// Saves the lines: each needs an account and an amount, and debit must equal credit.
         /// </summary>
         private void btn保存_Click(object sender, EventArgs e)
