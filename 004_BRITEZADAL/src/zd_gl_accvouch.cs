@@ -358,8 +358,26 @@ namespace BRITEZA.DAL
         /// </summary>
         public DataSet GetListOfYears()
         {
-            // Returns null, so the list of years with data is never populated.
-            return null;
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select distinct years from zd_gl_accvouch order by years");
+            return DbHelperSQL.Query(strSql.ToString());
+        }
+
+        /// <summary>
+        /// 科目的期间发生额与余额: per account starting with codeCode, the period's debit and credit
+        /// (MdOccurs, McOccurs) and the year's net debit and net credit balance up to that period
+        /// (MdBalance = debits - credits, McBalance = credits - debits).
+        /// </summary>
+        public DataTable GetOccursAndBalance(string codeCode, int years, int period)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select codeCode,");
+            strSql.Append("sum(case when period=@period then md else 0 end) as MdOccurs,sum(case when period=@period then mc else 0 end) as McOccurs,");
+            strSql.Append("sum(md)-sum(mc) as MdBalance,sum(mc)-sum(md) as McBalance ");
+            strSql.Append("from zd_gl_accvouch where years=@years and period<=@period and codeCode like @codeCode || '%' ");
+            strSql.Append("group by codeCode order by codeCode");
+            SqlParameter[] parameters = { new SqlParameter("@years", years), new SqlParameter("@period", period), new SqlParameter("@codeCode", codeCode) };
+            return DbHelperSQL.Query(strSql.ToString(), parameters).Tables[0];
         }
 
         public void Delete(string sqlWhere)

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Text;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;
 using BRITEZA.Model;
@@ -81,8 +82,14 @@ namespace BRITEZA.DAL
 		/// <returns>DataSet</returns>
 		public DataSet GetList(string strWhere)
 		{
-			// Always null regardless of strWhere.
-			return null;
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from zd_gl_carryOver ");
+			if (strWhere.Trim() != "")
+			{
+				strSql.Append(" where " + strWhere);
+			}
+			strSql.Append(" order by carryOverCode,sort,id");
+			return DbHelperSQL.Query(strSql.ToString());
 		}
         /// <summary>
         /// 获得数据列表
@@ -103,9 +110,15 @@ namespace BRITEZA.DAL
         /// <returns>DataSet数据集</returns>
         public DataSet GetListOfCarryOver(string sqlWhere)
         {
-            // Always null, so callers cannot tell "no unbalanced carry-overs" from no data; both
-            // give null, not an empty DataSet.
-            return null;
+            // One row per carry-over type (code and name).
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select carryOverCode,max(carryOverName) as carryOverName from zd_gl_carryOver ");
+            if (!string.IsNullOrEmpty(sqlWhere))
+            {
+                strSql.Append(" where " + sqlWhere);
+            }
+            strSql.Append(" group by carryOverCode order by carryOverCode");
+            return DbHelperSQL.Query(strSql.ToString());
         }
         /// <summary>
         /// 多id删除

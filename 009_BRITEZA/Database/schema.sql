@@ -398,3 +398,41 @@ create table 商品信息 (
   金额 nvarchar(200), 摘要 nvarchar(200), "1号科目" nvarchar(200), 借方金额 nvarchar(200), "2号科目" nvarchar(200), 贷方金额 nvarchar(200),
   成员 nvarchar(200), 客户 nvarchar(200), 供应商 nvarchar(200), 部门 nvarchar(200), 制单日期 nvarchar(200), 备注 nvarchar(200)
 );
+
+-- The carry-over settings of 月末转账 (each row: a source account codeCode, the side it is carried from
+-- (Orientation 1 debit, -1 credit, else by its balance), the rules of its amount (LeftRule, RightRule) and the
+-- target accounts codeCode_d / codeCode_c).
+create table zd_gl_carryOver (
+  id integer primary key autoincrement,
+  carryOverCode nvarchar(200),
+  carryOverName nvarchar(200),
+  py nvarchar(200),
+  mnemonic nvarchar(200),
+  signCode nvarchar(200),
+  signName nvarchar(200),
+  digestCode nvarchar(200),
+  digestName nvarchar(200),
+  classType int,
+  codeCode nvarchar(200),
+  codeCode_d nvarchar(200),
+  codeCode_c nvarchar(200),
+  personCode nvarchar(200),
+  personCode_d nvarchar(200),
+  personCode_c nvarchar(200),
+  itemCode nvarchar(200),
+  itemCode_d nvarchar(200),
+  itemCode_c nvarchar(200),
+  takeNumber int,
+  formula nvarchar(200),
+  addUserName nvarchar(200),
+  addUserId int,
+  remark nvarchar(200),
+  addTime datetime,
+  isPass int,
+  state int,
+  sort int,
+  uc int,
+  Orientation nvarchar(200),
+  LeftRule nvarchar(200),
+  RightRule nvarchar(200)
+);

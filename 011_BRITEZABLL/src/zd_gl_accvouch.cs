@@ -457,6 +457,13 @@ namespace BRITEZA.BLL
             return dal.GetListOfYears();
         }
         /// <summary>
+        /// 返回科目的期间发生额与余额(MdOccurs, McOccurs, MdBalance, McBalance)
+        /// </summary>
+        public DataTable GetOccursAndBalance(string codeCode, int years, int period)
+        {
+            return dal.GetOccursAndBalance(codeCode, years, period);
+        }
+        /// <summary>
         /// 返回会计年与期间的数据集
         /// </summary>
         public DataSet GetListOfYearsAndPeriod(int years, int period)

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Text;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using BRITEZA.Model;
@@ -87,8 +88,7 @@ namespace BRITEZA.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataSet GetList(string strWhere)
         {
-            // Always returns null rather than an empty DataSet, so check before reading Tables.
-            return null;
+            return dal.GetList(strWhere);
         }
         /// <summary>
         /// 获得前几行数据
@@ -134,8 +134,7 @@ namespace BRITEZA.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataSet GetListOfCarryOver()
         {
-            // The parameterless overload also returns null.
-            return null;
+            return dal.GetListOfCarryOver("");
         }
 
         /// <summary>
@@ -146,8 +145,7 @@ namespace BRITEZA.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataSet GetListOfCarryOver(string sqlWhere)
         {
-            // sqlWhere has no effect on the result; it is always null.
-            return null;
+            return dal.GetListOfCarryOver(sqlWhere);
         }
         /// <summary>
         /// 批量删除数据
