@@ -11,9 +11,9 @@ namespace BRITEZA.Tests
     [Collection("db")]
     public class TechnicianTests
     {
-        /// <summary>新增 opens 技术员维护; 确认 adds the technician to the roster; 修改 changes it.</summary>
+        /// <summary>新增 opens 技术员维护; 确认 adds the technician to the roster; 修改 changes it; 导出 writes the roster as an Excel sheet.</summary>
         [Fact]
-        public void 技术员_AddedAndEdited()
+        public void 技术员_AddedEditedAndExported()
         {
             TestDb.Fresh();
             using (var roster = new frm技术员名册导出())
@@ -45,6 +45,15 @@ namespace BRITEZA.Tests
                 });
                 roster.Controls.OfType<ToolStrip>().Single().Items["tsb修改"].PerformClick();
                 Assert.Equal("5550001", grid.Rows.Cast<DataGridViewRow>().Single().Cells["colmobilePhone"].Value);
+
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "briteza-roster-" + Guid.NewGuid().ToString("N") + ".xls");
+                roster.Export(file);
+                using (var fs = System.IO.File.OpenRead(file))
+                {
+                    var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(fs).GetSheet("技术员名册");
+                    Assert.Equal("技术员名称", sheet.GetRow(0).GetCell(0).StringCellValue);
+                    Assert.Equal("王农技", sheet.GetRow(1).GetCell(0).StringCellValue);
+                }
             }
         }
 
