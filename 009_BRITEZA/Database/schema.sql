@@ -965,3 +965,45 @@ create table zd_supplyer (
   supplyerName nvarchar(200),
   danweijilu nvarchar(200)
 );
+
+
+-- 010 finance (凭证, 技术员名册). The technicians:
+create table Tt_Technician (
+  id integer primary key autoincrement,
+  Theme_OId nvarchar(200),
+  technicianUid nvarchar(200),
+  orgOId nvarchar(200),
+  technicianOid nvarchar(200),
+  technicianName nvarchar(200),
+  personCode nvarchar(200),
+  workUnit nvarchar(200),
+  persionSex int,
+  dtBirthday datetime,
+  technicianPost nvarchar(200),
+  mobilePhone nvarchar(200),
+  isDelete int,
+  isFrezz int,
+  isUploaded int,
+  dateCreated datetime,
+  personCreated nvarchar(200),
+  dateModified datetime,
+  personModified nvarchar(200),
+  lastSynchronizeTime datetime,
+  ResultTechnicianType nvarchar(200)
+);
+
+-- The sheet 商品信息 that 批量导入 reads from Excel (columns A-R, in the sheet's order; the
+-- import inserts by position, every value as text).
+create table 商品信息 (
+  商品编码 nvarchar(200), 商品名称 nvarchar(200), 规格 nvarchar(200), 单位 nvarchar(200), 单价 nvarchar(200), 数量 nvarchar(200),
+  金额 nvarchar(200), 摘要 nvarchar(200), "1号科目" nvarchar(200), 借方金额 nvarchar(200), "2号科目" nvarchar(200), 贷方金额 nvarchar(200),
+  成员 nvarchar(200), 客户 nvarchar(200), 供应商 nvarchar(200), 部门 nvarchar(200), 制单日期 nvarchar(200), 备注 nvarchar(200)
+);
+
+-- The carry-over settings of 月末转账 (each row: a source account codeCode, the side it is carried from
+-- (Orientation 1 debit, -1 credit, else by its balance), the rules of its amount (LeftRule, RightRule) and the
+-- target accounts codeCode_d / codeCode_c).
+-- The carry-over settings (table above) with the columns that GetMoeny reads.
+alter table zd_gl_carryOver add column Orientation nvarchar(200);
+alter table zd_gl_carryOver add column LeftRule nvarchar(200);
+alter table zd_gl_carryOver add column RightRule nvarchar(200);

@@ -10,10 +10,25 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbook
     {
         private readonly Sheets worksheets = new Sheets();
+        private readonly Workbooks owner;
 
         public Workbook()
         {
             worksheets.Add(new Worksheet { Name = "Sheet1" });
+        }
+
+        /// <summary>A workbook opened from a file (its cells are not read).</summary>
+        internal Workbook(Workbooks owner, string fullName) : this()
+        {
+            this.owner = owner;
+            FullName = fullName;
+        }
+
+        public string FullName { get; private set; }
+
+        public object ActiveSheet
+        {
+            get { return worksheets[1]; }
         }
 
         public Sheets Worksheets
@@ -59,6 +74,8 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>Closes the workbook (what is not saved is lost).</summary>
         public void Close(object SaveChanges = null, object Filename = null, object RouteWorkbook = null)
         {
+            if (owner != null)
+                owner.Remove(this);
         }
     }
 }

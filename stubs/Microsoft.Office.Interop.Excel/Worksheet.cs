@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Microsoft.Office.Interop.Excel
 {
     /// <summary>A sheet: its cells, kept by row and column (from 1).</summary>
-    public class Worksheet
+    public class Worksheet : _Worksheet
     {
         /// <summary>The values set, by row, then by column.</summary>
         internal readonly Dictionary<int, Dictionary<int, object>> Values = new Dictionary<int, Dictionary<int, object>>();
@@ -15,6 +15,14 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         public string Name { get; set; }
+
+        /// <summary>True once the sheet has been activated.</summary>
+        public bool Active { get; private set; }
+
+        public void Activate()
+        {
+            Active = true;
+        }
 
         /// <summary>All the cells of the sheet; Cells[row, column] is one cell.</summary>
         public Range Cells { get; private set; }

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace Pub.Controls
@@ -14,6 +15,15 @@ namespace Pub.Controls
         public virtual string GenerateSqlString()
         {
             return "";
+        }
+
+        /// <summary>The whole month of the given date on the column: (col&gt;='yyyy-MM-01 00:00:00')and(col&lt;='yyyy-MM-last 23:59:59').</summary>
+        protected string GlobalFun生成时间区间SqlWhere(string month, string column)
+        {
+            DateTime d = DateTime.Parse(month);
+            DateTime first = new DateTime(d.Year, d.Month, 1);
+            DateTime last = first.AddMonths(1).AddDays(-1);
+            return "(" + column + ">='" + first.ToString("yyyy-MM-dd") + " 00:00:00')and(" + column + "<='" + last.ToString("yyyy-MM-dd") + " 23:59:59')";
         }
     }
 }
