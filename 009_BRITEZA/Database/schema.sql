@@ -1007,3 +1007,12 @@ create table 商品信息 (
 alter table zd_gl_carryOver add column Orientation nvarchar(200);
 alter table zd_gl_carryOver add column LeftRule nvarchar(200);
 alter table zd_gl_carryOver add column RightRule nvarchar(200);
+
+-- 010 family farm, second pass
+-- The per-user settings the forms read (DG.main.GetConfigValue), e.g. 导出文件中是否显示不可见列 = 是.
+create table zd_userconfig (
+    id integer primary key autoincrement,
+    userId nvarchar(50),
+    configKey nvarchar(100),
+    configValue nvarchar(200)
+);

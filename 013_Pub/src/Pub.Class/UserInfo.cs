@@ -9,6 +9,12 @@ namespace Pub.Class
             get { return BaseClass.DBConnection.NowUser == null ? "" : BaseClass.DBConnection.NowUser.UserCode; }
         }
 
+        /// <summary>The user the per-user settings are kept under (yhid).</summary>
+        public static string UserId
+        {
+            get { return yhid; }
+        }
+
         /// <summary>The cooperative's code the documents carry.</summary>
         public static string companyCode = "";
     }

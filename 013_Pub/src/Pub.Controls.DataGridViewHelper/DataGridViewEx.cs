@@ -55,6 +55,9 @@ namespace Pub.Controls.DataGridViewHelper
 
         public bool HideMouseRow { get; set; }
 
+        /// <summary>The fields the grid shows, by name (empty: its columns).</summary>
+        public System.Collections.Generic.List<string> DisplayFields { get; } = new System.Collections.Generic.List<string>();
+
         public bool HideSelection { get; set; }
 
         /// <summary>No columns are made from the data source: only the designed ones show.</summary>

@@ -30,6 +30,12 @@ namespace Pub.Controls
         protected IComponent ts_btnHelp;
         protected DataRowView m_select;
 
+        /// <summary>The operations the user may run on the list (the tool bar's captions).</summary>
+        protected string queryRight = "查询,刷新,打印,导出Excel,删除,关闭";
+
+        /// <summary>The tool bar's delete button (its caption is the right that delete needs).</summary>
+        protected ToolStripButton tsb删除 = new ToolStripButton("删除") { Name = "tsb删除" };
+
         public BaseFormList()
         {
             CurrentPage = 1;
@@ -251,6 +257,19 @@ namespace Pub.Controls
                 WhereSql = search.GenerateSqlString() ?? "";
             }
             GoPage(1);
+        }
+
+        /// <summary>Opens the search form (query); the list reads its first page under the condition.</summary>
+        public void ShowQueryForm(bool show)
+        {
+            if (show)
+                query();
+        }
+
+        /// <summary>Reads the list's current page.</summary>
+        public virtual void LoadData()
+        {
+            ReloadData();
         }
 
         /// <summary>Reads the current page again.</summary>

@@ -12,7 +12,7 @@ namespace Pub.Controls
     {
         private readonly ToolStrip bar = new ToolStrip();
         private readonly ToolStripButton btnAdd = new ToolStripButton("新增(&A)");
-        private readonly ToolStripButton btnEdit = new ToolStripButton("修改(&E)");
+        private readonly NavigatorButton btnEdit = new NavigatorButton("修改(&E)");
         private readonly ToolStripButton btnDelete = new ToolStripButton("删除(&D)");
         private readonly ToolStripButton btnRefresh = new ToolStripButton("刷新(&R)");
         private readonly ToolStripButton btnFirst = new ToolStripButton("首页");
@@ -47,7 +47,41 @@ namespace Pub.Controls
             btnExit.Visible = false;
             Controls.Add(bar);
             Height = 28;
+            Buttons = new NavigatorButtons
+            {
+                CancelEditButton = new ToolStripButton(), DeleteButton = btnDelete, EditButton = btnEdit,
+                EndEditButton = new ToolStripButton(), ExportButton = new ToolStripButton(), FindButton = new ToolStripButton(),
+                FirstButton = btnFirst, LastButton = btnLast, NextButton = btnNext, PrevButton = btnPrevious,
+                RefreshButton = btnRefresh, CustomButtons = new ToolStripButton[0]
+            };
         }
+
+        /// <summary>The navigator's buttons.</summary>
+        public NavigatorButtons Buttons { get; private set; }
+
+        public bool ChangeVisible { get; set; }
+        public bool FindVisible { get; set; }
+        public bool PromptBeforeDelete { get; set; }
+
+        /// <summary>The pager (the page buttons and the page label).</summary>
+        public bool PagerVisible
+        {
+            get { return lblPage.Available; }
+            set { btnFirst.Visible = btnPrevious.Visible = lblPage.Visible = btnNext.Visible = btnLast.Visible = value; }
+        }
+
+        public decimal CurrentPageSize { get; set; }
+        public System.EventHandler CustomAfterQueryEvent { get; set; }
+        public string CustomAfterQueryText { get; set; }
+        public System.EventHandler CustomBeforeQueryEvent { get; set; }
+        public string CustomBeforeQueryText { get; set; }
+        public string CustomExportText { get; set; }
+        public object DataList { get; set; }
+        public string DeleteDescribe { get; set; }
+        public string DeleteDisplayField { get; set; }
+        public string DeleteTableName { get; set; }
+        public string FindSql { get; set; }
+        public string Format { get; set; }
 
         /// <summary>Rows on one page of the list.</summary>
         [DefaultValue(20)]

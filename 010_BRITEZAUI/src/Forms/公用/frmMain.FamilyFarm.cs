@@ -16,6 +16,11 @@ namespace BRITEZA.UI.Forms.公用
                 DetailForm = () => new 家庭农场.生产作业记录.frm生产作业记录详细窗体(),
                 SearchForm = () => new 家庭农场.生产作业记录.frm生产作业记录查询()
             });
+            AddMenuItem("家庭农场", "产品销售记录", () => WithOperations(new 家庭农场.产品销售记录.frm产品销售记录列表
+            {
+                DataManage = new 家庭农场.产品销售记录.产品销售记录数据提供(),
+                SearchForm = () => new 家庭农场.生产作业记录.frm生产作业记录查询()
+            }));
             AddMenuItem("家庭农场", "入库单", () => new 出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.入库单, FormModel = ZdClass.EnumFormModel出入库.新单 });
             AddMenuItem("家庭农场", "出库单", () => new 出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.出库单, FormModel = ZdClass.EnumFormModel出入库.新单 });
             foreach (ZdClass.Enum出入库类型 kind in new[] { ZdClass.Enum出入库类型.入库单, ZdClass.Enum出入库类型.出库单 })
@@ -25,6 +30,13 @@ namespace BRITEZA.UI.Forms.公用
                 AddMenuItem("家庭农场", type + "统计", () => new 出入库单.frm出入库单查询 { DanJuLeiXing = type, Text = type + "统计", DataManage = new 出入库单.出入库单统计数据提供 { DanJuLeiXing = type } });
             }
             AddMenuItem("帮助", "联系我们", () => new 联系我们.frm联系我们 { Url = 联系我们.frm联系我们.GetPathAbsolute });
+        }
+
+        /// <summary>A list whose tool bar (tsp菜单) its own Load leaves empty gets its operations' buttons on load.</summary>
+        private static Form WithOperations(Form list)
+        {
+            list.Load += (s, e) => PubClass.LoadOperateInfo("", list.Text, list.Name, (ToolStrip)list.Controls["tsp菜单"], "详细列表");
+            return list;
         }
     }
 }

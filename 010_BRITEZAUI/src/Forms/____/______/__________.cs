@@ -8,8 +8,8 @@ using BaseClass;
 namespace BRITEZA.UI.Forms.家庭农场.产品销售记录
 {
     /// <summary>
-    /// Every member is a stub: writes report success without storing anything and reads return null
-    /// with a zero count.
+    /// The sales rows of zd_jtnc_production (the table the sales list's BLL reads), through
+    /// zd_jtnc_productionBLL.
     /// </summary>
     public class 产品销售记录数据提供 : IDataManage
     {
@@ -21,60 +21,52 @@ namespace BRITEZA.UI.Forms.家庭农场.产品销售记录
         private int period;
 
         #region IDataManage 成员
+        private readonly BRITEZA.BLL.zd_jtnc_productionBLL bll = new BRITEZA.BLL.zd_jtnc_productionBLL();
 
         public iData EmptyData
         {
-            get { return null; }
+            get { return new BRITEZA.Model.zd_jtnc_production(); }
         }
 
         public iData DefaultValue
         {
-            get { return null; }
+            get { return new BRITEZA.Model.zd_jtnc_production { billTime = System.DateTime.Today, addTime = System.DateTime.Now }; }
         }
 
         public bool UpdateData(iData data)
         {
-
-            return true;
+            return bll.Update((BRITEZA.Model.zd_jtnc_production)data);
         }
 
         public bool InsertData(iData data)
         {
-
-            return true;
+            data.Identity = bll.Add((BRITEZA.Model.zd_jtnc_production)data);
+            return !data.IsEmpty;
         }
 
         public bool DeleteData(object identity)
         {
-
-            return true;
+            return bll.Delete(System.Convert.ToInt64(identity));
         }
 
         public iData GetFromDataRow(DataRow data)
         {
-            return null;
+            return bll.DataRowToModel(data);
         }
 
-        /// <summary>
-        /// Callers get null, not an empty list, together with allcount 0.
-        /// </summary>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-
-            return null;
+            return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, _OrderByString, page, size, out allcount);
         }
 
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-
-            return null;
+            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, _OrderByString, out allcount);
         }
 
         public string DefaultTableName
         {
-            get { return null; }
+            get { return "zd_jtnc_production"; }
         }
 
         #endregion

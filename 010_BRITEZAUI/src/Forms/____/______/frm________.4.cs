@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using BRITEZA.BLL;
 using BRITEZA.Common;
 using BRITEZA.Model;
-using BRITEZA.UI.Forms.报表_Report;
 using Pub.Tools;
 
 namespace BRITEZA.UI.Forms.家庭农场.产品销售记录
@@ -95,7 +94,7 @@ namespace BRITEZA.UI.Forms.家庭农场.产品销售记录
             list.Add(item);
             item = new DuiXiang();
             item.KeyName = "总计";
-            item.ValueName = model.zongJine.ToString();
+            item.ValueName = model.zongjine.ToString();
             item.ValueType = "String";
             item.TextAlign = "MiddleRight";
             list.Add(item);
@@ -123,7 +122,7 @@ namespace BRITEZA.UI.Forms.家庭农场.产品销售记录
             zd_jtnc_production production = new zd_jtnc_production();
             // WhereSql is appended to "1=1" as is, so it must be empty or start with " and ...".
             // The result is built straight into SQL text.
-            List<zd_jtnc_production> list2 = new zd_jtnc_productionbll().GetList("1=1" + this.WhereSql).Tables[0].DataTableToList<zd_jtnc_production>();
+            List<zd_jtnc_production> list2 = new zd_jtnc_productionBLL().GetList("1=1" + this.WhereSql).Tables[0].DataTableToList<zd_jtnc_production>();
             int num = 0;
             List<DuiXiangList> list = new List<DuiXiangList>();
             foreach (zd_jtnc_production production2 in list2)
@@ -209,7 +208,7 @@ namespace BRITEZA.UI.Forms.家庭农场.产品销售记录
                         {
                             DataGridViewRow row = this.dgv产品销售记录.SelectedRows[this.dgv产品销售记录.SelectedRows.Count - 1];
                             string text = row.Cells["id"].Value.ToString();
-                            zd_jtnc_productionbll zd_jtnc_productionbll = new zd_jtnc_productionbll();
+                            zd_jtnc_productionBLL zd_jtnc_productionbll = new zd_jtnc_productionBLL();
                             // The id is converted to int before it is put into the delete clause,
                             // so a value that is not numeric throws before any SQL is sent.
                             zd_jtnc_productionbll.DeleteList("id=" + Convert.ToInt32(text));
