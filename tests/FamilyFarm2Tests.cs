@@ -28,5 +28,27 @@ namespace BRITEZA.Tests
             Assert.Equal(1, Count("select count(1) from zd_jtnc_production"));
             Assert.Equal(1, Count("select count(1) from zd_jtnc_production where productName='" + grid.Rows[0].Cells["productName"].Value + "'"));
         }
+    
+        [Fact]
+        public void 生产资料采购_adds_a_purchase_through_the_detail_form()
+        {
+            TestDb.Fresh();
+            DbHelperSQL.ExecuteSql("insert into zd_item(itemCode,itemName,guiGe,danWei) values('C01','复合肥','50kg','袋')");
+            var main = new BRITEZA.UI.Forms.公用.frmMain();
+            var list = OpenFromMenu<BRITEZA.UI.Forms.家庭农场.生产资料采购.frm生产资料采购列表>(main, "家庭农场", "生产资料采购");
+            WhenModal(f =>
+            {
+                if (!(f is BRITEZA.UI.Forms.家庭农场.生产资料采购.frm生产资料采购详细窗体)) return false;
+                Control<ComboBox>(f, "cmb产品往来").SelectedIndex = 0;
+                Control<TextBox>(f, "txt数量").Text = "4";
+                Control<TextBox>(f, "txt单价").Text = "2.5";
+                Control<TextBox>(f, "txt金额").Text = "10";
+                Control<Button>(f, "btn确定").PerformClick();
+                return true;
+            });
+            list.AddNew();
+            Assert.Equal(1, Count("select count(1) from cj_产_采购_生产资料 where 采购品编码='C01' and 采购品名称='复合肥' and 计量单位='袋' and 金额=10 and 数量=4"));
+            Assert.Equal("复合肥", Grid(list).Rows[0].Cells["productName"].Value);
+        }
     }
 }

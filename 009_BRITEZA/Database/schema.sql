@@ -1016,3 +1016,20 @@ create table zd_userconfig (
     configKey nvarchar(100),
     configValue nvarchar(200)
 );
+-- The purchases of farm supplies (生产资料采购): the columns the detail form writes.
+create table cj_产_采购_生产资料 (
+    id integer primary key autoincrement,
+    采购品编码 nvarchar(200),
+    采购品名称 nvarchar(200),
+    规格型号 nvarchar(200),
+    计量单位 nvarchar(50),
+    进项税率 decimal(18,4),
+    生产单位 nvarchar(200),
+    生产批号 nvarchar(200),
+    销售单位 nvarchar(200),
+    出入库时间 datetime,
+    数量 decimal(18,4),
+    单价 decimal(18,4),
+    金额 decimal(18,2),
+    备注 nvarchar(500)
+);

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using Pub.Core.BaseClass;
 using Pub.Core.Enums;
@@ -125,6 +126,26 @@ namespace Pub.Controls
         public virtual void LoadData(iData data)
         {
             _currentData = data;
+            DBTable table = data as DBTable;
+            if (table != null && table.Table.Rows.Count > 0)
+                Show(Controls, table.Table.Rows[0]);
+        }
+
+        /// <summary>A record held as a table row shows in the controls named txt + its column.</summary>
+        private static void Show(Control.ControlCollection controls, DataRow row)
+        {
+            foreach (Control c in controls)
+            {
+                string column = c.Name.StartsWith("txt") ? c.Name.Substring(3) : null;
+                if (column != null && row.Table.Columns.Contains(column) && row[column] != DBNull.Value)
+                {
+                    if (c is DateTimePicker)
+                        ((DateTimePicker)c).Value = Convert.ToDateTime(row[column]);
+                    else
+                        c.Text = Convert.ToString(row[column]);
+                }
+                Show(c.Controls, row);
+            }
         }
 
         /// <summary>The record as the controls hold it.</summary>

@@ -18,6 +18,18 @@ namespace Pub.Controls
 
         public int SelectType { get; set; }
 
+        /// <summary>The columns an item shows, comma-separated (empty: DisplayMember).</summary>
+        public string DisplayColumns { get; set; }
+
+        /// <summary>The text between the shown columns.</summary>
+        public string DisplaySeparator { get; set; }
+
+        /// <summary>The row of the selected item.</summary>
+        public DataRowView SelectedRow
+        {
+            get { return SelectedItem as DataRowView; }
+        }
+
         /// <summary>The rows; a table that names its shown and value columns sets them first.</summary>
         public new object DataSource
         {

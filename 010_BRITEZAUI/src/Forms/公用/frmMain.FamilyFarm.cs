@@ -21,6 +21,11 @@ namespace BRITEZA.UI.Forms.公用
                 DataManage = new 家庭农场.产品销售记录.产品销售记录数据提供(),
                 SearchForm = () => new 家庭农场.生产作业记录.frm生产作业记录查询()
             }));
+            AddMenuItem("家庭农场", "生产资料采购", () => new 家庭农场.生产资料采购.frm生产资料采购列表
+            {
+                DataManage = new 家庭农场.生产资料采购.生产资料采购数据提供(),
+                DetailForm = () => new 家庭农场.生产资料采购.frm生产资料采购详细窗体()
+            });
             AddMenuItem("家庭农场", "入库单", () => new 出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.入库单, FormModel = ZdClass.EnumFormModel出入库.新单 });
             AddMenuItem("家庭农场", "出库单", () => new 出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.出库单, FormModel = ZdClass.EnumFormModel出入库.新单 });
             foreach (ZdClass.Enum出入库类型 kind in new[] { ZdClass.Enum出入库类型.入库单, ZdClass.Enum出入库类型.出库单 })

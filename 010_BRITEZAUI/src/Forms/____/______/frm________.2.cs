@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BRITEZA.BLL;
 using BRITEZA.Common;
-using BRITEZA.Core.Interfaces;
 using BRITEZA.Model;
 using Pub.Core.Interfaces;
 
@@ -279,7 +278,7 @@ namespace BRITEZA.UI.Forms.家庭农场.生产资料采购
             DuiXiang d3 = new DuiXiang() { ValueType = "string", KeyName = "num", ValueName = model.num.ToString() };
             list.Add(d3);
 
-            DuiXiang d5 = new DuiXiang() { ValueType = "string", KeyName = "zongJine", ValueName = model.zongJine.ToString() };
+            DuiXiang d5 = new DuiXiang() { ValueType = "string", KeyName = "zongJine", ValueName = model.zongjine.ToString() };
             list.Add(d5);
 
             DuiXiang d6 = new DuiXiang() { ValueType = "string", KeyName = "shengChanPiHao", ValueName = model.shengChanPiHao };

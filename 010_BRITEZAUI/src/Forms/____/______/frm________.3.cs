@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using BRITEZA.BLL;
 using BRITEZA.Common;
-using BRITEZA.Core.Configs;
 using BRITEZA.UI.Forms;
 using Pub.Controls;
 

@@ -7,7 +7,7 @@ namespace BRITEZA.UI.Forms.家庭农场.生产资料采购
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using BRITEZA.UI.Common;
+    using Pub.Class;
     using BRITEZA.UI.Forms.家庭农场;
 
     public class frm生产资料采购详细窗体 : BaseFormDetail
@@ -78,7 +78,17 @@ namespace BRITEZA.UI.Forms.家庭农场.生产资料采购
 
         public override bool Commit()
         {
-            return true;
+            iData data = this.GetData();
+            if ((data == null) || (base.DataManage == null))
+            {
+                return false;
+            }
+            bool ok = base.Exiting ? base.DataManage.UpdateData(data) : base.DataManage.InsertData(data);
+            if (ok)
+            {
+                base.Close(data);
+            }
+            return ok;
         }
 
         protected override void Dispose(bool disposing)
@@ -371,7 +381,7 @@ namespace BRITEZA.UI.Forms.家庭农场.生产资料采购
             if (data != null)
             {
                 DBTable table = data as DBTable;
-                this.cmb产品往来.SelectedValue = table.GetValue(0, "");
+                this.cmb产品往来.SelectedValue = table.GetValue(0, "采购品编码");
             }
         }
 
