@@ -1007,3 +1007,30 @@ create table 商品信息 (
 alter table zd_gl_carryOver add column Orientation nvarchar(200);
 alter table zd_gl_carryOver add column LeftRule nvarchar(200);
 alter table zd_gl_carryOver add column RightRule nvarchar(200);
+
+-- rest
+create table if not exists zd_gl_jspzPrint (
+  id integer primary key autoincrement,
+  交款单位编码 nvarchar(200),
+  交款单位名称 nvarchar(200),
+  序号 nvarchar(200),
+  收款日期 datetime,
+  收款内容 nvarchar(200),
+  结算方式 nvarchar(200),
+  结算金额 decimal(18,2),
+  收款银行 nvarchar(200),
+  收款账号 nvarchar(200),
+  收款单位 nvarchar(200),
+  收款人 nvarchar(200),
+  收款人ID int,
+  收款码 nvarchar(200),
+  收款方式 int,
+  保管人 nvarchar(200),
+  复核人 nvarchar(200),
+  装订人 nvarchar(200),
+  打印时间 datetime,
+  添加人ID int,
+  uc int,
+  remark nvarchar(200),
+  addTime datetime
+);

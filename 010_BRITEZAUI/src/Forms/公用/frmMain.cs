@@ -27,6 +27,7 @@ namespace BRITEZA.UI.Forms.公用
             AddReports();
             AddReportFramework();
             AddTemplateDesigner();
+            AddRest();
             foreach (var item in extraForms)
                 AddMenuItem(item.Key, item.Value.Key, item.Value.Value);
         }
@@ -44,6 +45,7 @@ namespace BRITEZA.UI.Forms.公用
         partial void AddReportFramework();
 
         partial void AddTemplateDesigner();
+        partial void AddRest();
 
         /// <summary>Adds a form of the main program to the menu of every main window made after.</summary>
         public static void AddForm(string module, string caption, Func<Form> create)

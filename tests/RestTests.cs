@@ -1,0 +1,39 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BRITEZA.UI.Forms.公用;
+using Maticsoft.DBUtility;
+using Xunit;
+using static BRITEZA.Tests.FormsFrameworkTests;
+using static BRITEZA.Tests.Forms2Tests;
+
+namespace BRITEZA.Tests
+{
+    /// <summary>The leftovers as the main window opens them.</summary>
+    [Collection("db")]
+    public class RestTests
+    {
+        [Fact]
+        public void 收据打印_SavesTheReceiptAndOpensThePrintFormOnIt()
+        {
+            TestDb.Fresh();
+            new BRITEZA.BLL.zd_customer().Add(new BRITEZA.Model.zd_customer { customerCode = "C01", customerName = "张三" });
+            using (var main = new frmMain())
+            {
+                main.Show();
+                Form detail = OpenFromMenu(main, "打印", "收据打印");
+                Control<TextBox>(detail, "txt收款内容").Text = "承包费";
+                Control<TextBox>(detail, "txt收款金额").Text = "120.5";
+                Control<Button>(detail, "btn打印").PerformClick();
+                Application.DoEvents();
+                var print = Application.OpenForms.OfType<BRITEZA.TemplateDesginer.frm单据打印设计器>().Single();
+                DataRow shown = print.DataSource.Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("承包费", shown["收款内容"]);
+                Assert.Equal("张三", shown["交款单位名称"]);
+                Assert.Equal(120.5m, Convert.ToDecimal(DbHelperSQL.Query("select 结算金额 from zd_gl_jspzPrint").Tables[0].Rows[0][0]));
+                print.Close();
+            }
+        }
+    }
+}
