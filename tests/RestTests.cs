@@ -46,5 +46,23 @@ namespace BRITEZA.Tests
             Assert.Equal(1, count);
             Assert.Equal(new[] { "x甲|zd_a", "y乙|zd_a" }, dt.Rows.Cast<DataRow>().Select(r => r["columnName"] + "" + r["columnNameNew"] + "|" + r["f_name"]).OrderBy(x => x, StringComparer.Ordinal).ToArray());
         }
+            [Fact]
+        public void 辅助核算_PacksTheChosenProductQuantityAndPrice()
+        {
+            TestDb.Fresh();
+            DbHelperSQL.ExecuteSql("insert into zd_code (codeCode, codeName, parentCode, isItem, state) values ('1201', '产品物资', '', 1, 0)");
+            DbHelperSQL.ExecuteSql("insert into zd_code (codeCode, codeName, parentCode, isItem, state, unit, remark) values ('120101', '小麦', '1201', 0, 0, '斤', '1.2'), ('120102', '玉米', '1201', 0, 0, '斤', '2.5')");
+            using (var main = new frmMain())
+            {
+                main.Show();
+                var dialog = (BRITEZA.Finance.凭证.frm辅助核算)OpenFromMenu(main, "凭证", "辅助核算");
+                Control<ComboBox>(dialog, "cmb产品往来").SelectedIndex = 1;
+                Assert.Equal("2.5", Control<TextBox>(dialog, "txt单价").Text);
+                Control<TextBox>(dialog, "txt数量").Text = "-3";
+                Control<Button>(dialog, "btn确定").PerformClick();
+                Assert.True(dialog.IsDisposed);
+                Assert.Equal(new object[] { "3", "斤", "2.5", "goods", true }, new object[] { dialog.Model.code_Name1, dialog.Model.code_Name2, dialog.Model.code_Name3, dialog.Model.code_Name5, dialog.Model.Is金额 });
+            }
+        }
     }
 }

@@ -1034,3 +1034,14 @@ create table if not exists zd_gl_jspzPrint (
   remark nvarchar(200),
   addTime datetime
 );
+-- the auxiliary-accounting fields of the zd_code model (frm辅助核算)
+alter table zd_code add column code_Name1 nvarchar(200);
+alter table zd_code add column code_Name2 nvarchar(200);
+alter table zd_code add column code_Name3 nvarchar(200);
+alter table zd_code add column code_Name4 nvarchar(200);
+alter table zd_code add column code_Name5 nvarchar(200);
+alter table zd_code add column code_Name6 nvarchar(200);
+alter table zd_code add column code_Name7 nvarchar(200);
+alter table zd_code add column code_Name8 nvarchar(200);
+alter table zd_code add column IsActive int;
+alter table zd_code add column Is金额 int;

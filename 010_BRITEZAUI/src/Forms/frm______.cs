@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Pub.Tools;
 using Pub.Class;
 using BRITEZA.TemplateDesginer;
 using BaseClass;

@@ -14,5 +14,25 @@ namespace BRITEZA.Common.Function
         {
             return new SystemParams();
         }
+
+        public ZD_code NewZd_code()
+        {
+            return new ZD_code();
+        }
+
+        public ZD_code NewZD_code()
+        {
+            return new ZD_code();
+        }
+
+        public ZD_account NewZD_account()
+        {
+            return new ZD_account();
+        }
+
+        public ZD_catalogue NewZD_catalogue()
+        {
+            return new ZD_catalogue();
+        }
     }
 }

@@ -8,6 +8,13 @@ namespace Pub.Controls
     {
         public string CharRgx { get; set; }
 
+        /// <summary>The text as a number (0 when it is none).</summary>
+        public decimal BaseDecimal
+        {
+            get { decimal d; return decimal.TryParse(Text, out d) ? d : 0; }
+            set { Text = value.ToString(); }
+        }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             if (!string.IsNullOrEmpty(CharRgx) && !char.IsControl(e.KeyChar) && !Regex.IsMatch(e.KeyChar.ToString(), CharRgx))

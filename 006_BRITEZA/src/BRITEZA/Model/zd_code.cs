@@ -391,6 +391,33 @@ namespace BRITEZA.Model
 			set{ _addtime = value; }
 		}
 		/// <summary>
+		/// 科目/往来编码 (codeCode)
+		/// </summary>
+		public string code_Code
+		{
+			get{ return codeCode; }
+		}
+		/// <summary>
+		/// 备注 (remark; a product's price)
+		/// </summary>
+		public string code_Remark
+		{
+			get{ return remark; }
+		}
+		/// <summary>
+		/// 辅助核算: 数量, 单位, 单价, 公司编码, 往来类型, -, 说明, 往来标示
+		/// </summary>
+		public string code_Name1 { get; set; }
+		public string code_Name2 { get; set; }
+		public string code_Name3 { get; set; }
+		public string code_Name4 { get; set; }
+		public string code_Name5 { get; set; }
+		public string code_Name6 { get; set; }
+		public string code_Name7 { get; set; }
+		public string code_Name8 { get; set; }
+		public bool IsActive { get; set; }
+		public bool Is金额 { get; set; }
+		/// <summary>
 		/// 主键标识
 		/// </summary>
 		public object Identity

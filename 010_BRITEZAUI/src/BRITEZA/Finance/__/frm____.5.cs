@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BRITEZA.Model;
 using BaseClass;
+using Pub.Core.BaseClass;
 using BRITEZA.Common.Function;
 
 namespace BRITEZA.Finance.凭证
