@@ -322,7 +322,8 @@ namespace BRITEZA.UI.Forms
                 cmb客户往来.SelectedValue = model.交款单位编码;
             txt收款日期.Value = model.收款日期 > txt收款日期.MinDate ? model.收款日期 : DateTime.Today;
             txt收款内容.Text = model.收款内容;
-            cmb结算方式.SelectedItem = model.结算方式;
+            if (model.结算方式 != null)
+                cmb结算方式.SelectedItem = model.结算方式;
             txt结算凭证号.Text = model.序号;
             txt收款金额.Text = model.结算金额.ToString("0.00");
             cmb收款行.Text = model.收款银行;
