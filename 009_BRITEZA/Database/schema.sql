@@ -1033,3 +1033,17 @@ create table cj_产_采购_生产资料 (
     金额 decimal(18,2),
     备注 nvarchar(500)
 );
+
+
+-- rest
+-- the auxiliary-accounting fields of the zd_code model (frm辅助核算)
+alter table zd_code add column code_Name1 nvarchar(200);
+alter table zd_code add column code_Name2 nvarchar(200);
+alter table zd_code add column code_Name3 nvarchar(200);
+alter table zd_code add column code_Name4 nvarchar(200);
+alter table zd_code add column code_Name5 nvarchar(200);
+alter table zd_code add column code_Name6 nvarchar(200);
+alter table zd_code add column code_Name7 nvarchar(200);
+alter table zd_code add column code_Name8 nvarchar(200);
+alter table zd_code add column IsActive int;
+alter table zd_code add column Is金额 int;
