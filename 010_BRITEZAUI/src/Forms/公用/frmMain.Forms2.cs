@@ -19,6 +19,7 @@ namespace BRITEZA.UI.Forms.公用
             AddList("基础设置", "交易取数", () => new frm交易取数列表(), new 交易取数数据提供(), null);
             AddList("基础设置", "成员账户取数", () => new frm成员账户取数列表(), new 成员账户取数数据提供(), null);
             AddMenuItem("系统管理", "数据表列别名", () => new frm数据表列别名列表());
+            AddMenuItem("账簿查询", "辅助明细账", () => new frm辅助明细账分组());
             AddList("购销管理", "采购管理", () => new 采购管理列表(), new 采购管理数据提供(), null);
             AddMenuItem("购销管理", "新增项目类别", () => OpenNew(new frm项目类别(), new 项目类别数据提供()));
             AddList("购销管理", "交易产品", () => new frm交易产品列表("交易产品"), new 交易产品数据提供("交易产品"), () => new frm交易产品明细窗体("交易产品"));

@@ -38,7 +38,7 @@ namespace BRITEZA.UI.Forms.公用
             AddMenuItem("报表", "出入库单统计（本月）", () => new 出入库单统计(new DateTime(year, DateTime.Now.Month, 1), DateTime.Now, "", "", "", "", 10));
             AddMenuItem("报表", "经营成果表（经营收入）", () => new frm经营收入Report(BRITEZA.BLL.ZD_Report_BLL.Get科目发生额(CodeOf("经营收入"), year), false));
             AddMenuItem("报表", "经营支出", () => new frm经营支出Report(BRITEZA.BLL.ZD_Report_BLL.Get科目发生额(CodeOf("经营支出"), year), false));
-            AddMenuItem("报表", "辅助明细账（个人往来）", () => new frm辅助明细账分组("", year, 1, 12, false, "个人", false, false, false, ""));
+            AddMenuItem("报表", "辅助明细账（个人往来）", () => new BRITEZA.Report.frm辅助明细账分组("", year, 1, 12, false, "个人", false, false, false, ""));
             AddMenuItem("报表", "其他货币资金", () => new 其他货币资金(CodeOf("其他货币资金"), year, 1, 12, true));
         }
 
