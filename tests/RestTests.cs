@@ -62,6 +62,16 @@ namespace BRITEZA.Tests
                 Control<Button>(dialog, "btn确定").PerformClick();
                 Assert.True(dialog.IsDisposed);
                 Assert.Equal(new object[] { "3", "斤", "2.5", "goods", true }, new object[] { dialog.Model.code_Name1, dialog.Model.code_Name2, dialog.Model.code_Name3, dialog.Model.code_Name5, dialog.Model.Is金额 });
+
+                // The member list comes from zd_person, with nothing chosen until the user picks one.
+                DbHelperSQL.ExecuteSql("insert into zd_person (personCode, personName, isPass) values ('001', '张三', 1)");
+                dialog = (BRITEZA.Finance.凭证.frm辅助核算)OpenFromMenu(main, "凭证", "辅助核算");
+                ComboBox members = Control<ComboBox>(dialog, "cmb成员往来");
+                Assert.Equal(-1, members.SelectedIndex);
+                members.SelectedIndex = 0;
+                Control<ComboBox>(dialog, "cmb产品往来").SelectedIndex = -1;
+                Control<Button>(dialog, "btn确定").PerformClick();
+                Assert.Equal("handlings", dialog.Model.code_Name5);
             }
         }
     }

@@ -307,6 +307,11 @@ namespace BRITEZA.Finance.凭证
 
         private void frm辅助核算_Load(object sender, EventArgs e)
         {
+            //成员、客户、供应商、部门往来区域: code shown with its name, none chosen until the user picks one
+            BindCodes(cmb成员往来, "select personCode as code, personCode || ' ' || personName as name from zd_person order by personCode");
+            BindCodes(cmb客户往来, "select customerCode as code, customerCode || ' ' || customerName as name from zd_customer order by customerCode");
+            BindCodes(cmb供应商, "select supplyerCode as code, supplyerCode || ' ' || supplyerName as name from zd_supplyer order by supplyerCode");
+            BindCodes(cmb部门, "select code, code || ' ' || departmentName as name from zd_department order by code");
             //产品往来区域
             //1、确定产品往来的科目是啥？确定方法：取科目里辅助核算类目里有产品往来的
             DataTable dt1 = BaseFunFactory.Instance().NewZD_account().GetDataTableByKeyWord1(null, 6, 19);
@@ -316,6 +321,14 @@ namespace BRITEZA.Finance.凭证
             // The handler is attached after DataSource is set, so the binding itself does not fire
             // it.
             cmb产品往来.SelectedValueChanged += cmb产品往来_SelectedValueChanged;
+        }
+
+        private static void BindCodes(ComboBox combo, string sql)
+        {
+            combo.DisplayMember = "name";
+            combo.ValueMember = "code";
+            combo.DataSource = Maticsoft.DBUtility.DbHelperSQL.Query(sql).Tables[0];
+            combo.SelectedIndex = -1;
         }
 
         public BRITEZA.Model.zd_code Model
