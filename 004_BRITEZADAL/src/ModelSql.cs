@@ -41,11 +41,7 @@ namespace BRITEZA.DAL
 		/// <summary>insert into table(...) values(@...); returns the new row's id.</summary>
 		public static int Insert(string table, object model, string key = "id")
 		{
-			var columns = Columns(model.GetType(), key);
-			var names = columns.ConvertAll(p => p.Name);
-			string strSql = "insert into " + table + "(" + string.Join(",", names) + ") values (@" + string.Join(",@", names) + ")";
-			object obj = DbHelperSQL.ExecuteInsert(strSql, Parameters(model, columns));
-			return obj == null ? 0 : Convert.ToInt32(obj);
+			return Insert(new DbHelperSQLP(DbHelperSQL.connectionString), table, model, key);
 		}
 
 		/// <summary>The same insert through a given helper (a system-database DAL's own connection).</summary>
