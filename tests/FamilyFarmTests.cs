@@ -181,6 +181,12 @@ namespace BRITEZA.Tests
             Tool(form, "tsp保存").PerformClick();
             Assert.Equal(1, Count("select count(1) from zd_jtnc_churukudan where state=1 and isOut=0 and allPrice=6"));
             Assert.Equal(1, Count("select count(1) from zd_jtnc_churukudan_child where itemCode='I01' and cangkuCode='C01' and zongjine=6"));
+            Tool(form, "tsp预览").PerformClick();
+            using (var print = Application.OpenForms.OfType<BRITEZA.Report.出入库单打印>().Single())
+            {
+                var slip = print.Controls.OfType<CrystalDecisions.Windows.Forms.CrystalReportViewer>().Single().ReportSource as BRITEZA.Report.zd_churukudanReports2;
+                Assert.Equal(6m, slip.GetDataSource().Tables["zd_churukudan"].Rows.Cast<DataRow>().Single()["zongjine"]);
+            }
 
             AnswerEach(DialogResult.OK, 2);
             Tool(form, "tsb审核").PerformClick();

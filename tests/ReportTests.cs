@@ -217,9 +217,13 @@ namespace BRITEZA.Tests
         public void StockStatisticsTotalsTheSlipsOfThePeriodByItem()
         {
             TestDb.Fresh();
-            foreach (var slip in new[] { ("R001", "2026-03-02", 10m), ("R002", "2026-03-20", 5m), ("R003", "2026-05-01", 7m) })
-                DbHelperSQL.ExecuteSql("insert into zd_churukudan(danhaoCode,billDate,itemCode,itemName,shuLiang,price,zongjine,cangkuCode,danJuLeiXing) values (@no,@d,'01','化肥',@n,2,@n*2,'K1',20)",
-                    new SqlParameter("@no", slip.Item1), new SqlParameter("@d", DateTime.Parse(slip.Item2)), new SqlParameter("@n", slip.Item3));
+            foreach (var slip in new[] { (1, "2026-03-02", 10m), (2, "2026-03-20", 5m), (3, "2026-05-01", 7m) })
+            {
+                DbHelperSQL.ExecuteSql("insert into zd_jtnc_churukudan(id,danhaoCode,churukuDate,isOut) values (@id,@id,@d,0)",
+                    new SqlParameter("@id", slip.Item1), new SqlParameter("@d", DateTime.Parse(slip.Item2).ToString("D")));
+                DbHelperSQL.ExecuteSql("insert into zd_jtnc_churukudan_child(churukudanId,itemCode,shuliang,price,zongjine,cangkuCode) values (@id,'01',@n,2,@n*2,'K1')",
+                    new SqlParameter("@id", slip.Item1), new SqlParameter("@n", slip.Item3));
+            }
             using (var form = new 出入库单统计(new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "", "", "", "", 10))
             {
                 form.Show();
@@ -255,7 +259,13 @@ namespace BRITEZA.Tests
             Voucher("0007", 2026, 4, "1001", 500, 0, "收到投资");
             Voucher("0007", 2026, 4, "3001", 0, 500, "收到投资");
             Voucher("0008", 2026, 4, "1001", 0, 20, "另一张");
-            using (var form = new 记账凭证("0007", "4", "2026"))
+            long id = Convert.ToInt64(DbHelperSQL.GetSingle("select min(id) from zd_gl_accvouch"));
+            using (var voucher = new BRITEZA.Finance.凭证.frm凭证(id))
+            {
+                voucher.Show();
+                ((System.Windows.Forms.Button)voucher.Controls.Find("btn打印", true)[0]).PerformClick();
+            }
+            using (var form = System.Linq.Enumerable.OfType<记账凭证>(System.Windows.Forms.Application.OpenForms).Single())
             {
                 DataTable table = Field<VsouchersReport>(form, "cprkd").GetDataSource().Tables["Table"];
                 Assert.Equal(6, table.Rows.Count);
@@ -283,23 +293,6 @@ namespace BRITEZA.Tests
                 DataRow row = Field<rpt经营支出>(expense, "bReport").GetDataSource().Tables[0].Rows[0];
                 Assert.Equal(400m, row["JFFASE"]);
                 Assert.Equal(0m, row["taxamt"]);
-            }
-        }
-    
-        [Fact]
-        public void StockSlipPrintShowsTheOneSlip()
-        {
-            TestDb.Fresh();
-            foreach (var line in new[] { ("R001", "01"), ("R001", "02"), ("R002", "01") })
-                DbHelperSQL.ExecuteSql("insert into zd_churukudan(danhaoCode,billDate,itemCode,shuLiang,zongjine,danJuLeiXing) values (@no,@d,@item,1,10,20)",
-                    new SqlParameter("@no", line.Item1), new SqlParameter("@d", new DateTime(2026, 3, 2)), new SqlParameter("@item", line.Item2));
-            using (var form = new 出入库单打印("R001", 20))
-            {
-                form.Show();
-                var report = Field<zd_churukudanReports2>(form, "chuRuKuDanReport");
-                Assert.Equal(2, report.GetDataSource().Tables["zd_churukudan"].Rows.Count);
-                Assert.Equal("入库单 R001", report.SummaryInfo.ReportTitle);
-                form.Close();
             }
         }
     

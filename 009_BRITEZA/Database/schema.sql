@@ -817,38 +817,6 @@ create table if not exists zd_reportFunction (
   uc int
 );
 
--- 005_BRITEZAReport: stock in/out slips the slip print and statistics read (shared with the slip forms, hence "if not exists")
-create table if not exists zd_churukudan (
-  id integer primary key autoincrement,
-  danhaoCode nvarchar(200),
-  billUserId bigint,
-  billUserName nvarchar(200),
-  billDate datetime,
-  checkUserId int,
-  checkUserName nvarchar(200),
-  checkDate datetime,
-  hezuoFangCode nvarchar(200),
-  hezuoFangName nvarchar(200),
-  itemCode nvarchar(200),
-  itemName nvarchar(200),
-  guiGe nvarchar(200),
-  danWei nvarchar(200),
-  price decimal(18,2),
-  shuLiang decimal(18,2),
-  zongjine decimal(18,2),
-  cangkuCode nvarchar(200),
-  cangkuName nvarchar(200),
-  danJuLeiXing int,
-  addUserId int,
-  isPass int,
-  state int,
-  sort int,
-  remark nvarchar(200),
-  addTime datetime
-);
-
-
-
 -- 010 family farm (issue 7)
 create table zd_jtnc_production (
   id integer primary key autoincrement,

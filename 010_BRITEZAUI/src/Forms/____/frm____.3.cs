@@ -1015,9 +1015,12 @@ namespace BRITEZA.UI.Forms.出入库单
 
         private void tsp预览_Click(object sender, EventArgs e)
         {
+            // The slip print takes the report's slip types: 20 for stock-in, 30 for stock-out.
+            new BRITEZA.Report.出入库单打印(txt出入库单号.Text, DanJuLeiXing == Enum出入库类型.入库单 ? 20 : 30).Show();
         }
         private void tsb打印_ButtonClick(object sender, EventArgs e)
         {
+            tsp预览_Click(sender, e);
         }
 
         #endregion

@@ -45,6 +45,7 @@ namespace BRITEZA.Finance.凭证
             this.btn批量录入 = new System.Windows.Forms.Button();
             this.btn保存 = new System.Windows.Forms.Button();
             this.btn关闭 = new System.Windows.Forms.Button();
+            this.btn打印 = new System.Windows.Forms.Button();
             this.pnl表头.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgv分录)).BeginInit();
             this.pnl按钮.SuspendLayout();
@@ -195,6 +196,7 @@ namespace BRITEZA.Finance.凭证
             this.pnl按钮.Controls.Add(this.btn批量录入);
             this.pnl按钮.Controls.Add(this.btn保存);
             this.pnl按钮.Controls.Add(this.btn关闭);
+            this.pnl按钮.Controls.Add(this.btn打印);
             this.pnl按钮.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnl按钮.Name = "pnl按钮";
             this.pnl按钮.Size = new System.Drawing.Size(840, 40);
@@ -228,6 +230,14 @@ namespace BRITEZA.Finance.凭证
             this.btn关闭.Size = new System.Drawing.Size(75, 23);
             this.btn关闭.Text = "关闭";
             this.btn关闭.Click += new System.EventHandler(this.btn关闭_Click);
+            // 
+            // btn打印
+            // 
+            this.btn打印.Location = new System.Drawing.Point(410, 8);
+            this.btn打印.Name = "btn打印";
+            this.btn打印.Size = new System.Drawing.Size(75, 23);
+            this.btn打印.Text = "打印";
+            this.btn打印.Click += new System.EventHandler(this.btn打印_Click);
             // 
             // frm凭证
             // 
@@ -271,5 +281,6 @@ namespace BRITEZA.Finance.凭证
         private System.Windows.Forms.Button btn批量录入;
         private System.Windows.Forms.Button btn保存;
         private System.Windows.Forms.Button btn关闭;
+        private System.Windows.Forms.Button btn打印;
     }
 }

@@ -151,6 +151,17 @@ namespace BRITEZA.Finance.凭证
             this.DialogResult = DialogResult.OK;
         }
 
+        /// <summary>
+        /// 打印：the saved voucher in the voucher print (记账凭证)
+        /// </summary>
+        private void btn打印_Click(object sender, EventArgs e)
+        {
+            if (accvouchCode != null)
+            {
+                new BRITEZA.Report.记账凭证(accvouchCode, period.ToString(), years.ToString()).Show();
+            }
+        }
+
         private void btn关闭_Click(object sender, EventArgs e)
         {
             this.Close();
