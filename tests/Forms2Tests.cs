@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using BRITEZA.UI.Forms;
@@ -390,6 +391,46 @@ namespace BRITEZA.Tests
                 Application.DoEvents();
                 Assert.Equal(new object[] { 4, "101", "102", 2, 5, false, true, false, true },
                     new object[] { dialog.查询类型, dialog.CodeCode, dialog.CodeCode2, dialog.PeriodFrom, dialog.PeriodTo, dialog.IsAll, dialog.IsShowMdc, dialog.IsShowMe, dialog.IsAutoLoad });
+            }
+        }
+
+        [Fact]
+        public void 辅助明细账_ListsTheSubjectsLinesByAuxiliaryItem()
+        {
+            TestDb.Fresh();
+            int year = DateTime.Now.Year;
+            DbHelperSQL.ExecuteSql("insert into zd_code(codeCode,codeName,bd,grade,isCustomer) values ('1122','应收款',1,1,1)");
+            DbHelperSQL.ExecuteSql("insert into zd_customer(customerCode,customerName) values ('C1','甲公司')");
+            foreach (var line in new[] { ("0000", 0, "C1", 100m, 0m), ("0001", 2, "C1", 50m, 0m), ("0002", 2, "C2", 80m, 0m), ("0003", 3, "C1", 0m, 30m) })
+                DbHelperSQL.ExecuteSql("insert into zd_gl_accvouch(accvouchCode,years,period,billDate,digestName,codeCode,customerCode,md,mc) values (@no,@y,@p,@d,'往来','1122',@c,@md,@mc)",
+                    new SqlParameter("@no", line.Item1), new SqlParameter("@y", year), new SqlParameter("@p", line.Item2), new SqlParameter("@d", new DateTime(year, Math.Max(line.Item2, 1), 5)),
+                    new SqlParameter("@c", line.Item3), new SqlParameter("@md", line.Item4), new SqlParameter("@mc", line.Item5));
+            using (var main = new frmMain())
+            {
+                main.Show();
+                WhenModal(f =>
+                {
+                    if (!(f is frm辅助明细账查询)) return false;
+                    Control<ComboBox>(f, "cbCodeCode").Text = "1122";
+                    Control<Button>(f, "btnOK").PerformClick();
+                    return true;
+                });
+                Form form = OpenFromMenu(main, "账簿查询", "辅助明细账");
+                DataGridView grid = Control<DataGridView>(form, "dgvData");
+                for (int i = 0; i < 200 && grid.Rows.Count == 0; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+                TreeView tree = Control<TreeView>(form, "treeView1");
+                Assert.Equal(new[] { "甲公司", "C2" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal(3, grid.Rows.Count);
+                DataGridViewRow first = grid.Rows[0];
+                Assert.Equal(new object[] { year, "2", "5", "甲公司", "100.00", "50.00", "借", "150.00" },
+                    new[] { "Column1", "period", "days", "fuzhumingcheng", "mbdm", "md", "medHanzi", "me" }.Select(c => first.Cells[c].Value));
+                Assert.Equal("120.00", grid.Rows[1].Cells["me"].Value);
+                tree.SelectedNode = tree.Nodes[0].Nodes[1];
+                Assert.Equal("80.00", grid.Rows.Cast<DataGridViewRow>().Single().Cells["md"].Value);
             }
         }
 
