@@ -1,6 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.Data;
 using System.Data.SqlClient;
+using Maticsoft.DBUtility;
 namespace BRITEZA.DAL
 {
 	/// <summary>
@@ -33,8 +34,7 @@ namespace BRITEZA.DAL
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public long Add(BRITEZA.Model.zd_hf_laodongtouru model)
 		{
-            // As shown, the result is always 0L.
-            return default(long);
+			return ModelSql.Insert("zd_hf_laodongtouru", model);
 		}
 		/// <summary>
 		/// 更新一条数据
@@ -42,8 +42,7 @@ namespace BRITEZA.DAL
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Update(BRITEZA.Model.zd_hf_laodongtouru model)
 		{
-            // As shown, this returns false, which callers would read as "no row updated".
-            return default(bool);
+			return ModelSql.Update("zd_hf_laodongtouru", model);
 		}
 
 		/// <summary>
@@ -52,8 +51,8 @@ namespace BRITEZA.DAL
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(long id)
 		{
-            // As shown, this returns false for every id.
-            return default(bool);
+			SqlParameter[] parameters = { new SqlParameter("@id", id) };
+			return DbHelperSQL.ExecuteSql("delete from zd_hf_laodongtouru where id=@id", parameters) > 0;
 		}
 		/// <summary>
 		/// 批量删除数据
@@ -83,9 +82,7 @@ namespace BRITEZA.DAL
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public BRITEZA.Model.zd_hf_laodongtouru DataRowToModel(DataRow row)
 		{
-            // As shown, row is not read and the result is null, so callers that map a table row by
-            // row get only nulls.
-            return null;
+			return ModelSql.ToModel<BRITEZA.Model.zd_hf_laodongtouru>(row);
 		}
 
 		/// <summary>

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
+using Maticsoft.DBUtility;
 namespace BRITEZA.DAL
 {
 	/// <summary>
@@ -19,16 +20,14 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public long Add(BRITEZA.Model.zd_hf_shouru model)
 		{
-            // Always 0, the same value for every model passed, so it cannot serve as a row id.
-            return 0;
+			return ModelSql.Insert("zd_hf_shouru", model);
 		}
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
 		public bool Update(BRITEZA.Model.zd_hf_shouru model)
 		{
-            // Always true though no row is changed; a caller cannot detect a failed update.
-            return true;
+			return ModelSql.Update("zd_hf_shouru", model);
 		}
 
 		/// <summary>
@@ -36,8 +35,8 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public bool Delete(long id)
 		{
-            return true;
-
+			SqlParameter[] parameters = { new SqlParameter("@id", id) };
+			return DbHelperSQL.ExecuteSql("delete from zd_hf_shouru where id=@id", parameters) > 0;
 		}
 		/// <summary>
 		/// 批量删除数据
@@ -60,8 +59,7 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public BRITEZA.Model.zd_hf_shouru DataRowToModel(DataRow row)
 		{
-            return null;
-
+			return ModelSql.ToModel<BRITEZA.Model.zd_hf_shouru>(row);
 		}
 
 		/// <summary>

@@ -13,12 +13,11 @@ namespace BRITEZA.DAL
 		#region  BasicMethod
 
 		/// <summary>
-		/// Always returns 0, so a caller that adds one to this for a new id always gets 1, whatever
-		/// rows exist.
+		/// 得到最大ID
 		/// </summary>
 		public int GetMaxId()
 		{
-		return 0;
+		return DbHelperSQL.GetMaxID("id", "zd_item");
 		}
 
 		/// <summary>

@@ -127,8 +127,10 @@ namespace BRITEZA.DAL
         /// </summary>
         public DataSet GetList(string ItemClassCode, int isPass)
         {
-            // Returns null rather than an empty DataSet, like the other list lookups here.
-            return null;
+            SqlParameter[] parameters = {
+                    new SqlParameter("@code", ItemClassCode),
+                    new SqlParameter("@isPass", isPass)};
+            return DbHelperSQL.Query("select * from zd_itemClass where code=@code and isPass=@isPass", parameters);
         }
         #endregion
     }

@@ -1047,3 +1047,73 @@ alter table zd_code add column code_Name7 nvarchar(200);
 alter table zd_code add column code_Name8 nvarchar(200);
 alter table zd_code add column IsActive int;
 alter table zd_code add column Is金额 int;
+
+-- 010 family farm: fixed assets (zd_item of class Asset, above), the income and labour-input ledgers (shared with 收入支出记录表, hence "if not exists")
+-- The item class of the fixed assets, as the detail form's 类别 list reads it.
+insert into zd_itemClass(code, name, isPass) values ('Asset', '固定资产', 1);
+create table if not exists zd_hf_shouru (
+  id integer primary key autoincrement,
+  title nvarchar(200),
+  subTitle nvarchar(200),
+  m1 decimal(18,2),
+  m2 decimal(18,2),
+  m3 decimal(18,2),
+  m4 decimal(18,2),
+  m5 decimal(18,2),
+  m6 decimal(18,2),
+  m7 decimal(18,2),
+  m8 decimal(18,2),
+  m9 decimal(18,2),
+  m10 decimal(18,2),
+  m11 decimal(18,2),
+  m12 decimal(18,2),
+  m13 decimal(18,2),
+  m14 decimal(18,2),
+  m15 decimal(18,2),
+  m16 decimal(18,2),
+  s nvarchar(200),
+  s1 nvarchar(200),
+  s2 nvarchar(200),
+  s3 nvarchar(200),
+  d decimal(18,2),
+  d1 decimal(18,2),
+  d2 decimal(18,2),
+  d3 decimal(18,2),
+  i int,
+  i1 int,
+  i2 int,
+  i3 int,
+  billDate datetime,
+  addTime datetime,
+  addUserId int,
+  click int,
+  isPass int,
+  state int,
+  remark nvarchar(200),
+  sort int,
+  uc int
+);
+
+create table if not exists zd_hf_laodongtouru (
+  id integer primary key autoincrement,
+  title nvarchar(200),
+  subTitle nvarchar(200),
+  jtcyldtrren int,
+  jtcyldtrday decimal(18,2),
+  ggldtrdqren int,
+  ggldtrdqday decimal(18,2),
+  ggldtrcqren int,
+  ggldtrcqday decimal(18,2),
+  jsyglrytrzzren int,
+  jsyglrytrjzren int,
+  addTime datetime,
+  billDate datetime,
+  addUserId int,
+  click int,
+  isPass int,
+  state int,
+  remark nvarchar(200),
+  sort int,
+  uc int
+);
+

@@ -8,6 +8,14 @@ namespace BRITEZA.BLL
 		private readonly BRITEZA.DAL.zd_item dal = new BRITEZA.DAL.zd_item();
 
 		/// <summary>
+		/// 得到最大ID
+		/// </summary>
+		public int GetMaxId()
+		{
+			return dal.GetMaxId();
+		}
+
+		/// <summary>
 		/// 增加一条数据
 		/// </summary>
 		public int Add(BRITEZA.Model.zd_item model)

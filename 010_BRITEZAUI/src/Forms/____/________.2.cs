@@ -2,21 +2,28 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using Maticsoft.DBUtility;
 using Pub.Class;
 using Pub.Core.Interfaces;
-using Pub.Data;
 using BRITEZA.BLL;
-using BRITEZA.BLL.家庭农场.记录;
 using BRITEZA.Common;
 using BRITEZA.Model;
 
 namespace BRITEZA.UI.Forms.家庭农场
 {
     /// <summary>
-    /// 固定资产数据提供
+    /// 固定资产数据提供: 一个项目类别 (itemClassCode) 的 zd_item
     /// </summary>
     public class 固定资产数据提供 : IDataManage
     {
+        private readonly BRITEZA.BLL.zd_item bll = new BRITEZA.BLL.zd_item();
+        private readonly string itemClassCode;
+
+        public 固定资产数据提供(string itemClassCode)
+        {
+            this.itemClassCode = itemClassCode;
+        }
+
         #region IDataManage 成员
 
         /// <summary>
@@ -26,7 +33,7 @@ namespace BRITEZA.UI.Forms.家庭农场
         {
             get
             {
-                return null;
+                return new frm固定资产明细窗体.Data();
             }
         }
 
@@ -37,8 +44,8 @@ namespace BRITEZA.UI.Forms.家庭农场
         {
             get
             {
-
-                return null;
+                // 新固定资产: 下一个编码, 本类别, 今天购置
+                return new frm固定资产明细窗体.Data { itemCode = bll.GetMaxId().ToString("0000"), itemClassCode = itemClassCode, isPass = 1, addTime = System.DateTime.Now, billDate = System.DateTime.Today };
             }
         }
 
@@ -49,6 +56,7 @@ namespace BRITEZA.UI.Forms.家庭农场
         /// <returns></returns>
         public bool UpdateData(iData data)
         {
+            bll.Update((BRITEZA.Model.zd_item)data);
             return true;
         }
 
@@ -59,7 +67,8 @@ namespace BRITEZA.UI.Forms.家庭农场
         /// <returns></returns>
         public bool InsertData(iData data)
         {
-            return true;
+            data.Identity = bll.Add((BRITEZA.Model.zd_item)data);
+            return !data.IsEmpty;
         }
 
         /// <summary>
@@ -69,6 +78,7 @@ namespace BRITEZA.UI.Forms.家庭农场
         /// <returns></returns>
         public bool DeleteData(object identity)
         {
+            bll.Delete(System.Convert.ToInt32(identity));
             return true;
         }
 
@@ -79,7 +89,7 @@ namespace BRITEZA.UI.Forms.家庭农场
         /// <returns></returns>
         public iData GetFromDataRow(DataRow data)
         {
-            return null;
+            return BRITEZA.DAL.ModelSql.ToModel<frm固定资产明细窗体.Data>(data);
         }
 
         /// <summary>
@@ -93,12 +103,14 @@ namespace BRITEZA.UI.Forms.家庭农场
         /// <returns></returns>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            var list = new List<object>();
+            foreach (DataRow row in GetDataTable(_SearchSql, _OrderByString, page, size, out allcount).Rows)
+                list.Add(row);
+            return list;
         }
 
         /// <summary>
-        /// 获取数据表
+        /// 获取数据表: 本类别的固定资产一页, 按编码排序
         /// </summary>
         /// <param name="_SearchSql"></param>
         /// <param name="_OrderByString"></param>
@@ -108,8 +120,13 @@ namespace BRITEZA.UI.Forms.家庭农场
         /// <returns></returns>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            allcount = 0;
-            return null;
+            string strWhere = " where itemClassCode=@itemClassCode" + (string.IsNullOrEmpty(_SearchSql) ? "" : " and (" + _SearchSql + ")");
+            allcount = System.Convert.ToInt32(DbHelperSQL.GetSingle("select count(1) from " + DefaultTableName + strWhere, new SqlParameter("@itemClassCode", itemClassCode)));
+            SqlParameter[] parameters = {
+                    new SqlParameter("@itemClassCode", itemClassCode),
+                    new SqlParameter("@size", size),
+                    new SqlParameter("@skip", (System.Math.Max(page, 1) - 1) * size)};
+            return DbHelperSQL.Query("select * from " + DefaultTableName + strWhere + " order by " + (string.IsNullOrEmpty(_OrderByString) ? "itemCode" : _OrderByString) + " limit @size offset @skip", parameters).Tables[0];
         }
 
         /// <summary>
@@ -119,7 +136,7 @@ namespace BRITEZA.UI.Forms.家庭农场
         {
             get
             {
-                return "";
+                return frm固定资产明细窗体.Data.DefaultTableName;
             }
         }
 

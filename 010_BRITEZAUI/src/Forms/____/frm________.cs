@@ -12,7 +12,8 @@ namespace BRITEZA.UI.Forms.家庭农场
 {
     /// <summary>
     /// Fixed-asset detail form. Commit checks for a name and for a duplicate name within
-    /// ItemClassCode; LoadData copies the incoming record into _currentData.
+    /// ItemClassCode, then fills _currentData from the controls; LoadData copies the incoming
+    /// record into _currentData and shows it.
     /// </summary>
     public class frm固定资产明细窗体 : Pub.Controls.BaseFormDetail
     {
@@ -37,11 +38,8 @@ namespace BRITEZA.UI.Forms.家庭农场
 
         private void btnQD_Click(object sender, EventArgs e)
         {
-            if (Commit())
-            {
-                this.DialogResult = DialogResult.OK;
-                this.Close();
-            }
+            PerFormName = Pub.Core.Enums.EPerForm.保存;
+            ProcessData();
         }
 
         public override bool Commit()
@@ -63,6 +61,15 @@ namespace BRITEZA.UI.Forms.家庭农场
                 MessageBox.Show("名称重复!");
                 return false;
             }
+            if (this._currentData == null) this._currentData = new Data();
+            Data curData = this._currentData as Data;
+            curData.itemCode = txtCode.Text;
+            curData.itemName = tbXMMXMC.Text;
+            curData.itemClassCode = cmbXMLB.SelectedValue == null ? ItemClassCode : cmbXMLB.SelectedValue.ToString();
+            curData.guiGe = txt规格.Text;
+            curData.price = txt价格.BaseDecimal;
+            curData.billDate = txtBillDate.Value.Date;
+            curData.remark = txt备注.Text;
             return true;
         }
 
@@ -74,7 +81,7 @@ namespace BRITEZA.UI.Forms.家庭农场
             // it applies even when no record is passed in.
             if(Edit==false)
             {
-                this.txtBillDate.Text = DateTime.Now.Date.ToString("yyyy/MM/dd");
+                this.txtBillDate.Value = DateTime.Now.Date;
             }
             if (data == null)
             {
@@ -87,6 +94,13 @@ namespace BRITEZA.UI.Forms.家庭农场
             Data newData = data as Data;
 
             newData.CopyTo(curData);
+            txtCode.Text = curData.itemCode;
+            txtCodeOld.Text = Edit ? curData.itemCode : "";
+            tbXMMXMC.Text = curData.itemName;
+            txt规格.Text = curData.guiGe;
+            txt价格.Text = curData.price.ToString("0.##");
+            if (Edit) txtBillDate.Value = curData.billDate;
+            txt备注.Text = curData.remark;
         }
 
         protected override Pub.Core.Interfaces.iData GetData()
@@ -315,5 +329,25 @@ namespace BRITEZA.UI.Forms.家庭农场
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.TextBox txt备注;
         private System.Windows.Forms.Label label7;
+
+        /// <summary>
+        /// 固定资产的记录: 一个 zd_item (类别为 ItemClassCode)
+        /// </summary>
+        public class Data : BRITEZA.Model.zd_item
+        {
+            /// <summary>固定资产所在的表</summary>
+            public static string DefaultTableName
+            {
+                get { return "zd_item"; }
+            }
+
+            /// <summary>把本记录的各项复制到 data</summary>
+            public void CopyTo(Data data)
+            {
+                foreach (System.Reflection.PropertyInfo p in typeof(BRITEZA.Model.zd_item).GetProperties())
+                    if (p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0)
+                        p.SetValue(data, p.GetValue(this, null), null);
+            }
+        }
     }
 }
