@@ -1,4 +1,5 @@
 using System.Data;
+using System.Text;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;
 namespace BRITEZA.DAL
@@ -76,7 +77,13 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public DataSet GetList(string strWhere)
 		{
-            return null;
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select * from zd_memberAccount ");
+			if (strWhere.Trim() != "")
+			{
+				strSql.Append(" where " + strWhere);
+			}
+			return DbHelperSQL.Query(strSql.ToString());
 		}
 
         /// <summary>

@@ -1047,3 +1047,24 @@ alter table zd_code add column code_Name7 nvarchar(200);
 alter table zd_code add column code_Name8 nvarchar(200);
 alter table zd_code add column IsActive int;
 alter table zd_code add column Is金额 int;
+
+-- 高级查询 (010 frm成员交易2): the member lines of the vouchers, one row per voucher line that names a
+-- member (zd_person). 期间字段 is the voucher date, 期间/年份 its accounting period and year; 制单日期 the
+-- date as the number yyyymmdd that the form's column shows as 0000-00-00; 产品/项目 the line's item.
+-- The query names it ufsql.view_fzhs_member (DbHelperSQL drops the schema); the year-named views
+-- View_成员交易<year>年 are this view's rows of that year (DbHelperSQL.Translate).
+create view view_fzhs_member as
+select v.billDate as 期间字段, v.period as 期间, v.years as 年份,
+  cast(strftime('%Y%m%d', v.billDate) as integer) as 制单日期,
+  v.accvouchCode as 凭证号, v.digestName as 摘要, v.digestCode as digestCode, v.accvouchCode as accvouchCode,
+  v.codeCode as 科目代码, v.codeCode as colcodeCode, p.personName as 人员, v.personCode as colpersonCode,
+  i.itemName as 项目, v.itemCode as colitemCode, p.personName as 成员名称, c.codeName as 科目名称,
+  i.itemName as 产品,
+  case when ifnull(v.nd, 0) + ifnull(v.nc, 0) <> 0
+    then cast((ifnull(v.md, 0) + ifnull(v.mc, 0)) as real) / (ifnull(v.nd, 0) + ifnull(v.nc, 0)) end as 单价,
+  cast(ifnull(v.nd, 0) + ifnull(v.nc, 0) as real) as 数量,
+  cast(ifnull(v.md, 0) + ifnull(v.mc, 0) as real) as 金额
+from zd_gl_accvouch v
+join zd_person p on p.personCode = v.personCode
+left join zd_code c on c.codeCode = v.codeCode
+left join zd_item i on i.itemCode = v.itemCode;

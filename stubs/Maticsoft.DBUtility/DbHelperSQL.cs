@@ -52,12 +52,16 @@ namespace Maticsoft.DBUtility
             return conn;
         }
 
-        /// <summary>T-SQL forms that SQLite writes otherwise: [dbo]. and data. prefixes, isnull, left, right, + on strings, "select top n".</summary>
+        /// <summary>T-SQL forms that SQLite writes otherwise: [dbo]., data. and ufsql. prefixes, the year-named member views, isnull, left, right, + on strings, "select top n".</summary>
         public static string Translate(string sql)
         {
             sql = Regex.Replace(sql, @"\[dbo\]\.|\bdbo\.", "", RegexOptions.IgnoreCase);
             // the schema "data" (data.Zd_RCJBGL_RYXX): one database here, the tables of every schema in it.
             sql = Regex.Replace(sql, @"\bdata\.(?=Zd_)", "", RegexOptions.IgnoreCase);
+            // the schema "ufsql" (ufsql.view_fzhs_member) likewise; the views of one year each (View_成员交易2026年)
+            // are the rows of that year of the one view of all years.
+            sql = Regex.Replace(sql, @"\bufsql\.", "", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bView_成员交易(\d+)年", "(select * from view_fzhs_member where 年份=$1)", RegexOptions.IgnoreCase);
             // isnull is a keyword in SQLite: its function of the same meaning is ifnull.
             sql = Regex.Replace(sql, @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
             // left and right are keywords in SQLite (joins): their functions are registered as tsql_left, tsql_right.

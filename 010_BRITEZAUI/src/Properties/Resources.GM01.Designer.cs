@@ -26,5 +26,25 @@ namespace BRITEZA.UI.GM01.Properties
         {
             get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OK"); }
         }
+
+        internal static System.Drawing.Bitmap find
+        {
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("find"); }
+        }
+
+        internal static System.Drawing.Bitmap Refresh__2_
+        {
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Refresh__2_"); }
+        }
+
+        internal static System.Drawing.Bitmap print
+        {
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("print"); }
+        }
+
+        internal static System.Drawing.Bitmap excel
+        {
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("excel"); }
+        }
     }
 }

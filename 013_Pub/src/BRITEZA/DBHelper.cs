@@ -1,3 +1,4 @@
+using System.Data;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;
 
@@ -12,6 +13,12 @@ namespace BRITEZA
             SqlParameter[] parameters = { new SqlParameter("@paramName", paramName), new SqlParameter("@paramValue", paramValue) };
             if (DbHelperSQL.ExecuteSql("update zd_systemParams set paramValue=@paramValue where paramName=@paramName", parameters) == 0)
                 DbHelperSQL.ExecuteSql("insert into zd_systemParams(paramName,paramValue) values (@paramName,@paramValue)", parameters);
+        }
+
+        /// <summary>The rows of a query as one table.</summary>
+        public static DataTable ExecDataTable(string sql)
+        {
+            return DbHelperSQL.Query(sql).Tables[0];
         }
     }
 }

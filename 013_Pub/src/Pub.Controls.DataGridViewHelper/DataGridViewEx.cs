@@ -124,5 +124,73 @@ namespace Pub.Controls.DataGridViewHelper
                 return null;
             return id;
         }
+
+        /// <summary>How far the grid may be edited.</summary>
+        public enum dgvEditType
+        {
+            OnlyNoEdit
+        }
+
+        public dgvEditType EditType { get; set; }
+
+        public string Filter { get; set; }
+
+        public string PrimaryColumnNames { get; set; }
+
+        public object SelectService { get; set; }
+
+        public DataGridViewSelectStyle SelectStyle { get; set; }
+
+        public bool ShowCheckBox { get; set; }
+
+        private DataRow totalRow;
+
+        /// <summary>
+        /// The total row under the bound table's rows: 合计 in the first shown text column and the sum of
+        /// each shown column of decimals; none when the table has no rows. An earlier total row goes first.
+        /// </summary>
+        public void UpdateTotalRow()
+        {
+            DataTable table = DataSource as DataTable;
+            if (table == null)
+                return;
+            if (totalRow != null && totalRow.Table == table && totalRow.RowState != DataRowState.Detached)
+                table.Rows.Remove(totalRow);
+            totalRow = null;
+            if (table.Rows.Count == 0)
+                return;
+            DataRow total = table.NewRow();
+            bool captioned = false;
+            foreach (DataGridViewColumn column in Columns)
+            {
+                if (!column.Visible || !table.Columns.Contains(column.DataPropertyName))
+                    continue;
+                DataColumn data = table.Columns[column.DataPropertyName];
+                if (data.DataType == typeof(decimal) || data.DataType == typeof(double) || data.DataType == typeof(float))
+                    total[data] = table.Compute("sum([" + data.ColumnName + "])", "");
+                else if (!captioned && data.DataType == typeof(string))
+                {
+                    total[data] = "合计";
+                    captioned = true;
+                }
+            }
+            table.Rows.Add(total);
+            totalRow = total;
+        }
+
+        /// <summary>Numbers the rows (1, 2, …) in their headers.</summary>
+        public void PutIndex()
+        {
+            foreach (DataGridViewRow row in Rows)
+                if (!row.IsNewRow)
+                    row.HeaderCell.Value = (row.Index + 1).ToString();
+        }
+
+        /// <summary>Exports the shown columns and rows to an Excel file the user picks (named after the form).</summary>
+        public void ExportToExcel()
+        {
+            Form form = FindForm();
+            new Pub.Class.HelperNPOI().ExportToExcel(this, form == null ? Name : form.Text);
+        }
     }
 }

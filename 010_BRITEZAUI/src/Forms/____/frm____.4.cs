@@ -6,7 +6,6 @@ namespace BRITEZA.UI.Forms.高级查询
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
-    using BRITEZA.UI.Common;
 
     public class frm成员交易2 : BaseClass.BaseForm
     {
@@ -59,6 +58,7 @@ namespace BRITEZA.UI.Forms.高级查询
 
         private void btn刷新_Click(object sender, EventArgs e)
         {
+            this.DataBindToControl();
         }
 
         private void btn导出_Click(object sender, EventArgs e)
@@ -70,7 +70,7 @@ namespace BRITEZA.UI.Forms.高级查询
             }
             else
             {
-                MsgBox.ShowWarning("没有数据导出，导出失败");
+                BaseClass.DG.ShowWarning("没有数据导出，导出失败");
             }
         }
 

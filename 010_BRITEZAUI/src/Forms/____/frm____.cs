@@ -126,21 +126,85 @@ namespace BRITEZA.UI.Forms.高级查询
         /// </summary>
         private decimal GetValuesByCodes(string codeCodes, string personCode, string itemCode, int mbd, int years)
         {
-
-
-            return 0;
+            decimal ndc;
+            return GetValuesByCodes(codeCodes, personCode, itemCode, mbd, years, out ndc);
         }
 
+        /// <summary>
+        /// The year's amount on the accounts codeCodes (comma-separated, each with its sub-accounts) for the
+        /// member (and item, when given), from dt凭证: credit less debit for mbd 2, debit less credit else;
+        /// ndc the quantity alike. 0 when no account is named.
+        /// </summary>
         private decimal GetValuesByCodes(string codeCodes, string personCode, string itemCode, int mbd, int years, out decimal ndc)
         {
-
             ndc = 0;
-            return 0;
+            List<string> codes = new List<string>();
+            foreach (string code in (codeCodes ?? "").Split(','))
+                if (code.Trim() != "")
+                    codes.Add("codeCode like '" + code.Trim().Replace("'", "''") + "%'");
+            if (codes.Count == 0 || dt凭证 == null)
+                return 0;
+            string filter = "years=" + years + " and personCode='" + personCode.Replace("'", "''") + "'"
+                + (string.IsNullOrEmpty(itemCode) ? "" : " and itemCode='" + itemCode.Replace("'", "''") + "'")
+                + " and (" + string.Join(" or ", codes.ToArray()) + ")";
+            decimal md = 0, mc = 0, nd = 0, nc = 0;
+            foreach (DataRow row in dt凭证.Select(filter))
+            {
+                md += row["md"] == DBNull.Value ? 0 : Convert.ToDecimal(row["md"]);
+                mc += row["mc"] == DBNull.Value ? 0 : Convert.ToDecimal(row["mc"]);
+                nd += row["nd"] == DBNull.Value ? 0 : Convert.ToDecimal(row["nd"]);
+                nc += row["nc"] == DBNull.Value ? 0 : Convert.ToDecimal(row["nc"]);
+            }
+            ndc = mbd == 2 ? nc - nd : nd - nc;
+            return mbd == 2 ? mc - md : md - mc;
         }
 
+        /// <summary>The accounts the setting (成员账户取数) of this title names for the year, comma-separated.</summary>
+        private string CodesOf(string displayTitle)
+        {
+            List<string> codes = new List<string>();
+            foreach (DataRow row in new BRITEZA.DAL.zd_memberAccount().GetList("displayTitle='" + displayTitle.Replace("'", "''") + "' and (years is null or years=" + Years + ")").Tables[0].Rows)
+                codes.Add(Convert.ToString(row["codeCode"]));
+            return string.Join(",", codes.ToArray());
+        }
+
+        /// <summary>
+        /// One row per member (those passed in, else the one of PersonCode, else all) with the year's
+        /// 成员权益总额, 交易量/交易额 and 盈余分配总额 on the accounts their settings name; the members
+        /// also in the tree, under the year.
+        /// </summary>
         private void DataBindToControl()
         {
+            string where = "";
+            if (personCodes != null && personCodes.Length > 0)
+                where = "personCode in ('" + string.Join("','", Array.ConvertAll(personCodes, c => c.Replace("'", "''"))) + "')";
+            else if (!string.IsNullOrEmpty(PersonCode))
+                where = "personCode='" + PersonCode.Replace("'", "''") + "'";
+            QueryedPersons = new BRITEZA.BLL.zd_person().GetList(where).Tables[0];
+            dt凭证 = bll凭证.GetList("years=" + Years + " and personCode is not null").Tables[0];
+            string codes权益 = CodesOf(this.成员权益总额.HeaderText), codes交易 = CodesOf(this.交易额.HeaderText), codes盈余 = CodesOf(this.盈余分配总额.HeaderText);
 
+            DataTable table = new DataTable();
+            table.Columns.Add("年度", typeof(int));
+            table.Columns.Add("成员", typeof(string));
+            table.Columns.Add("成员权益总额", typeof(decimal));
+            table.Columns.Add("交易量", typeof(decimal));
+            table.Columns.Add("交易额", typeof(decimal));
+            table.Columns.Add("盈余分配总额", typeof(decimal));
+            treeView1.Nodes.Clear();
+            TreeNode yearNode = treeView1.Nodes.Add(Years + "年");
+            foreach (DataRow person in QueryedPersons.Rows)
+            {
+                string code = Convert.ToString(person["personCode"]);
+                decimal 交易量;
+                decimal 交易额 = GetValuesByCodes(codes交易, code, ItemCode, 2, Years, out 交易量);
+                table.Rows.Add(Years, person["personName"], GetValuesByCodes(codes权益, code, ItemCode, 2, Years), 交易量, 交易额, GetValuesByCodes(codes盈余, code, ItemCode, 2, Years));
+                yearNode.Nodes.Add(code, Convert.ToString(person["personName"]));
+            }
+            yearNode.Expand();
+            this.dgv.DataSource = table;
+            this.dgv.UpdateTotalRow();
+            this.dgv.PutIndex();
         }
 
         private void btn关闭_Click(object sender, EventArgs e)
@@ -154,12 +218,19 @@ namespace BRITEZA.UI.Forms.高级查询
 
         private void btn刷新_Click(object sender, EventArgs e)
         {
-     
+            this.DataBindToControl();
         }
 
         private void btn导出_Click(object sender, EventArgs e)
         {
-         
+            if (this.dgv.Rows.Count > 0)
+            {
+                this.dgv.ExportToExcel();
+            }
+            else
+            {
+                DG.ShowWarning("没有数据导出，导出失败");
+            }
         }
 
 

@@ -16,6 +16,8 @@ namespace BRITEZA.UI.Forms.公用
             AddList("成员管理", "成员名册", () => Roster(new frm成员查询条件()), new 成员名册数据提供(), () => new frm支出台账维护());
             AddList("成员管理", "成员查询条件", () => new frm成员查询条件 { Show成员查询条件 = true }, new 成员查询条件数据提供(), null);
             AddMenuItem("成员管理", "成员名册导出", () => new frm成员名册导出());
+            AddMenuItem("成员管理", "成员交易", () => { var query = new frm高级查询(); return query.ShowDialog() == DialogResult.OK ? query.New成员交易() : null; });
+            AddMenuItem("成员管理", "成员账户", () => { var query = new frm高级查询(); return query.ShowDialog() == DialogResult.OK ? query.New成员账户() : null; });
             AddList("基础设置", "交易取数", () => new frm交易取数列表(), new 交易取数数据提供(), null);
             AddList("基础设置", "成员账户取数", () => new frm成员账户取数列表(), new 成员账户取数数据提供(), null);
             AddMenuItem("系统管理", "数据表列别名", () => new frm数据表列别名列表());
