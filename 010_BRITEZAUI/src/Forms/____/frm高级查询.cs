@@ -15,7 +15,6 @@ namespace BRITEZA.UI.Forms
         private NumericUpDown nud年度;
         private Label lbl期间;
         private NumericUpDown nud期间;
-        private CheckBox chk按会计期间;
         private Label lbl科目代码;
         private TextBox txt科目代码;
         private Label lbl成员;
@@ -36,9 +35,6 @@ namespace BRITEZA.UI.Forms
 
         public int Period { get { return (int)this.nud期间.Value; } }
 
-        /// <summary>Accounting year and period (the year's view) rather than the month of the voucher date.</summary>
-        public bool IsBook { get { return this.chk按会计期间.Checked; } }
-
         public string CodeCode { get { return this.txt科目代码.Text.Trim(); } }
 
         /// <summary>The chosen member's code; empty for all members.</summary>
@@ -46,10 +42,10 @@ namespace BRITEZA.UI.Forms
 
         public string ItemCode { get { return this.txt项目代码.Text.Trim(); } }
 
-        /// <summary>成员交易 on this query's values.</summary>
+        /// <summary>成员交易 on this query's values: the accounting year and period chosen (IsBook; without it the form shows the current month).</summary>
         public frm成员交易2 New成员交易()
         {
-            return new frm成员交易2 { IsBook = this.IsBook, Years = this.Years, Period = this.Period, CodeCode = this.CodeCode, PersonCode = this.PersonCode, ItemCode = this.ItemCode };
+            return new frm成员交易2 { IsBook = true, Years = this.Years, Period = this.Period, CodeCode = this.CodeCode, PersonCode = this.PersonCode, ItemCode = this.ItemCode };
         }
 
         /// <summary>成员账户 on this query's values.</summary>
@@ -76,7 +72,6 @@ namespace BRITEZA.UI.Forms
             this.nud年度 = new NumericUpDown { Name = "nud年度", Minimum = 1900, Maximum = 2100, Location = new System.Drawing.Point(90, 20), Size = new System.Drawing.Size(80, 21) };
             this.lbl期间 = new Label { Text = "期间：", Location = new System.Drawing.Point(190, 23), AutoSize = true };
             this.nud期间 = new NumericUpDown { Name = "nud期间", Minimum = 1, Maximum = 12, Location = new System.Drawing.Point(250, 20), Size = new System.Drawing.Size(50, 21) };
-            this.chk按会计期间 = new CheckBox { Name = "chk按会计期间", Text = "按会计年度期间", Location = new System.Drawing.Point(90, 50), AutoSize = true };
             this.lbl科目代码 = new Label { Text = "科目代码：", Location = new System.Drawing.Point(20, 83), AutoSize = true };
             this.txt科目代码 = new TextBox { Name = "txt科目代码", Location = new System.Drawing.Point(90, 80), Size = new System.Drawing.Size(210, 21) };
             this.lbl成员 = new Label { Text = "成员：", Location = new System.Drawing.Point(20, 113), AutoSize = true };
@@ -89,7 +84,7 @@ namespace BRITEZA.UI.Forms
             this.AcceptButton = this.btn确定;
             this.CancelButton = this.btn取消;
             this.ClientSize = new System.Drawing.Size(330, 220);
-            this.Controls.AddRange(new Control[] { this.lbl年度, this.nud年度, this.lbl期间, this.nud期间, this.chk按会计期间, this.lbl科目代码, this.txt科目代码, this.lbl成员, this.cmb成员, this.lbl项目代码, this.txt项目代码, this.btn确定, this.btn取消 });
+            this.Controls.AddRange(new Control[] { this.lbl年度, this.nud年度, this.lbl期间, this.nud期间, this.lbl科目代码, this.txt科目代码, this.lbl成员, this.cmb成员, this.lbl项目代码, this.txt项目代码, this.btn确定, this.btn取消 });
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
