@@ -99,6 +99,18 @@ namespace BRITEZA.Tests
                 Assert.Equal(70m, grid.Rows[0].Cells["交易量"].Value);
                 Assert.Equal(0m, grid.Rows[0].Cells["成员权益总额"].Value);
                 Assert.Equal(250m, grid.Rows[2].Cells["交易额"].Value);
+
+                // 查询 asks 高级查询 again and queries by its answer.
+                WhenModal(f =>
+                {
+                    if (!(f is frm高级查询)) return false;
+                    Application.DoEvents();
+                    Control<ComboBox>(f, "cmb成员").SelectedValue = "002";
+                    Control<Button>(f, "btn确定").PerformClick();
+                    return true;
+                });
+                form.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Name == "btn查询").PerformClick();
+                Assert.Equal(new[] { "李四", "合计" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["成员"].Value as string));
             }
         }
     }

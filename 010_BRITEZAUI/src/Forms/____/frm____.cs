@@ -106,7 +106,7 @@ namespace BRITEZA.UI.Forms.高级查询
 
         /// <summary>
         /// The local _frm查询 hides the field of the same name. A fresh dialog is made on each click,
-        /// and Frm查询 is not set by it.
+        /// and Frm查询 is not set by it; its values are the next query's.
         /// </summary>
         private void btn查询_Click(object sender, EventArgs e)
         {
@@ -114,6 +114,7 @@ namespace BRITEZA.UI.Forms.高级查询
 
             if (_frm查询.ShowDialog() == DialogResult.OK)
             {
+                Years = _frm查询.Years; Period = _frm查询.Period; CodeCode = _frm查询.CodeCode; PersonCode = _frm查询.PersonCode; ItemCode = _frm查询.ItemCode;
                 DataBindToControl();
             }
         }
