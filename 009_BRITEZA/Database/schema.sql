@@ -1047,3 +1047,29 @@ alter table zd_code add column code_Name7 nvarchar(200);
 alter table zd_code add column code_Name8 nvarchar(200);
 alter table zd_code add column IsActive int;
 alter table zd_code add column Is金额 int;
+
+-- 010 family farm: 产品收获记录 (harvests) and the stored grid layouts of its list
+create table zd_jtnc_gathering (
+  id integer primary key autoincrement,
+  productItemID int,
+  productItemCode nvarchar(200),
+  productItemName nvarchar(200),
+  productItemType nvarchar(200),
+  productItemType_itemCode nvarchar(200),
+  unit nvarchar(200),
+  remark nvarchar(200),
+  Quantum decimal(18,4),
+  gatheringDate datetime,
+  planGatherId int,
+  Isys bit,
+  OperatorID int,
+  Operator nvarchar(200),
+  OperationDate datetime,
+  PrintCount int
+);
+
+create table zd_jtnc_app_set (
+  Id integer primary key autoincrement,
+  ProjectName nvarchar(200),
+  GridFormat nvarchar(4000)
+);

@@ -17,6 +17,15 @@ namespace BRITEZA.UI.Forms
             return string.IsNullOrEmpty(condition) ? "" : " and (" + condition + ")";
         }
 
+        /// <summary>The models a data access (its GetList(filter, order, values)) reads: those matching the filter, whose @names take the values of _parmes in order.</summary>
+        public List<dynamic> GetListData(object da, string _OrderByString = null, string _filter = null, object _parmes = null)
+        {
+            var list = new List<dynamic>();
+            foreach (object model in (System.Collections.IEnumerable)((dynamic)da).GetList(_filter, _OrderByString, _parmes))
+                list.Add(model);
+            return list;
+        }
+
         /// <summary>The models as a table: one column per data property of the first model's type.</summary>
         public DataTable ModelToDataTable(List<object> list)
         {

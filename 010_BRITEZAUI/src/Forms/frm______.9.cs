@@ -11,6 +11,7 @@ using Maticsoft.DBUtility;
 
 using Pub.Core;
 using BRITEZA.Common;
+using BaseText = Pub.Controls.BaseText;
 namespace BRITEZA.UI.Forms
 {
     public partial class frm成员查询条件 : BaseFormList

@@ -24,5 +24,11 @@ namespace BRITEZA.Common
             id,
             productionCode
         }
+
+        /// <summary>The kinds of record (类别编号) BindHelper checks the use of.</summary>
+        public enum LBBH
+        {
+            产品收获记录
+        }
     }
 }

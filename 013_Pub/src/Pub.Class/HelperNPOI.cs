@@ -86,7 +86,7 @@ namespace Pub.Class
             return Write((form != null ? form.Text : sheet) + ".xls", sheet, columns, lines);
         }
 
-        private static bool Write(string file, string sheetName, List<string> columns, List<List<string>> lines)
+        internal static bool Write(string file, string sheetName, List<string> columns, List<List<string>> lines)
         {
             IWorkbook book = new HSSFWorkbook();
             ISheet sheet = book.CreateSheet(sheetName);

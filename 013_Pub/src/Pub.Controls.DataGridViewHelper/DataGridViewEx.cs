@@ -113,6 +113,66 @@ namespace Pub.Controls.DataGridViewHelper
             return names;
         }
 
+        /// <summary>Whether the user may export the grid's data (set by the list).</summary>
+        public bool IsExport数据权限 { get; set; }
+
+        /// <summary>All rows of the list under its current query (every page), as the export writes them.</summary>
+        public DataSet 分页信息AllData
+        {
+            get
+            {
+                var ds = new DataSet();
+                BaseFormList list = FindForm() as BaseFormList;
+                int count;
+                if (list != null && list.DataManage != null)
+                    ds.Tables.Add(list.DataManage.GetDataTable(list.WhereSql, list.OrderBy, 1, int.MaxValue, out count));
+                else
+                    ds.Tables.Add(((DataSource as DataTable) ?? ((DataSource as BindingSource)?.DataSource as DataTable) ?? new DataTable()).Copy());
+                return ds;
+            }
+        }
+
+        /// <summary>Asks where to save, then writes the table's rows under the headers of the grid's visible columns (one sheet, no groups) as an .xls file.</summary>
+        public void Export带标头无Group(DataTable table)
+        {
+            Form form = FindForm();
+            string title = form != null ? form.Text : Name;
+            using (var dialog = new SaveFileDialog { Filter = "Excel 文件(*.xls)|*.xls", FileName = title + ".xls", Title = "导出Excel" })
+            {
+                if (dialog.ShowDialog() != DialogResult.OK)
+                    return;
+                var columns = new System.Collections.Generic.List<string>();
+                var lines = new System.Collections.Generic.List<System.Collections.Generic.List<string>>();
+                foreach (DataGridViewColumn column in Columns)
+                    if (column.Visible) columns.Add(column.HeaderText);
+                foreach (DataRow row in table.Rows)
+                {
+                    var cells = new System.Collections.Generic.List<string>();
+                    foreach (DataGridViewColumn column in Columns)
+                        if (column.Visible) cells.Add(table.Columns.Contains(column.DataPropertyName) ? Convert.ToString(row[column.DataPropertyName]) : "");
+                    lines.Add(cells);
+                }
+                Pub.Class.HelperNPOI.Write(dialog.FileName, title, columns, lines);
+            }
+            MessageBox.Show("导出成功！", title);
+        }
+
+        /// <summary>Shows the statistics of the rows shown: their count and the total of each number column.</summary>
+        public void DoClick报表统计()
+        {
+            var text = new System.Text.StringBuilder("记录数：" + Rows.Count);
+            foreach (DataGridViewColumn column in Columns)
+            {
+                decimal sum = 0, value;
+                bool numbers = Rows.Count > 0;
+                foreach (DataGridViewRow row in Rows)
+                    if (decimal.TryParse(Convert.ToString(row.Cells[column.Index].Value), out value)) sum += value; else numbers = false;
+                if (numbers && column.Visible)
+                    text.Append(Environment.NewLine + column.HeaderText + " 合计：" + sum);
+            }
+            MessageBox.Show(text.ToString(), "报表统计");
+        }
+
         /// <summary>The int value of the column in the current row, or null when there is no row or no number.</summary>
         public int? GetSelectRowIdentity(string col)
         {

@@ -103,6 +103,51 @@ namespace Pub.Controls
             return null;
         }
 
+        /// <summary>The binding source of the record (a BLL's, whose DataSource holds the record as DataModel).</summary>
+        public BindingSource DefaultBindingSource { get; set; }
+
+        /// <summary>The grid of the list the form was opened from (its current row is the record's).</summary>
+        public DataGridView LookUpEditID { get; set; }
+
+        /// <summary>The key of the record shown; 0 for a new one.</summary>
+        public int CurrentID
+        {
+            get { return _currentData == null || _currentData.Identity == null ? 0 : Convert.ToInt32(_currentData.Identity); }
+        }
+
+        /// <summary>The key of the record shown (CurrentID).</summary>
+        public int ID
+        {
+            get { return CurrentID; }
+        }
+
+        /// <summary>Hands the record shown to the holder of the binding source (its DataModel), which GetData then fills.</summary>
+        protected void ControlBindingList()
+        {
+            object holder = DefaultBindingSource == null ? null : DefaultBindingSource.DataSource;
+            System.Reflection.PropertyInfo model = holder == null ? null : holder.GetType().GetProperty("DataModel");
+            if (model != null && model.CanWrite)
+                model.SetValue(holder, _currentData, null);
+        }
+
+        /// <summary>An existing record opened to look at only (not Edit) shows its entries read-only.</summary>
+        protected void SetReadState()
+        {
+            SetReadOnly(Controls, Exiting && !Edit);
+        }
+
+        private static void SetReadOnly(Control.ControlCollection controls, bool readOnly)
+        {
+            foreach (Control c in controls)
+            {
+                if (c is TextBoxBase)
+                    ((TextBoxBase)c).ReadOnly = readOnly;
+                else if (c is ComboBox || c is DateTimePicker)
+                    c.Enabled = !readOnly;
+                SetReadOnly(c.Controls, readOnly);
+            }
+        }
+
         /// <summary>The record the form shows.</summary>
         public iData BaseData
         {

@@ -272,6 +272,18 @@ namespace Pub.Controls
             ReloadData();
         }
 
+        /// <summary>The function's privilege code (set by the list before its designer code runs).</summary>
+        protected string FuncPrivateCode;
+
+        /// <summary>The list's setting of the update text's length (set by the list before its designer code runs).</summary>
+        protected int UpdateStringLength;
+
+        /// <summary>Reads the current page again.</summary>
+        public void RefreshData()
+        {
+            ReloadData();
+        }
+
         /// <summary>Reads the current page again.</summary>
         public void RefreshLists()
         {
@@ -351,6 +363,7 @@ namespace Pub.Controls
             {
                 detail.DataManage = DataManage;
                 detail.Exiting = exiting;
+                detail.LookUpEditID = grid;
                 detail.Edit = exiting;
                 detail.BaseData = data;
                 detail.Operation.Code = data == null || data.Identity == null ? "" : data.Identity.ToString();

@@ -125,6 +125,9 @@ namespace Pub.Controls
         /// <summary>The delete button.</summary>
         internal ToolStripButton DeleteButton { get { return btnDelete; } }
 
+        /// <summary>The binding source of the list's rows.</summary>
+        public BindingSource BindingSource { get; set; }
+
         public void SetBtnDeleteEnable(bool enable)
         {
             btnDelete.Enabled = enable;

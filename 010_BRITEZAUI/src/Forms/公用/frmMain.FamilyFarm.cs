@@ -26,6 +26,7 @@ namespace BRITEZA.UI.Forms.公用
                 DataManage = new 家庭农场.生产资料采购.生产资料采购数据提供(),
                 DetailForm = () => new 家庭农场.生产资料采购.frm生产资料采购详细窗体()
             });
+            AddMenuItem("家庭农场", "产品收获记录", () => new 家庭农场.产品收获记录.frm产品收获记录列表 { DataManage = new 家庭农场.产品收获记录.产品收获记录数据提供(), DetailForm = () => new 家庭农场.产品收获记录.frm产品收获记录详细窗体() });
             AddMenuItem("家庭农场", "入库单", () => new 出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.入库单, FormModel = ZdClass.EnumFormModel出入库.新单 });
             AddMenuItem("家庭农场", "出库单", () => new 出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.出库单, FormModel = ZdClass.EnumFormModel出入库.新单 });
             foreach (ZdClass.Enum出入库类型 kind in new[] { ZdClass.Enum出入库类型.入库单, ZdClass.Enum出入库类型.出库单 })

@@ -4,12 +4,9 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Maticsoft.DBUtility;
-using ReportFramework;
-using ReportFramework.Model;
 using Pub.Class;
 using BRITEZA.Common;
 using BRITEZA.Core;
-using BRITEZA.Report.图形绘制.模板;
 using BRITEZA.BLL;
 using BRITEZA.Model;
 
@@ -306,6 +303,7 @@ namespace BRITEZA.UI.Forms.家庭农场.产品收获记录
         {
             #region "查询并设置"
             List<DuiXiangList> lsts = this.GetList();
+            this.dgv产品收获记录.Columns.Clear();
 
             // Only the first layout is used; the others are loaded but ignored.
             foreach (DuiXiang boj in lsts[0].ContentObject)

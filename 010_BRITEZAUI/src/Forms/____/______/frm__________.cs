@@ -5,7 +5,6 @@ using Pub.Core.Interfaces;
 using BRITEZA.BLL;
 using BRITEZA.Common;
 using BRITEZA.Model;
-using BRITEZA.Data;
 using Pub.Controls;
 using Pub.Class;
 namespace BRITEZA.UI.Forms.家庭农场.产品收获记录
@@ -220,7 +219,7 @@ namespace BRITEZA.UI.Forms.家庭农场.产品收获记录
                  MessageBox.Show(this.errorMessage); c.Focus();
                  return;
              }
-             // Commit always returns true here, so the form always goes on to notify and close.
+             // A failed save keeps the form open.
              if (!Commit()) return;
              // Tells other open views that products changed so they can reload.
              BRITEZA.UI.PubControls.InterFaceString.Update("AddProductions");
@@ -258,6 +257,7 @@ namespace BRITEZA.UI.Forms.家庭农场.产品收获记录
 
          private void frm产品收获记录详细窗体_Load(object sender, EventArgs e)
          {
+             this.cmb收获产品名称.DataSource = new zd_itemInfoBLL().GetComboboxSource("");
              ControlBindingList();
              BindHelper bindHelper = BindHelper.GetInstance();
              if (this.CurrentID > 0)
@@ -338,11 +338,31 @@ namespace BRITEZA.UI.Forms.家庭农场.产品收获记录
 
          public override void LoadData(iData data)
          {
+             base.LoadData(data);
+             BRITEZA.Model.zd_jtnc_gathering model = data as BRITEZA.Model.zd_jtnc_gathering;
+             if (model == null)
+                 return;
+             txtID.Text = model.id.ToString();
+             txt收获产品数量.Text = model.Quantum == 0 ? "" : model.Quantum.ToString();
+             txt制单日期.Value = model.gatheringDate == DateTime.MinValue ? DateTime.Today : model.gatheringDate;
+             txt备注.Text = model.remark;
          }
 
+         /// <summary>
+         /// Saves through the BLL the record GetData builds: a new one is added, an existing one updated.
+         /// </summary>
          public override bool Commit()
          {
-             return true;
+             BRITEZA.Model.zd_jtnc_gathering model = GetData() as BRITEZA.Model.zd_jtnc_gathering;
+             if (model == null)
+                 return false;
+             if (model.id == 0)
+                 model.id = biz产品收获记录.Add(model);
+             else if (!biz产品收获记录.Update(model))
+                 return false;
+             biz产品收获记录.DataStatus = DataRowState.Unchanged;
+             _lastData = model;
+             return model.id > 0;
          }
 
          private void tbGB_Click(object sender, EventArgs e)
