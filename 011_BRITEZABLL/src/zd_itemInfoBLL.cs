@@ -20,14 +20,18 @@ namespace BRITEZA.BLL
         }
 
         /// <summary>
-        /// The rows of the product combo box: 类别 and 物资名称 shown, id the value, a first row -1 (none chosen).
+        /// The rows of the product combo box: 类别 and 物资名称 shown, id (an int, as the harvest's productItemID) the value, a first row -1 (none chosen).
         /// </summary>
         public DataTable GetComboboxSource(string strWhere)
         {
-            DataTable dt = dal.GetList(strWhere, "itemCode").Tables[0];
+            DataTable items = dal.GetList(strWhere, "itemCode").Tables[0];
+            DataTable dt = items.Clone();
+            dt.Columns["id"].DataType = typeof(int);
             DataRow none = dt.NewRow();
             none["id"] = -1;
-            dt.Rows.InsertAt(none, 0);
+            dt.Rows.Add(none);
+            foreach (DataRow row in items.Rows)
+                dt.ImportRow(row);
             dt.Columns.Add("类别", typeof(string), "itemType");
             dt.Columns.Add("物资名称", typeof(string), "itemName");
             dt.ExtendedProperties["显示"] = "物资名称";

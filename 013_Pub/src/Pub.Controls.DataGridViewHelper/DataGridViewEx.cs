@@ -125,7 +125,7 @@ namespace Pub.Controls.DataGridViewHelper
                 BaseFormList list = FindForm() as BaseFormList;
                 int count;
                 if (list != null && list.DataManage != null)
-                    ds.Tables.Add(list.DataManage.GetDataTable(list.WhereSql, list.OrderBy, 1, int.MaxValue, out count));
+                    ds.Tables.Add(list.DataManage.GetDataTable(list.WhereSql, list.OrderBy, 1, int.MaxValue, out count).Copy());
                 else
                     ds.Tables.Add(((DataSource as DataTable) ?? ((DataSource as BindingSource)?.DataSource as DataTable) ?? new DataTable()).Copy());
                 return ds;

@@ -32,9 +32,9 @@ namespace BRITEZA.UI.Forms.家庭农场.产品收获记录
         private void InitializeComponent()
         {
             this.lbl收获日期 = new Label { Text = "收获日期", AutoSize = true, Location = new System.Drawing.Point(20, 23) };
-            this.txt收获日期1 = new DateTimePicker { Name = "txt收获日期1", Location = new System.Drawing.Point(100, 20), Size = new System.Drawing.Size(120, 21), Value = new DateTime(DateTime.Today.Year, 1, 1) };
+            this.txt收获日期1 = new DateTimePicker { Name = "txt收获日期1", Location = new System.Drawing.Point(100, 20), Size = new System.Drawing.Size(120, 21), Format = DateTimePickerFormat.Short, Value = new DateTime(DateTime.Today.Year, 1, 1) };
             this.lbl至 = new Label { Text = "至", AutoSize = true, Location = new System.Drawing.Point(226, 23) };
-            this.txt收获日期2 = new DateTimePicker { Name = "txt收获日期2", Location = new System.Drawing.Point(250, 20), Size = new System.Drawing.Size(120, 21), Value = DateTime.Today };
+            this.txt收获日期2 = new DateTimePicker { Name = "txt收获日期2", Location = new System.Drawing.Point(250, 20), Size = new System.Drawing.Size(120, 21), Format = DateTimePickerFormat.Short, Value = DateTime.Today };
             this.lbl收获产品名称 = new Label { Text = "收获产品名称", AutoSize = true, Location = new System.Drawing.Point(20, 58) };
             this.cmb收获产品名称 = new MultiColumnComboBox { Name = "cmb收获产品名称", Location = new System.Drawing.Point(100, 55), Size = new System.Drawing.Size(270, 21), TxtReadOnly = true };
             this.btn确定 = new Button { Name = "btn确定", Text = "确定", Location = new System.Drawing.Point(214, 100), Size = new System.Drawing.Size(75, 25) };
