@@ -104,6 +104,23 @@ namespace BRITEZA.DAL
 			SqlParameter[] parameters = { new SqlParameter("@years", years) };
 			return DbHelperSQL.Query(strSql.ToString(), parameters);
 		}
+		/// <summary>
+		/// 收支表: each account's amounts in the month of <paramref name="date"/> (yyyyMMdd or yyyy-MM) of the
+		/// year: bill_date its name, M1 its code, M2 its credit total, M3 its debit total.
+		/// </summary>
+		public DataSet GetListByYear(string year, string date)
+		{
+			int period = DateTime.ParseExact(date, new[] { "yyyyMMdd", "yyyy-MM" }, null, System.Globalization.DateTimeStyles.None).Month;
+			StringBuilder strSql = new StringBuilder();
+			strSql.Append("select min(a.id) as id,max(b.codeName) as bill_date,a.codeCode as M1,");
+			strSql.Append("cast(sum(ifnull(a.mc,0)) as varchar(20)) as M2,cast(sum(ifnull(a.md,0)) as varchar(20)) as M3,'' as M4,'' as M5 ");
+			strSql.Append("from zd_gl_accvouch a left join zd_code b on b.codeCode=a.codeCode ");
+			strSql.Append("where a.years=@years and a.period=@period group by a.codeCode");
+			SqlParameter[] parameters = {
+					new SqlParameter("@years", year),
+					new SqlParameter("@period", period)};
+			return DbHelperSQL.Query(strSql.ToString(), parameters);
+		}
         public DataSet GetList凭证(string strSql)
         {
             return null;

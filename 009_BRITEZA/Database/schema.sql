@@ -1047,3 +1047,13 @@ alter table zd_code add column code_Name7 nvarchar(200);
 alter table zd_code add column code_Name8 nvarchar(200);
 alter table zd_code add column IsActive int;
 alter table zd_code add column Is金额 int;
+
+-- incomestmt (010 收入支出记录表)
+-- the customers the statement lists (Type 4 left out, IsUsed 0 in use), by tax number
+create table zd_customerinfo (
+  id integer primary key autoincrement,
+  TaxNo nvarchar(200),
+  Name nvarchar(200),
+  Type int,
+  IsUsed int
+);

@@ -89,6 +89,13 @@ namespace BRITEZA.BLL
 			return dal.GetModelByYear(years, sqlWhere);
 		}
 		/// <summary>
+		/// 收支表: each account's credit and debit totals in the month of date (yyyyMMdd or yyyy-MM)
+		/// </summary>
+		public DataSet GetListByYear(string year, string date)
+		{
+			return dal.GetListByYear(year, date);
+		}
+		/// <summary>
 		/// 获得前几行数据
 		/// </summary>
 		public DataSet GetList(int Top,string strWhere,string filedOrder)

@@ -21,5 +21,15 @@ namespace BRITEZA.UI.Properties
         {
             get { return (System.Drawing.Bitmap)ResourceManager.GetObject("btn确定_Img"); }
         }
+
+        internal static System.Drawing.Bitmap 取消_Img
+        {
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("取消_Img"); }
+        }
+
+        internal static System.Drawing.Bitmap btn重置_Img
+        {
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("btn重置_Img"); }
+        }
     }
 }

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace Pub.Controls.DataGridViewHelper
 {
     /// <summary>The grid of the list forms: a DataGridView that knows its page size and its current record.</summary>
-    public class DataGridViewEx : DataGridView
+    public class DataGridViewEx : Pub.Class.UcDataGridView
     {
         public DataGridViewEx()
         {
@@ -65,6 +65,9 @@ namespace Pub.Controls.DataGridViewHelper
 
         /// <summary>Rows on one page; 0 leaves it to the navigator.</summary>
         public int 每页显示条数 { get; set; }
+
+        /// <summary>Rows on one page (每页显示条数).</summary>
+        public int PageSize { get { return 每页显示条数; } set { 每页显示条数 = value; } }
 
         /// <summary>The page shown (from 1) when a pager pages the grid.</summary>
         public int CurrentPageIndex { get; set; }

@@ -133,7 +133,7 @@ namespace Pub.Controls
                 navigator.AddVisible = navigator.EditVisible = false;
             base.OnLoad(e);
             if (!dataLoaded)
-                ReloadData();
+                LoadData();
         }
 
         protected void frm_Load(object sender, EventArgs e)

@@ -8,7 +8,7 @@ namespace Pub.Controls
     /// The tool bar of a list form: add, edit, delete, refresh, the pages of the list and close. The list
     /// form that holds it (BaseFormList) finds it and answers its buttons.
     /// </summary>
-    public class BaseNavigator : UserControl
+    public class BaseNavigator : UserControl, ISupportInitialize
     {
         private readonly ToolStrip bar = new ToolStrip();
         private readonly ToolStripButton btnAdd = new ToolStripButton("新增(&A)");
@@ -38,7 +38,7 @@ namespace Pub.Controls
             btnAdd.Click += (s, e) => Owner?.AddNew();
             btnEdit.Click += (s, e) => Owner?.UpdateCurrent();
             btnDelete.Click += (s, e) => Owner?.DeleteCurrent();
-            btnRefresh.Click += (s, e) => Owner?.ReloadData();
+            btnRefresh.Click += (s, e) => Owner?.LoadData();
             btnFirst.Click += (s, e) => Owner?.GoPage(1);
             btnPrevious.Click += (s, e) => Owner?.GoPage(Owner.CurrentPage - 1);
             btnNext.Click += (s, e) => Owner?.GoPage(Owner.CurrentPage + 1);
@@ -114,6 +114,21 @@ namespace Pub.Controls
 
         /// <summary>The grid the navigator pages; when null the list form's grid.</summary>
         public DataGridView GridControl { get; set; }
+
+        /// <summary>The designer's initialisation brackets: nothing to defer.</summary>
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
+        /// <summary>The view the navigator pages (none: the list form's grid).</summary>
+        public object View { get; set; }
+
+        /// <summary>The date the list is read for (yyyyMMdd): the first of this month unless set.</summary>
+        public string DateSearch { get; set; } = System.DateTime.Today.ToString("yyyyMM") + "01";
 
         public string OpendetailWindowName { get; set; }
         public string Querysql { get; set; }

@@ -150,7 +150,7 @@ namespace BRITEZA.UI.Forms.家庭农场
             // 
             this.M2.DataPropertyName = "M2";
             this.M2.Frozen = true;
-            this.M2.HeaderText = "计量\r\n单位";
+            this.M2.HeaderText = "收入";
             this.M2.Name = "M2";
             this.M2.ReadOnly = true;
             this.M2.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -160,7 +160,7 @@ namespace BRITEZA.UI.Forms.家庭农场
             // 
             this.M3.DataPropertyName = "M3";
             this.M3.Frozen = true;
-            this.M3.HeaderText = "收入";
+            this.M3.HeaderText = "支出";
             this.M3.Name = "M3";
             this.M3.ReadOnly = true;
             this.M3.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -171,6 +171,7 @@ namespace BRITEZA.UI.Forms.家庭农场
             this.M4.DataPropertyName = "M4";
             this.M4.Frozen = true;
             this.M4.HeaderText = "支出";
+            this.M4.Visible = false;
             this.M4.Name = "M4";
             this.M4.ReadOnly = true;
             this.M4.Resizable = System.Windows.Forms.DataGridViewTriState.False;

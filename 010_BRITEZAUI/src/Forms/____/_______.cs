@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.IO;
 using Pub.Class;
+using Pub.Utility;
 using System.Windows.Forms;
 using BRITEZA.Common;
 
@@ -14,6 +15,7 @@ namespace BRITEZA.UI.Forms.家庭农场
         private BRITEZA.BLL.zd_hf_shouru bll经营收入 = new BRITEZA.BLL.zd_hf_shouru();
         private BRITEZA.BLL.zd_finance bll财政收入 = new BRITEZA.BLL.zd_finance();
         private BRITEZA.BLL.zd_hf_jingyingzhichu bll经营支出 = new BRITEZA.BLL.zd_hf_jingyingzhichu();
+        private BRITEZA.BLL.zd_gl_accvouch bll收支表 = new BRITEZA.BLL.zd_gl_accvouch();
         private bool _isTaiZhang;
         private int iCurrentMonth;
         private bool isTaiZhang
@@ -292,16 +294,15 @@ namespace BRITEZA.UI.Forms.家庭农场
                     int num = 1;
                     for (int i = 0; i < dt2.Rows.Count; i++)
                     {
-                        object[] fill = new Object[] { "---", "T" };
+                        object[] fill = new Object[] { "---", "T", DBNull.Value };
                         // Array.IndexOf compares with Equals, so string cells equal to "---" or
-                        // "T" match by value.
+                        // "T", and the empty cells of padded rows, match by value.
                         if (Array.IndexOf(fill, dt2.Rows[i][j]) > -1)
                             continue;
                         else
                         {
-                            // Convert.ToInt32 turns DBNull in padded rows into 0. Any other text,
-                            // such as a marker string, must parse as an integer or the conversion
-                            // throws.
+                            // Any other text, such as a marker string, must parse as an integer or
+                            // the conversion throws.
                             temp += Convert.ToInt32(dt2.Rows[i][j]);
                             num++;
                         }
@@ -403,8 +404,39 @@ namespace BRITEZA.UI.Forms.家庭农场
             return idd;
         }
 
+        /// <summary>
+        /// Puts the month's figures in place of the markers: sh$line$side takes the amounts of the accounts in
+        /// dt1 named as the line ("1.农业经营收入": the account 农业经营收入), side 1 (收入) credit less debit,
+        /// side 2 (支出) debit less credit; sh$4$side$n takes the customer's balance n on its side. M1_pxid keeps
+        /// the rows in the statement's order under the sort.
+        /// </summary>
         public DataTable UpdateTwoDataTable(DataTable dt1, DataTable dt2, string column1, string column2)
         {
+            dt2.Columns.Add("M1_pxid", typeof(int));
+            dt2.Columns.Add("bill_date_f");
+            for (int i = 0; i < dt2.Rows.Count; i++)
+            {
+                DataRow dr = dt2.Rows[i];
+                dr["M1_pxid"] = i;
+                for (int j = 3; j <= 4; j++)
+                {
+                    string[] mark = dr[j].ToString().Split('$');
+                    if (mark[0] != "sh")
+                        continue;
+                    int sign = mark[2] == "1" ? 1 : -1;
+                    decimal amount = 0;
+                    if (mark.Length > 3)
+                        amount = Math.Max(sign * Convert.ToDecimal(mark[3]), 0);
+                    else
+                    {
+                        string name = dr[1].ToString().Substring(dr[1].ToString().IndexOf('.') + 1);
+                        foreach (DataRow row in dt1.Rows)
+                            if (row["bill_date"].ToString() == name)
+                                amount += sign * (Convert.ToDecimal(row["M2"]) - Convert.ToDecimal(row["M3"]));
+                    }
+                    dr[j] = Convert.ToInt32(amount);
+                }
+            }
             return dt2;
         }
 
@@ -527,8 +559,8 @@ namespace BRITEZA.UI.Forms.家庭农场
 
                     }
 
-                    // UpdateTwoDataTable returns dt2 as given, so dt, the month and "zt" have no
-                    // effect on the result.
+                    // UpdateTwoDataTable fills dt2 from dt; the month and "zt" have no effect on the
+                    // result.
                     DataTable dtable = UpdateTwoDataTable(dt, dt2, iCurrentMonth.ToString(), "zt");
                     // The sort names columns M1_pxid and bill_date_f, which must exist in the
                     // table or the view rejects the sort string.

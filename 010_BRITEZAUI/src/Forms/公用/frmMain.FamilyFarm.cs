@@ -26,6 +26,9 @@ namespace BRITEZA.UI.Forms.公用
                 DataManage = new 家庭农场.生产资料采购.生产资料采购数据提供(),
                 DetailForm = () => new 家庭农场.生产资料采购.frm生产资料采购详细窗体()
             });
+            AddMenuItem("家庭农场", "收入支出记录表", () => WithOperations(new 家庭农场.frm收入支出记录表()));
+            // Its list (经营收入记录表) is not in the first commit: the search form shows on its own, its filter read by nothing.
+            AddMenuItem("家庭农场", "经营收入记录表查询", () => { new 家庭农场.经营收入记录表.frm经营收入记录表查询().ShowDialog(); return null; });
             AddMenuItem("家庭农场", "入库单", () => new 出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.入库单, FormModel = ZdClass.EnumFormModel出入库.新单 });
             AddMenuItem("家庭农场", "出库单", () => new 出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.出库单, FormModel = ZdClass.EnumFormModel出入库.新单 });
             foreach (ZdClass.Enum出入库类型 kind in new[] { ZdClass.Enum出入库类型.入库单, ZdClass.Enum出入库类型.出库单 })
@@ -37,10 +40,10 @@ namespace BRITEZA.UI.Forms.公用
             AddMenuItem("帮助", "联系我们", () => new 联系我们.frm联系我们 { Url = 联系我们.frm联系我们.GetPathAbsolute });
         }
 
-        /// <summary>A list whose tool bar (tsp菜单) its own Load leaves empty gets its operations' buttons on load.</summary>
+        /// <summary>A list whose tool bar (tsp菜单, tspMenu) its own Load leaves empty gets its operations' buttons on load.</summary>
         private static Form WithOperations(Form list)
         {
-            list.Load += (s, e) => PubClass.LoadOperateInfo("", list.Text, list.Name, (ToolStrip)list.Controls["tsp菜单"], "详细列表");
+            list.Load += (s, e) => PubClass.LoadOperateInfo("", list.Text, list.Name, (ToolStrip)(list.Controls["tsp菜单"] ?? list.Controls["tspMenu"]), "详细列表");
             return list;
         }
     }

@@ -73,7 +73,6 @@ namespace BRITEZA.UI.Forms.家庭农场.经营收入记录表
             this.rdb范围.TabStop = true;
             this.rdb范围.Text = "范围";
             this.rdb范围.UseVisualStyleBackColor = true;
-            this.rdb范围.CheckedChanged += new System.EventHandler(this.txt月份_ValueChanged);
             // 
             // rdb月份
             // 
@@ -85,7 +84,6 @@ namespace BRITEZA.UI.Forms.家庭农场.经营收入记录表
             this.rdb月份.TabStop = true;
             this.rdb月份.Text = "月份";
             this.rdb月份.UseVisualStyleBackColor = true;
-            this.rdb月份.CheckedChanged += new System.EventHandler(this.txt月份_ValueChanged);
             // 
             // txt月份
             // 

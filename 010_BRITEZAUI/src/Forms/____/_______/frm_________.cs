@@ -17,11 +17,11 @@ namespace BRITEZA.UI.Forms.家庭农场.经营收入记录表
 
         private void frm经营收入记录表查询_Load(object sender, EventArgs e)
         {
-            // Restores the date mode from a previous filter: range filters contain "制单日期>=",
-            // everything else selects month mode.
+            // Restores the date mode from a previous filter: filters on "归属日期>=" select range
+            // mode, everything else selects month mode.
             if (SqlWhere != null && SqlWhere != "")
             {
-                if (SqlWhere.Contains("制单日期>="))
+                if (SqlWhere.Contains("归属日期>="))
                 {
                     rdb范围.Checked = true;
                 }
@@ -101,9 +101,6 @@ namespace BRITEZA.UI.Forms.家庭农场.经营收入记录表
             }
         }
 
-        /// <summary>
-        /// Also wired to both radio buttons, so switching either one forces month mode.
-        /// </summary>
         private void txt月份_ValueChanged(object sender, EventArgs e)
         {
             if (txt月份.Value.ToString() != null || txt月份.Value.ToString() != "")

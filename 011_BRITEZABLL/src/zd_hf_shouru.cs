@@ -1,0 +1,13 @@
+namespace BRITEZA.BLL
+{
+    /// <summary>
+    /// 业务逻辑类zd_hf_shouru (经营收入)
+    /// </summary>
+    public class zd_hf_shouru
+    {
+        private readonly BRITEZA.DAL.zd_hf_shouru dal = new BRITEZA.DAL.zd_hf_shouru();
+
+        public zd_hf_shouru()
+        { }
+    }
+}
