@@ -111,7 +111,12 @@ namespace Pub.Controls
             {
                 grid = (navigator != null ? navigator.GridControl : null) ?? Find<DataGridViewEx>(Controls) ?? Find<DataGridView>(Controls);
                 if (grid != null)
+                {
                     grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) UpdateCurrent(); };
+                    // a grid with designed columns shows only those (also where the list binds its own table)
+                    if (grid.Columns.Count > 0)
+                        grid.AutoGenerateColumns = false;
+                }
             }
         }
 

@@ -28,7 +28,7 @@ namespace BRITEZA.UI.Forms.公用
             });
             AddMenuItem("家庭农场", "收入支出记录表", () => WithOperations(new 家庭农场.frm收入支出记录表()));
             // Its list (经营收入记录表) is not in the first commit: the search form shows on its own, its filter read by nothing.
-            AddMenuItem("家庭农场", "经营收入记录表查询", () => { new 家庭农场.经营收入记录表.frm经营收入记录表查询().ShowDialog(); return null; });
+            AddMenuItem("家庭农场", "经营收入记录表查询", () => { new 家庭农场.经营收入记录表.frm经营收入记录表查询().ShowDialog(this); return null; });
             AddMenuItem("家庭农场", "入库单", () => new 出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.入库单, FormModel = ZdClass.EnumFormModel出入库.新单 });
             AddMenuItem("家庭农场", "出库单", () => new 出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.出库单, FormModel = ZdClass.EnumFormModel出入库.新单 });
             foreach (ZdClass.Enum出入库类型 kind in new[] { ZdClass.Enum出入库类型.入库单, ZdClass.Enum出入库类型.出库单 })
