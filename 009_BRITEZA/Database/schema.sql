@@ -1131,3 +1131,13 @@ create table zd_jtnc_app_set (
   ProjectName nvarchar(200),
   GridFormat nvarchar(4000)
 );
+
+-- incomestmt (010 收入支出记录表)
+-- the customers the statement lists (Type 4 left out, IsUsed 0 in use), by tax number
+create table zd_customerinfo (
+  id integer primary key autoincrement,
+  TaxNo nvarchar(200),
+  Name nvarchar(200),
+  Type int,
+  IsUsed int
+);

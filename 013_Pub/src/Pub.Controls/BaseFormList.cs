@@ -111,7 +111,12 @@ namespace Pub.Controls
             {
                 grid = (navigator != null ? navigator.GridControl : null) ?? Find<DataGridViewEx>(Controls) ?? Find<DataGridView>(Controls);
                 if (grid != null)
+                {
                     grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) UpdateCurrent(); };
+                    // a grid with designed columns shows only those (also where the list binds its own table)
+                    if (grid.Columns.Count > 0)
+                        grid.AutoGenerateColumns = false;
+                }
             }
         }
 
@@ -133,7 +138,7 @@ namespace Pub.Controls
                 navigator.AddVisible = navigator.EditVisible = false;
             base.OnLoad(e);
             if (!dataLoaded)
-                ReloadData();
+                LoadData();
         }
 
         protected void frm_Load(object sender, EventArgs e)
