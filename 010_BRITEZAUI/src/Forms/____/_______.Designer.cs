@@ -109,6 +109,7 @@ namespace BRITEZA.UI.Forms.家庭农场
             // 
             // baseNavigator1
             // 
+            this.baseNavigator1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.baseNavigator1.View = null;
             // 
             // tspMenu
