@@ -146,7 +146,17 @@ create table zd_code (
   sort int,
   uc int,
   remark nvarchar(200),
-  addTime datetime
+  addTime datetime,
+  code_Name1 nvarchar(200),
+  code_Name2 nvarchar(200),
+  code_Name3 nvarchar(200),
+  code_Name4 nvarchar(200),
+  code_Name5 nvarchar(200),
+  code_Name6 nvarchar(200),
+  code_Name7 nvarchar(200),
+  code_Name8 nvarchar(200),
+  IsActive int,
+  Is金额 int
 );
 
 create table zd_person (
@@ -390,6 +400,9 @@ create table zd_donate (
   addTime datetime
 );
 
+-- The carry-over settings of 月末转账 (each row: a source account codeCode, the side it is carried from
+-- (Orientation 1 debit, -1 credit, else by its balance), the rules of its amount (LeftRule, RightRule) and the
+-- target accounts codeCode_d / codeCode_c).
 create table zd_gl_carryOver (
   id integer primary key autoincrement,
   carryOverCode nvarchar(200),
@@ -419,7 +432,10 @@ create table zd_gl_carryOver (
   isPass int,
   state int,
   sort int,
-  uc int
+  uc int,
+  Orientation nvarchar(200),
+  LeftRule nvarchar(200),
+  RightRule nvarchar(200)
 );
 
 create table zd_sysLog (
@@ -968,14 +984,6 @@ create table 商品信息 (
   成员 nvarchar(200), 客户 nvarchar(200), 供应商 nvarchar(200), 部门 nvarchar(200), 制单日期 nvarchar(200), 备注 nvarchar(200)
 );
 
--- The carry-over settings of 月末转账 (each row: a source account codeCode, the side it is carried from
--- (Orientation 1 debit, -1 credit, else by its balance), the rules of its amount (LeftRule, RightRule) and the
--- target accounts codeCode_d / codeCode_c).
--- The carry-over settings (table above) with the columns that GetMoeny reads.
-alter table zd_gl_carryOver add column Orientation nvarchar(200);
-alter table zd_gl_carryOver add column LeftRule nvarchar(200);
-alter table zd_gl_carryOver add column RightRule nvarchar(200);
-
 -- 010 family farm, second pass
 -- The per-user settings the forms read (DG.main.GetConfigValue), e.g. 导出文件中是否显示不可见列 = 是.
 create table zd_userconfig (
@@ -1003,18 +1011,6 @@ create table cj_产_采购_生产资料 (
 );
 
 
--- rest
--- the auxiliary-accounting fields of the zd_code model (frm辅助核算)
-alter table zd_code add column code_Name1 nvarchar(200);
-alter table zd_code add column code_Name2 nvarchar(200);
-alter table zd_code add column code_Name3 nvarchar(200);
-alter table zd_code add column code_Name4 nvarchar(200);
-alter table zd_code add column code_Name5 nvarchar(200);
-alter table zd_code add column code_Name6 nvarchar(200);
-alter table zd_code add column code_Name7 nvarchar(200);
-alter table zd_code add column code_Name8 nvarchar(200);
-alter table zd_code add column IsActive int;
-alter table zd_code add column Is金额 int;
 
 -- 010 family farm: fixed assets (zd_item of class Asset, above), the income and labour-input ledgers (shared with 收入支出记录表, hence "if not exists")
 -- The item class of the fixed assets, as the detail form's 类别 list reads it.
