@@ -63,6 +63,21 @@ namespace BRITEZA.DAL
 			return DbHelperSQL.ExecuteSql("update " + table + " set " + string.Join(",", sets) + " where " + key + "=@" + key, parameters.ToArray()) > 0;
 		}
 
+		/// <summary>delete from table where column in (…) for the comma-separated values, each without its quotes.</summary>
+		public static void DeleteIn(string table, string column, string values)
+		{
+			string[] items = values.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+			SqlParameter[] parameters = new SqlParameter[items.Length];
+			string[] names = new string[items.Length];
+			for (int i = 0; i < items.Length; i++)
+			{
+				names[i] = "@p" + i;
+				parameters[i] = new SqlParameter(names[i], items[i].Trim().Trim('\''));
+			}
+			if (items.Length > 0)
+				DbHelperSQL.ExecuteSql("delete from " + table + " where " + column + " in (" + string.Join(",", names) + ")", parameters);
+		}
+
 		/// <summary>A Model filled from the row's columns of the same names.</summary>
 		public static T ToModel<T>(DataRow row) where T : new()
 		{

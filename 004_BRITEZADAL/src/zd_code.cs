@@ -125,16 +125,7 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public void Delete(string codecodes)
 		{
-			string[] codes = codecodes.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-			SqlParameter[] parameters = new SqlParameter[codes.Length];
-			string[] names = new string[codes.Length];
-			for (int i = 0; i < codes.Length; i++)
-			{
-				names[i] = "@p" + i;
-				parameters[i] = new SqlParameter(names[i], codes[i].Trim().Trim('\''));
-			}
-			if (codes.Length > 0)
-				DbHelperSQL.ExecuteSql("delete from zd_code where codeCode in (" + string.Join(",", names) + ")", parameters);
+			ModelSql.DeleteIn("zd_code", "codeCode", codecodes);
 		}
 
 		/// <summary>

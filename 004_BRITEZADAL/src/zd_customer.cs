@@ -79,16 +79,7 @@ namespace BRITEZA.DAL
 		public void Delete(string ids)
 		{
 			// ids: 逗号分隔的客户编码
-			string[] codes = ids.Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
-			SqlParameter[] parameters = new SqlParameter[codes.Length];
-			string[] names = new string[codes.Length];
-			for (int i = 0; i < codes.Length; i++)
-			{
-				names[i] = "@p" + i;
-				parameters[i] = new SqlParameter(names[i], codes[i].Trim().Trim('\''));
-			}
-			if (codes.Length > 0)
-				DbHelperSQL.ExecuteSql("delete from zd_customer where customerCode in (" + string.Join(",", names) + ")", parameters);
+			ModelSql.DeleteIn("zd_customer", "customerCode", ids);
 		}
 
         /// <summary>
