@@ -423,12 +423,7 @@ namespace BRITEZA.UI.Forms
         /// </summary>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            DataTable all = bll.GetList(_SearchSql ?? "").Tables[0];
-            allcount = all.Rows.Count;
-            DataTable table = all.Clone();
-            for (int i = (page - 1) * size; i < page * size && i < all.Rows.Count; i++)
-                table.ImportRow(all.Rows[i]);
-            return table;
+            return Pub.Core.CustomData.Page(bll.GetList(_SearchSql ?? "").Tables[0], page, size, out allcount);
         }
 
         public string DefaultTableName

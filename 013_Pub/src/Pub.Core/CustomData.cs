@@ -29,6 +29,16 @@ namespace Pub.Core
             return db.Query(strSql, parameters).Tables[0];
         }
 
+        /// <summary>Page <paramref name="page"/> of rows already read (a DAL's list); allcount is their number.</summary>
+        public static DataTable Page(DataTable all, int page, int size, out int allcount)
+        {
+            allcount = all.Rows.Count;
+            DataTable table = all.Clone();
+            for (int i = (page - 1) * size; i < page * size && i < all.Rows.Count; i++)
+                table.ImportRow(all.Rows[i]);
+            return table;
+        }
+
         /// <summary>The rows (DataRow) of page <paramref name="page"/> of <paramref name="table"/>.</summary>
         public static List<object> GetList(string table, string where, string order, int page, int size, out int allcount, string connectionString = null)
         {

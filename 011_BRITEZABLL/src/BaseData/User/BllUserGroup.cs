@@ -51,12 +51,7 @@ namespace BRITEZA.BLL.BaseData.User
 
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            DataTable all = dal.GetList(_SearchSql ?? "").Tables[0];
-            allcount = all.Rows.Count;
-            DataTable table = all.Clone();
-            for (int i = (page - 1) * size; i < page * size && i < all.Rows.Count; i++)
-                table.ImportRow(all.Rows[i]);
-            return table;
+            return Pub.Core.CustomData.Page(dal.GetList(_SearchSql ?? "").Tables[0], page, size, out allcount);
         }
 
         public string DefaultTableName
