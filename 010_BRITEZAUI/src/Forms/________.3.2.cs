@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Data;
 using System.ComponentModel;
@@ -22,7 +21,6 @@ namespace BRITEZA.UI.Forms
         /// 成员大会 的文章分类（zd_article.articleClassCode）
         /// </summary>
         public const string ArticleClassCode = "成员大会";
-        private readonly BRITEZA.DAL.zd_article dal = new BRITEZA.DAL.zd_article();
 
         public iData EmptyData
         {
@@ -33,7 +31,7 @@ namespace BRITEZA.UI.Forms
         /// </summary>
         public iData DefaultValue
         {
-            get { return new zd_article { articleClassCode = ArticleClassCode, addTime = DateTime.Now, startTime = DateTime.Now, endTime = DateTime.Now }; }
+            get { return 文章数据.NewArticle(ArticleClassCode); }
         }
         /// <summary>
         /// 修改
@@ -42,8 +40,7 @@ namespace BRITEZA.UI.Forms
         /// <returns>修改成功返回 true</returns>
         public bool UpdateData(iData data)
         {
-            dal.Update((zd_article)data);
-            return true;
+            return 文章数据.Update(data);
         }
         /// <summary>
         /// 添加
@@ -52,10 +49,7 @@ namespace BRITEZA.UI.Forms
         /// <returns>添加成功返回 true</returns>
         public bool InsertData(iData data)
         {
-            zd_article model = (zd_article)data;
-            model.id = dal.Add(model);
-            model.Identity = model.id;
-            return !model.IsEmpty;
+            return 文章数据.Insert(data);
         }
         /// <summary>
         /// 删除
@@ -64,31 +58,19 @@ namespace BRITEZA.UI.Forms
         /// <returns>删除成功返回 true</returns>
         public bool DeleteData(object identity)
         {
-            dal.Delete(Convert.ToInt64(identity));
-            return true;
+            return 文章数据.Delete(identity);
         }
         public iData GetFromDataRow(DataRow data)
         {
-            zd_article model = BRITEZA.DAL.ModelSql.ToModel<zd_article>(data);
-            model.Identity = model.id;
-            return model;
+            return 文章数据.FromRow(data);
         }
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return CustomData.GetList(DefaultTableName, Where(_SearchSql), OrderBy(_OrderByString), page, size, out allcount);
+            return 文章数据.GetList(ArticleClassCode, _SearchSql, _OrderByString, page, size, out allcount);
         }
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return CustomData.GetPageDataTable(page, size, DefaultTableName, Where(_SearchSql), OrderBy(_OrderByString), out allcount);
-        }
-        private static string Where(string _SearchSql)
-        {
-            string where = "articleClassCode='" + ArticleClassCode + "'";
-            return string.IsNullOrEmpty(_SearchSql) ? where : where + " and (" + _SearchSql + ")";
-        }
-        private static string OrderBy(string _OrderByString)
-        {
-            return string.IsNullOrEmpty(_OrderByString) ? "addTime desc" : _OrderByString;
+            return 文章数据.GetDataTable(ArticleClassCode, _SearchSql, _OrderByString, page, size, out allcount);
         }
         public string DefaultTableName
         {
