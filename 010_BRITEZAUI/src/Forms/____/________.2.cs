@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Maticsoft.DBUtility;
 using Pub.Class;
 using Pub.Core.Interfaces;
 using BRITEZA.BLL;
@@ -18,10 +17,13 @@ namespace BRITEZA.UI.Forms.家庭农场
     {
         private readonly BRITEZA.BLL.zd_item bll = new BRITEZA.BLL.zd_item();
         private readonly string itemClassCode;
+        /// <summary>本类别的物品（zd_item）: 列表、修改、删除同交易产品</summary>
+        private readonly BRITEZA.UI.Forms.交易产品数据提供 items;
 
         public 固定资产数据提供(string itemClassCode)
         {
             this.itemClassCode = itemClassCode;
+            this.items = new BRITEZA.UI.Forms.交易产品数据提供(itemClassCode);
         }
 
         #region IDataManage 成员
@@ -56,8 +58,7 @@ namespace BRITEZA.UI.Forms.家庭农场
         /// <returns></returns>
         public bool UpdateData(iData data)
         {
-            bll.Update((BRITEZA.Model.zd_item)data);
-            return true;
+            return items.UpdateData(data);
         }
 
         /// <summary>
@@ -78,8 +79,7 @@ namespace BRITEZA.UI.Forms.家庭农场
         /// <returns></returns>
         public bool DeleteData(object identity)
         {
-            bll.Delete(System.Convert.ToInt32(identity));
-            return true;
+            return items.DeleteData(identity);
         }
 
         /// <summary>
@@ -103,10 +103,7 @@ namespace BRITEZA.UI.Forms.家庭农场
         /// <returns></returns>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            var list = new List<object>();
-            foreach (DataRow row in GetDataTable(_SearchSql, _OrderByString, page, size, out allcount).Rows)
-                list.Add(row);
-            return list;
+            return items.GetList(_SearchSql, _OrderByString, page, size, out allcount);
         }
 
         /// <summary>
@@ -120,13 +117,7 @@ namespace BRITEZA.UI.Forms.家庭农场
         /// <returns></returns>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            string strWhere = " where itemClassCode=@itemClassCode" + (string.IsNullOrEmpty(_SearchSql) ? "" : " and (" + _SearchSql + ")");
-            allcount = System.Convert.ToInt32(DbHelperSQL.GetSingle("select count(1) from " + DefaultTableName + strWhere, new SqlParameter("@itemClassCode", itemClassCode)));
-            SqlParameter[] parameters = {
-                    new SqlParameter("@itemClassCode", itemClassCode),
-                    new SqlParameter("@size", size),
-                    new SqlParameter("@skip", (System.Math.Max(page, 1) - 1) * size)};
-            return DbHelperSQL.Query("select * from " + DefaultTableName + strWhere + " order by " + (string.IsNullOrEmpty(_OrderByString) ? "itemCode" : _OrderByString) + " limit @size offset @skip", parameters).Tables[0];
+            return items.GetDataTable(_SearchSql, _OrderByString, page, size, out allcount);
         }
 
         /// <summary>
