@@ -296,6 +296,28 @@ create table zd_gl_accass (
 -- The administrator the program can't start without (user admin, password admin).
 insert into zd_user(userCode, userName, realName, userPassword, isPass, state, sort, addTime) values ('0001', 'admin', '系统管理员', 'admin', 1, 0, 0, '2026-01-01 00:00:00');
 
+-- The chart of accounts: the accounts that the program names or matches by name (现金日记账 库存现金,
+-- 其他货币资金, 经营成果表 经营收入, 经营支出, the lines of 收入支出记录表, the members' current account of
+-- 辅助明细账（个人往来）, the equity of 权益变动表 and 成员账户, the year's result that 月末转账 carries to), with
+-- the codes of the accounting standard for village collective economic organizations; 其他货币资金 is not in
+-- it and takes the free code 103. bd 1 debit, -1 credit; isPerson: lines name a member.
+insert into zd_code(codeCode, codeName, bd, grade, parentCode, isLeaf, isPerson, isPass) values
+  ('101', '库存现金', 1, 1, '', 1, 0, 1),
+  ('103', '其他货币资金', 1, 1, '', 1, 0, 1),
+  ('113', '内部往来', 1, 1, '', 1, 1, 1),
+  ('211', '应付款', -1, 1, '', 1, 1, 1),
+  ('301', '资本', -1, 1, '', 1, 1, 1),
+  ('321', '本年收益', -1, 1, '', 1, 0, 1),
+  ('501', '经营收入', -1, 1, '', 0, 0, 1),
+  ('50101', '农业经营收入', -1, 2, '501', 1, 1, 1),
+  ('50102', '上车收入', -1, 2, '501', 1, 1, 1),
+  ('502', '经营支出', 1, 1, '', 0, 0, 1),
+  ('50201', '农业经营支出', 1, 2, '502', 1, 0, 1),
+  ('50202', '上车支出', 1, 2, '502', 1, 0, 1),
+  ('504', '管理费用', 1, 1, '', 1, 0, 1),
+  ('521', '补助收入', -1, 1, '', 0, 0, 1),
+  ('52101', '财政收入', -1, 2, '521', 1, 0, 1);
+
 -- 009_BRITEZA (the account set wizard 建账向导): its drop-down lists and the regions (a few rows, so that
 -- the province/city/county/town lists show something).
 create table c_DropDownData (
@@ -832,6 +854,37 @@ create table if not exists zd_reportFunction (
   sort int,
   uc int
 );
+
+-- The statement lines and the accounts each takes (Operator "-" subtracts; mbme 1 credit less debit, else
+-- debit less credit). 利润表 (tableType 2) reads the lines SN 21, 23, 25, 45 and 47 and adds 22 (21 + 23),
+-- 26, 28, 46 and 48 from them; 资产负债表 (tableType 1): assets in column 1, liabilities and equity in
+-- column 2, balances in each account's direction.
+insert into zd_reportSetting(id, SN, displayTitle, columnIndex, rowIndex, tableType, isPass) values
+  (1, '21', '一、经营收入', 1, 1, 2, 1),
+  (2, '23', '减：经营支出、管理费用', 1, 2, 2, 1),
+  (3, '45', '利润总额', 1, 3, 2, 1),
+  (4, '47', '净利润', 1, 4, 2, 1),
+  (5, '25', '综合收益总额', 1, 5, 2, 1),
+  (6, '1', '货币资金', 1, 1, 1, 1),
+  (7, '2', '内部往来', 1, 2, 1, 1),
+  (8, '15', '资产总计', 1, 3, 1, 1),
+  (9, '30', '应付款', 2, 1, 1, 1),
+  (10, '40', '资本', 2, 2, 1, 1),
+  (11, '41', '本年收益', 2, 3, 1, 1),
+  (12, '50', '负债和所有者权益总计', 2, 4, 1, 1);
+insert into zd_reportFunction(reportid, Operator, mbme, function, isPass) values
+  (1, '+', 1, '501', 1),
+  (2, '-', 0, '502', 1), (2, '-', 0, '504', 1),
+  (3, '+', 1, '501', 1), (3, '+', 1, '521', 1), (3, '-', 0, '502', 1), (3, '-', 0, '504', 1),
+  (4, '+', 1, '501', 1), (4, '+', 1, '521', 1), (4, '-', 0, '502', 1), (4, '-', 0, '504', 1),
+  (5, '+', 1, '501', 1), (5, '+', 1, '521', 1), (5, '-', 0, '502', 1), (5, '-', 0, '504', 1),
+  (6, '+', 0, '101', 1), (6, '+', 0, '103', 1),
+  (7, '+', 0, '113', 1),
+  (8, '+', 0, '101', 1), (8, '+', 0, '103', 1), (8, '+', 0, '113', 1),
+  (9, '+', 0, '211', 1),
+  (10, '+', 0, '301', 1),
+  (11, '+', 0, '321', 1),
+  (12, '+', 0, '211', 1), (12, '+', 0, '301', 1), (12, '+', 0, '321', 1);
 
 -- 010 family farm (issue 7)
 create table zd_jtnc_production (
