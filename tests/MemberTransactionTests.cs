@@ -16,11 +16,10 @@ namespace BRITEZA.Tests
     [Collection("db")]
     public class MemberTransactionTests
     {
-        /// <summary>Member 001 (张三) with two lines on account 301 in March 2026, member 002 with one in April.</summary>
+        /// <summary>Member 001 (张三) with two lines on account 301 (资本) in March 2026, member 002 with one in April.</summary>
         private static void Vouchers()
         {
             DbHelperSQL.ExecuteSql("insert into zd_person (personCode, personName, isPass) values ('001', '张三', 1), ('002', '李四', 1)");
-            DbHelperSQL.ExecuteSql("insert into zd_code (codeCode, codeName, parentCode) values ('301', '股金', ''), ('102', '成员往来', '')");
             DbHelperSQL.ExecuteSql("insert into zd_item (itemCode, itemName) values ('A1', '小麦')");
             var bll = new BRITEZA.BLL.zd_gl_accvouch();
             Action<string, string, string, DateTime, decimal, decimal> line = (voucher, code, person, date, amount, qty) =>

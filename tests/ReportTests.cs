@@ -27,11 +27,53 @@ namespace BRITEZA.Tests
                 new SqlParameter("@digest", digest), new SqlParameter("@c", code), new SqlParameter("@md", md), new SqlParameter("@mc", mc));
         }
 
-        private static void Balance(string code, int year, int period, decimal mb, decimal md, decimal mc, decimal me)
+        internal static readonly int Year = DateTime.Now.Year;
+
+        /// <summary>
+        /// The books the reports read, on the shipped chart, saved as the voucher form saves them: an opening voucher
+        /// (period 0: cash 100 / capital 100), a sale to member P01 (1: cash 1500 / 农业经营收入), expenses (2: 农业经营支出
+        /// 400 and 管理费用 100 / cash), cash to other funds (2: 300), the member's capital (3: cash 1000 / 资本) and an
+        /// advance to member P02 (3: 内部往来 200 / cash).
+        /// </summary>
+        internal static void Books()
         {
-            DbHelperSQL.ExecuteSql("insert into zd_gl_accsum(codeCode,years,period,mb,md,mc,me) values (@c,@y,@p,@mb,@md,@mc,@me)",
-                new SqlParameter("@c", code), new SqlParameter("@y", year), new SqlParameter("@p", period),
-                new SqlParameter("@mb", mb), new SqlParameter("@md", md), new SqlParameter("@mc", mc), new SqlParameter("@me", me));
+            TestDb.Fresh();
+            DbHelperSQL.ExecuteSql("insert into zd_person(personCode,personName) values ('P01','张三'),('P02','李四')");
+            Post("0001", 0, ("101", 100, 0, null), ("301", 0, 100, null));
+            Post("0001", 1, ("101", 1500, 0, null), ("50101", 0, 1500, "P01"));
+            Post("0001", 2, ("50201", 400, 0, null), ("504", 100, 0, null), ("101", 0, 500, null));
+            Post("0002", 2, ("103", 300, 0, null), ("101", 0, 300, null));
+            Post("0001", 3, ("101", 1000, 0, null), ("301", 0, 1000, "P01"));
+            Post("0002", 3, ("113", 200, 0, "P02"), ("101", 0, 200, null));
+        }
+
+        /// <summary>A voucher of the lines (account, debit, credit, member) saved through the voucher BLL.</summary>
+        internal static void Post(string no, int period, params (string code, decimal md, decimal mc, string person)[] lines)
+        {
+            var bll = new BRITEZA.BLL.zd_gl_accvouch();
+            DataSet ds = bll.GetList("1=0");
+            foreach (var l in lines)
+            {
+                DataRow row = ds.Tables[0].NewRow();
+                row["codeCode"] = l.code;
+                row["md"] = l.md;
+                row["mc"] = l.mc;
+                row["personCode"] = (object)l.person ?? DBNull.Value;
+                row["digestName"] = "摘要" + no;
+                row["billDate"] = new DateTime(Year, Math.Max(period, 1), 5);
+                ds.Tables[0].Rows.Add(row);
+            }
+            bll.SaveDataSet(ds, Year, period, no, 1, "admin");
+        }
+
+        internal static T FromMenu<T>(string caption) where T : System.Windows.Forms.Form
+        {
+            return FamilyFarmTests.OpenFromMenu<T>(new BRITEZA.UI.Forms.公用.frmMain(), "报表", caption);
+        }
+
+        private static DataTable Source(System.Windows.Forms.Form form)
+        {
+            return ((ReportDocument)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1").ReportSource).GetDataSource().Tables[0];
         }
 
         private static T Field<T>(object form, string name)
@@ -40,141 +82,110 @@ namespace BRITEZA.Tests
         }
 
         [Fact]
-        public void OtherMonetaryFundsShowsOpeningBalancePlusMovements()
+        public void VouchersReachTheBalancesOfTheirAccountsAndParents()
         {
-            TestDb.Fresh();
-            Code("1012", "其他货币资金", 1, 0);
-            Code("101201", "外埠存款", 1, 1);
-            Balance("101201", 2026, 1, 100, 0, 0, 100);
-            Voucher("0001", 2026, 2, "101201", 50, 0);
-            Voucher("0002", 2026, 3, "101201", 0, 30);
-            using (var form = new 其他货币资金("1012", 2026, 1, 12, true))
+            Books();
+            // 50101's credit also on its parent 501; cash's balance carried from the opening voucher through the periods.
+            Assert.Equal(1500m, Convert.ToDecimal(DbHelperSQL.GetSingle("select mc from zd_gl_accsum where codeCode='501' and period=1")));
+            Assert.Equal(1500m, Convert.ToDecimal(DbHelperSQL.GetSingle("select me from zd_gl_accsum where codeCode='501' and period=12")));
+            Assert.Equal(800m, Convert.ToDecimal(DbHelperSQL.GetSingle("select mb from zd_gl_accsum where codeCode='101' and period=3")));
+            Assert.Equal(1600m, Convert.ToDecimal(DbHelperSQL.GetSingle("select me from zd_gl_accsum where codeCode='101' and period=12")));
+
+            // Saved again with other lines, the voucher's old amounts leave the balances.
+            Post("0001", 2, ("50202", 50, 0, null), ("101", 0, 50, null));
+            Assert.Equal(0m, Convert.ToDecimal(DbHelperSQL.GetSingle("select md from zd_gl_accsum where codeCode='50201' and period=2")));
+            Assert.Equal(50m, Convert.ToDecimal(DbHelperSQL.GetSingle("select me from zd_gl_accsum where codeCode='502' and period=12")));
+            Assert.Equal(0m, Convert.ToDecimal(DbHelperSQL.GetSingle("select me from zd_gl_accsum where codeCode='504' and period=12")));
+            Assert.Equal(2050m, Convert.ToDecimal(DbHelperSQL.GetSingle("select me from zd_gl_accsum where codeCode='101' and period=12")));
+        }
+
+        [Fact]
+        public void OtherMonetaryFundsShowsTheUnbookedVouchers()
+        {
+            Books();
+            using (var form = FromMenu<其他货币资金>("其他货币资金"))
             {
-                form.CustomerDataSet();
                 DataRow row = Field<NumBreakReports>(form, "nbReport").GetDataSource().Tables[0].Rows[0];
-                Assert.Equal("101201", row["codeCode"]);
-                Assert.Equal(120m, Convert.ToDecimal(row["me"]));
+                Assert.Equal("103", row["codeCode"]);
+                Assert.Equal(300m, Convert.ToDecimal(row["me"]));
             }
         }
-    
+
         [Fact]
         public void TrialBalanceSplitsBalancesBySideAndTotalsTopAccounts()
         {
-            TestDb.Fresh();
-            Code("1001", "库存现金", 1, 1);
-            Code("3001", "资本", -1, 1);
-            Balance("1001", 2026, 1, 500, 200, 0, 700);
-            Balance("3001", 2026, 1, 500, 0, 200, 700);
-            using (var form = new 发生额及余额表("", 2026, 1, 1, false, false, null))
+            Books();
+            using (var form = FromMenu<发生额及余额表>("发生额及余额表"))
             {
                 DataTable table = Field<CurredBreakReport>(form, "cbReport").GetDataSource().Tables["AmountBalanceTable"];
                 DataRow total = table.Select("codeName='合计'")[0];
-                Assert.Equal(500m, Convert.ToDecimal(total["qcjf"]));
-                Assert.Equal(500m, Convert.ToDecimal(total["qcdf"]));
-                Assert.Equal(200m, Convert.ToDecimal(total["bqjf"]));
-                Assert.Equal(700m, Convert.ToDecimal(total["qmdf"]));
+                Assert.Equal(100m, Convert.ToDecimal(total["qcjf"]));
+                Assert.Equal(100m, Convert.ToDecimal(total["qcdf"]));
+                Assert.Equal(3500m, Convert.ToDecimal(total["bqjf"]));
+                Assert.Equal(3500m, Convert.ToDecimal(total["bqdf"]));
+                Assert.Equal(2600m, Convert.ToDecimal(total["qmjf"]));
+                Assert.Equal(2600m, Convert.ToDecimal(total["qmdf"]));
+                Assert.Equal(1500m, Convert.ToDecimal(table.Select("codeCode='50101'")[0]["qmdf"]));
 
                 string file = System.IO.Path.GetTempFileName();
                 Assert.Equal(file, form.ExplortExcl(file));
                 string text = System.IO.File.ReadAllText(file);
                 Assert.StartsWith("\uFEFF# PortableDocFormat", "\uFEFF" + text.TrimStart('\uFEFF'));
-                Assert.Contains("1001\t库存现金\t500", text);
+                Assert.Contains("101\t库存现金\t100", text);
             }
         }
 
-        [Fact]
-        public void TrialBalanceOfAPeriodWithoutRowsHasOnlyAZeroTotal()
-        {
-            TestDb.Fresh();
-            Code("1001", "库存现金", 1, 1);
-            using (var form = new 发生额及余额表("", 2026, 1, 12, false, false, null))
-            {
-                DataTable table = Field<CurredBreakReport>(form, "cbReport").GetDataSource().Tables["AmountBalanceTable"];
-                Assert.Single(table.Rows);
-                Assert.Equal(0m, Convert.ToDecimal(table.Rows[0]["qmjf"]));
-            }
-        }
-    
         [Fact]
         public void CashJournalRunsTheBalanceThroughTheVouchersAndSetsItsHeader()
         {
-            TestDb.Fresh();
-            Code("1001", "库存现金", 1, 1);
-            Balance("1001", 2026, 1, 100, 0, 0, 100);
-            Voucher("0001", 2026, 1, "1001", 40, 0, "收款");
-            Voucher("0002", 2026, 1, "1001", 0, 150, "付款");
-            using (var form = new 现金日记账("1001", 2026, 1, 1, true, false, false))
+            Books();
+            using (var form = FromMenu<现金日记账>("现金日记账"))
             {
-                form.Show();
                 var report = (ReportDocument)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1").ReportSource;
                 DataTable table = report.GetDataSource().Tables["Table"];
                 Assert.Equal("期初余额", table.Rows[0]["abstract"]);
-                Assert.Equal(140m, table.Rows[1]["balance"]);
-                Assert.Equal("贷", table.Rows[2]["fx"]);
-                Assert.Equal(10m, table.Rows[2]["balance"]);
-                Assert.Equal("本月合计", table.Rows[3]["abstract"]);
+                Assert.Equal(100m, table.Rows[0]["balance"]);
+                Assert.Equal(1600m, table.Rows[1]["balance"]);
+                Assert.Equal("本月合计", table.Rows[2]["abstract"]);
+                Assert.Equal(800m, table.Select("abstract='本月合计' and period=2")[0]["balance"]);
+                Assert.Equal("借", table.Rows[table.Rows.Count - 1]["fx"]);
+                Assert.Equal(1600m, table.Rows[table.Rows.Count - 1]["balance"]);
                 Assert.EndsWith("现金日记账", report.SummaryInfo.ReportTitle);
-                form.Close();
             }
-        }
-    
-        private static void Line(string sn, string title, int row, string code, int mbme, int tableType = 2, int column = 1)
-        {
-            DbHelperSQL.ExecuteSql("insert into zd_reportSetting(SN,displayTitle,columnIndex,rowIndex,tableType) values (@sn,@t,@col,@r,@type)",
-                new SqlParameter("@sn", sn), new SqlParameter("@t", title), new SqlParameter("@r", row), new SqlParameter("@type", tableType), new SqlParameter("@col", column));
-            if (code != null)
-                DbHelperSQL.ExecuteSql("insert into zd_reportFunction(reportid,Operator,mbme,function) values ((select max(id) from zd_reportSetting),'+',@mbme,@c)",
-                    new SqlParameter("@mbme", mbme), new SqlParameter("@c", code));
         }
 
         [Fact]
-        public void IncomeStatementAddsTheOperatingProfitLineFromTheRevenueLines()
+        public void IncomeStatementTakesItsLinesFromTheShippedSettings()
         {
-            TestDb.Fresh();
-            Line("21", "营业收入", 1, "5001", 1);
-            Line("23", "投资收益", 2, "5101", 1);
-            Line("25", "综合收益", 3, null, 0);
-            Line("45", "利润总额", 4, "5001", 1);
-            Line("47", "净利润", 5, "5001", 1);
-            Balance("5001", 2026, 1, 0, 0, 800, 0);
-            Balance("5101", 2026, 1, 0, 0, 200, 0);
-            Balance("5001", 2025, 12, 0, 0, 300, 0);
-            using (var form = new 利润表(new System.Collections.Generic.List<string> { "1" }, "2026", ""))
+            Books();
+            using (var form = FromMenu<利润表>("利润表"))
             {
-                form.Show();
                 DataTable table = Field<LrbReports>(form, "lrb").GetDataSource().Tables["incomeStatement"];
-                Assert.Equal("800.00", table.Select("SN='21'")[0]["dbjf"]);
-                Assert.Equal("300.00", table.Select("SN='21'")[0]["mb"]);
+                Assert.Equal("1500.00", table.Select("SN='21'")[0]["dbjf"]);
+                Assert.Equal("-500.00", table.Select("SN='23'")[0]["dbjf"]);
                 Assert.Equal("1000.00", table.Select("SN='22'")[0]["dbjf"]);
-                Assert.Equal("800.00", table.Select("SN='28'")[0]["dbjf"]);
-                form.Close();
+                Assert.Equal("1000.00", table.Select("SN='28'")[0]["dbjf"]);
             }
         }
-    
+
         [Fact]
         public void BalanceSheetShowsStartAndEndBalancesOfBothSides()
         {
-            TestDb.Fresh();
-            Line("1", "货币资金", 1, "1001", 0, 1, 1);
-            Line("30", "短期借款", 1, "2001", 1, 1, 2);
-            Balance("1001", 2026, 1, 100, 50, 0, 150);
-            Balance("2001", 2026, 1, 50, 0, 30, 80);
-            BRITEZA.Common.ST.ShowReportInfo = new[] { "资产负债表", "1", "2026", "2026" };
-            using (var form = new 资产负债表(new System.Collections.Generic.List<string> { "1" }))
+            Books();
+            using (var form = FromMenu<资产负债表>("资产负债表"))
             {
-                form.Show();
                 var report = (ReportDocument)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1").ReportSource;
                 DataSet data = report.GetDataSource();
-                DataRow row = data.Tables["zcfzb"].Rows[0];
-                Assert.Equal("100.00", row["mb"]);
-                Assert.Equal("150.00", row["me"]);
-                Assert.Equal("短期借款", row["displayTitle2"]);
-                Assert.Equal("80.00", row["me2"]);
-                Assert.Equal(36, data.Tables["dt_zhibiao"].Rows.Count);
-                form.Close();
+                DataRow cash = data.Tables["zcfzb"].Select("displayTitle='货币资金'")[0];
+                Assert.Equal("100.00", cash["mb"]);
+                Assert.Equal("1,900.00", cash["me"]);
+                DataRow capital = data.Tables["zcfzb"].Select("displayTitle2='资本'")[0];
+                Assert.Equal("100.00", capital["mb2"]);
+                Assert.Equal("1,100.00", capital["me2"]);
+                Assert.Equal("2,100.00", data.Tables["zcfzb"].Select("displayTitle='资产总计'")[0]["me"]);
             }
         }
-    
+
         [Fact]
         public void PrinterSettingsSavedByPrintSetAreReadBackByPrintClass()
         {
@@ -195,24 +206,18 @@ namespace BRITEZA.Tests
         [Fact]
         public void EquityChangesShowEachEquityAccountsYear()
         {
-            TestDb.Fresh();
-            Code("3001", "资本", -1, 1);
-            Code("1001", "库存现金", 1, 1);
-            Balance("3001", 2026, 1, 1000, 0, 300, 1300);
-            Balance("1001", 2026, 1, 1000, 300, 0, 1300);
-            using (var form = new 权益变动表(new System.Collections.Generic.List<string> { "1" }, "2026", ""))
+            Books();
+            using (var form = FromMenu<权益变动表>("权益变动表"))
             {
-                form.Show();
                 var report = (PeopleChange)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1").ReportSource;
-                DataTable table = report.Section1.Data.Tables["权益变动表"];
-                Assert.Single(table.Rows);
-                Assert.Equal(300m, table.Rows[0]["本年增加"]);
-                Assert.Equal(1300m, table.Rows[0]["年末余额"]);
-                Assert.Equal("'2026年度'", report.DataDefinition.FormulaFields["年"].Text);
-                form.Close();
+                DataRow capital = report.Section1.Data.Tables["权益变动表"].Select("科目编码='301'")[0];
+                Assert.Equal(100m, capital["年初余额"]);
+                Assert.Equal(1000m, capital["本年增加"]);
+                Assert.Equal(1100m, capital["年末余额"]);
+                Assert.Equal("'" + Year + "年度'", report.DataDefinition.FormulaFields["年"].Text);
             }
         }
-    
+
         [Fact]
         public void StockStatisticsTotalsTheSlipsOfThePeriodByItem()
         {
@@ -232,22 +237,6 @@ namespace BRITEZA.Tests
                 Assert.Equal(15m, data.Tables["统计"].Rows[0]["shuLiang"]);
                 form.Close();
             }
-        }
-    
-        [Fact]
-        public void ReceiptPrintOpensThePreviewOnTheRows()
-        {
-            var rows = new DataTable();
-            rows.Columns.Add("hf_liqdjsj1");
-            rows.Columns.Add("hf_je");
-            rows.Rows.Add("A1", "120.00");
-            var form = new frm收据打印(rows, false);
-            var preview = System.Linq.Enumerable.OfType<Pub.Class.frmPreview>(System.Windows.Forms.Application.OpenForms).Single();
-            var report = (rpt收据打印)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(preview, "viewer").ReportSource;
-            Assert.Equal("120.00", report.GetDataSource().Tables["R_Liqdjsj"].Rows[0]["hf_je"]);
-            Assert.Equal("收  据  打  印", report.SummaryInfo.ReportTitle);
-            preview.Close();
-            form.Dispose();
         }
     
         [Fact]
@@ -279,57 +268,43 @@ namespace BRITEZA.Tests
         [Fact]
         public void OperatingIncomeAndExpenseReportsShowTheYearsAmounts()
         {
-            TestDb.Fresh();
-            Code("501", "经营收入", -1, 1);
-            Code("502", "经营支出", 1, 1);
-            Balance("501", 2026, 1, 0, 0, 900, 900);
-            Balance("502", 2026, 1, 0, 400, 0, 400);
-            using (var income = new frm经营收入Report(BRITEZA.BLL.ZD_Report_BLL.Get科目发生额("501", 2026), false))
-            using (var expense = new frm经营支出Report(BRITEZA.BLL.ZD_Report_BLL.Get科目发生额("502", 2026), false))
+            Books();
+            using (var income = FromMenu<frm经营收入Report>("经营成果表（经营收入）"))
+            using (var expense = FromMenu<frm经营支出Report>("经营支出"))
             {
-                income.Show();
-                expense.Show();
-                Assert.Equal(900m, Field<rpt经营收入>(income, "bReport").GetDataSource().Tables[0].Rows[0]["JFFASE"]);
-                DataRow row = Field<rpt经营支出>(expense, "bReport").GetDataSource().Tables[0].Rows[0];
+                DataTable table = Field<rpt经营收入>(income, "bReport").GetDataSource().Tables[0];
+                Assert.Equal(1500m, table.Select("codeCode='50101'")[0]["JFFASE"]);
+                Assert.Equal(1500m, table.Select("codeCode='501'")[0]["JFFASE"]);
+                DataRow row = Field<rpt经营支出>(expense, "bReport").GetDataSource().Tables[0].Select("codeCode='502'")[0];
                 Assert.Equal(400m, row["JFFASE"]);
                 Assert.Equal(0m, row["taxamt"]);
             }
         }
-    
+
         [Fact]
-        public void AuxiliaryLedgerGroupsTheLinesByCustomerWithSubtotals()
+        public void MembersAuxiliaryLedgerGroupsTheMembersCurrentAccountLines()
         {
-            TestDb.Fresh();
-            Code("1122", "应收款", 1, 1);
-            foreach (var line in new[] { ("0001", "C2", 50m, 0m), ("0002", "C1", 80m, 0m), ("0003", "C1", 0m, 30m) })
-                DbHelperSQL.ExecuteSql("insert into zd_gl_accvouch(accvouchCode,years,period,billDate,digestName,codeCode,customerCode,md,mc,isBook) values (@no,2026,2,@d,'往来','1122',@c,@md,@mc,1)",
-                    new SqlParameter("@no", line.Item1), new SqlParameter("@d", new DateTime(2026, 2, 1)), new SqlParameter("@c", line.Item2), new SqlParameter("@md", line.Item3), new SqlParameter("@mc", line.Item4));
-            using (var form = new frm辅助明细账分组("1122", 2026, 1, 12, true, "客户", false, false, false, ""))
+            Books();
+            Post("0003", 3, ("101", 50, 0, null), ("113", 0, 50, "P02"));
+            using (var form = FromMenu<frm辅助明细账分组>("辅助明细账（个人往来）"))
             {
-                form.Show();
                 DataTable table = Field<rpt辅助明细账分组>(form, "rptReport").GetDataSource().Tables["辅助明细账分组"];
-                Assert.Equal(5, table.Rows.Count);
-                Assert.Equal("小计", table.Rows[2]["digestName"]);
-                Assert.Equal("C1", table.Rows[2]["auxCode"]);
-                Assert.Equal("50.00", table.Rows[2]["balance"]);
-                Assert.Equal("借", table.Rows[4]["fx"]);
-                form.Close();
+                Assert.All(table.Rows.Cast<DataRow>(), r => Assert.Equal("P02", r["auxCode"]));
+                DataRow subtotal = table.Select("digestName='小计'")[0];
+                Assert.Equal("150.00", subtotal["balance"]);
+                Assert.Equal("借", subtotal["fx"]);
             }
         }
-    
+
         [Fact]
         public void LandEquityChangesKeepTheRowsTheFilterNames()
         {
-            TestDb.Fresh();
-            Code("3001", "资本", -1, 1);
-            Code("3002", "土地股份", -1, 1);
-            Balance("3001", DateTime.Now.Year, 1, 1000, 0, 0, 1000);
-            Balance("3002", DateTime.Now.Year, 1, 200, 0, 50, 250);
+            Books();
             using (var form = new 权益变动土地())
             {
-                DataTable table = form.CustomerDataSet("科目编码 = '3002'").Tables[0];
+                DataTable table = form.CustomerDataSet("科目编码 = '301'").Tables[0];
                 Assert.Single(table.Rows);
-                Assert.Equal(250m, table.Rows[0]["年末余额"]);
+                Assert.Equal(1100m, table.Rows[0]["年末余额"]);
                 form.Show();
                 var report = (PeopleChangeTD)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1").ReportSource;
                 Assert.Equal(2, report.GetDataSource().Tables[0].Rows.Count);

@@ -55,6 +55,7 @@ namespace BRITEZA.Tests
             login.txt密码.Text = "123";
             Assert.Null(login.CheckLogin());
             Assert.Equal(file, DbHelperSQL.DataFile(DbHelperSQL.connectionString));
+            Assert.Equal("库存现金", DbHelperSQL.GetSingle("select codeName from zd_code where codeCode='101'"));
             Assert.Equal("山东省", DbHelperSQL.GetSingle("select name from t_prov_city_area_street where code=@code", new System.Data.SqlClient.SqlParameter("@code", "37")));
         }
 

@@ -123,9 +123,12 @@ namespace BRITEZA.DAL
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * from new_zd_gl_accass order by kmbm");
             DataSet ds = DbHelperSQL.Query(strSql.ToString());
-            // SQLite gives the computed period column no type when there are no rows: it is text.
+            // SQLite gives the computed period and type columns no type when there are no rows: they are text.
             if (ds.Tables[0].Rows.Count == 0)
+            {
                 ds.Tables[0].Columns["kjyfq"].DataType = typeof(string);
+                ds.Tables[0].Columns["JHLX"].DataType = typeof(string);
+            }
             return ds;
         }
 

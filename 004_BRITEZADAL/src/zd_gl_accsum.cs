@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Text;
 using System.Data.SqlClient;
 using Maticsoft.DBUtility;
 using BRITEZA.Model;
@@ -41,9 +42,13 @@ namespace BRITEZA.DAL
         /// </summary>
         public bool Exists(int years, int period, string codecode)
         {
-            // Always true for any years, period and codecode, so a balance row always seems
-            // present and an insert-or-update choice always takes the update path.
-            return true;
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select count(1) from zd_gl_accsum where years=@years and period=@period and codeCode=@codeCode");
+            SqlParameter[] parameters = {
+                    new SqlParameter("@years", years),
+                    new SqlParameter("@period", period),
+                    new SqlParameter("@codeCode", codecode)};
+            return Convert.ToInt32(DbHelperSQL.GetSingle(strSql.ToString(), parameters)) > 0;
         }
         /// <summary>
         /// 增加一条数据
@@ -52,8 +57,7 @@ namespace BRITEZA.DAL
         /// <returns>int</returns>
         public int Add(BRITEZA.Model.zd_gl_accsum model)
         {
-            // Always 0 as the new id.
-            return 0;
+            return ModelSql.Insert("zd_gl_accsum", model);
         }
         /// <summary>
         /// 更新一条数据

@@ -65,6 +65,21 @@ namespace BRITEZA.DAL
 		}
 
 		/// <summary>
+		/// 获得一期的数据列表 (like GetListSummary(strWhere), which returns null)
+		/// </summary>
+		public DataSet GetListSummary(int years, int period, string sqlWhere)
+		{
+			return null;
+		}
+
+		/// <summary>
+		/// 删除一期中某状态的凭证 (like Delete(sqlWhere), which deletes nothing)
+		/// </summary>
+		public void Delete(int years, int period, int state, string sqlWhere)
+		{
+		}
+
+		/// <summary>
 		/// 返回记录集
 		/// </summary>
 		public DataTable GetListByWhere(string codeCode, string personCode, string itemCode, int years, int period, bool isBook, string sqlWhere)

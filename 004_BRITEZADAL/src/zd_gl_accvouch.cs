@@ -299,7 +299,7 @@ namespace BRITEZA.DAL
 
 
         /// <summary>
-        /// Reports success for every voucher without using the checker id, name or time.
+        /// 审核凭证: the checker and time on every line of the voucher; true when it has lines.
         /// </summary>
         public bool CheckAccvouch(int years, int period, string accvouchcode, int checkid, string checkName, DateTime checktime)
         {
@@ -328,11 +328,11 @@ namespace BRITEZA.DAL
         }
 
         /// <summary>
-        /// Same result as the shorter overload: 0 whatever isCheck and isBegin are.
+        /// 记账: books the voucher's lines (with isCheck only those already checked; isBegin is not read);
+        /// returns the lines booked.
         /// </summary>
         public int BookAccvouch(int years, int period, string accvouchcode, int bookid, string bookName, DateTime booktime, bool isCheck, bool isBegin)
         {
-            // Books the voucher's lines (with isCheck only those already checked); returns the lines booked.
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update zd_gl_accvouch set bookId=@bookId,bookName=@bookName,bookTime=@bookTime,isBook=1,state=2 ");
             strSql.Append("where years=@years and period=@period and accvouchCode=@accvouchCode");
@@ -466,7 +466,15 @@ namespace BRITEZA.DAL
 
         public void SaveDataSet(DataSet ds, int years, int period, string accvouchcode, int userId, string userName)
         {
-            // The voucher's lines are replaced by the rows of the set's first table, numbered in order.
+            // The voucher's lines are replaced by the rows of the set's first table, numbered in order; the old
+            // lines leave the balances and the new ones are posted to them.
+            foreach (DataRow row in GetList(accvouchcode, years, period, null).Tables[0].Rows)
+            {
+                BRITEZA.Model.zd_gl_accvouch old = DataRowToModel(row);
+                old.md = -old.md;
+                old.mc = -old.mc;
+                InsertAccsumData(old, userId, userName);
+            }
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from zd_gl_accvouch where years=@years and period=@period and accvouchCode=@accvouchCode");
             SqlParameter[] parameters = { new SqlParameter("@years", years), new SqlParameter("@period", period), new SqlParameter("@accvouchCode", accvouchcode) };
@@ -488,13 +496,42 @@ namespace BRITEZA.DAL
                     model.billTime = DateTime.Now;
                 model.addTime = DateTime.Now;
                 Add(model);
+                InsertAccsumData(model, userId, userName);
             }
         }
         public void SaveDataSet(DataSet ds, string sqlWhere)
         {
         }
+        /// <summary>
+        /// Posts a line to the balances (zd_gl_accsum) of its account and of each parent account: an account's
+        /// rows of the year (periods 1 to 12) are made when it has none; the line's period takes its debit and
+        /// credit, and the balance (in the account's direction, bd -1 credit) moves by it at the end of that
+        /// period and at the start and end of each later one.
+        /// </summary>
         private void InsertAccsumData(BRITEZA.Model.zd_gl_accvouch _model, int userId, string userName)
         {
+            BRITEZA.DAL.zd_gl_accsum accsum = new BRITEZA.DAL.zd_gl_accsum();
+            BRITEZA.Model.zd_code code = new BRITEZA.DAL.zd_code().GetModel(_model.codeCode);
+            string codeCode = _model.codeCode;
+            while (!string.IsNullOrEmpty(codeCode))
+            {
+                int bd = code != null && code.bd < 0 ? -1 : 1;
+                if (!accsum.Exists(_model.years, 1, codeCode))
+                {
+                    for (int period = 1; period <= 12; period++)
+                        accsum.Add(new BRITEZA.Model.zd_gl_accsum { codeCode = codeCode, years = _model.years, period = period, mbd = bd, med = bd, addUserId = userId, addUserName = userName, addTime = DateTime.Now });
+                }
+                StringBuilder strSql = new StringBuilder();
+                strSql.Append("update zd_gl_accsum set md=md+(case when period=@period then @md else 0 end),mc=mc+(case when period=@period then @mc else 0 end),");
+                strSql.Append("mb=mb+(case when period>@period then @balance else 0 end),me=me+@balance ");
+                strSql.Append("where codeCode=@codeCode and years=@years and period>=@period");
+                SqlParameter[] parameters = {
+                    new SqlParameter("@md", _model.md), new SqlParameter("@mc", _model.mc), new SqlParameter("@balance", (_model.md - _model.mc) * bd),
+                    new SqlParameter("@codeCode", codeCode), new SqlParameter("@years", _model.years), new SqlParameter("@period", _model.period) };
+                DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
+                codeCode = code == null ? null : code.parentCode;
+                code = string.IsNullOrEmpty(codeCode) ? null : new BRITEZA.DAL.zd_code().GetModel(codeCode);
+            }
         }
 
         public void InsertAccassData(BRITEZA.Model.zd_gl_accvouch _model, int userId, string userName)

@@ -166,7 +166,7 @@ namespace Zalrevia.WinformControl.ReportFramework
         {
             try
             {
-                return Convert.ToDouble(defaultSumDataTable.Compute("sum(jc)", "kmbm='" + strKMBM + "' and kjyfq like'" + DateTime.Parse(GetDate()).Year.ToString() + "-01%'"));
+                return Convert.ToDouble(defaultSumDataTable.Compute("sum(qcjcjz)", "kmbm='" + strKMBM + "' and kjyfq like'" + DateTime.Parse(GetDate()).Year.ToString() + "-01%'"));
             }
             catch (Exception ex)
             {
@@ -181,7 +181,7 @@ namespace Zalrevia.WinformControl.ReportFramework
             {
                 // Period is padded to two digits, so period 3 with years Y gives the pattern
                 // "Y-03%".
-                return Convert.ToDouble(defaultSumDataTable.Compute("sum(jc)", "kmbm='" + strKMBM + "' and kjyfq like'" + years.ToString() + "-" + string.Format("{0:00}", period).ToString() + "%'"));
+                return Convert.ToDouble(defaultSumDataTable.Compute("sum(qcjcjz)", "kmbm='" + strKMBM + "' and kjyfq like'" + years.ToString() + "-" + string.Format("{0:00}", period).ToString() + "%'"));
             }
             catch (Exception ex)
             {

@@ -516,17 +516,29 @@ create table zd_gl_digest (
 -- 008_ZalreviaWinformControlReportFram
 -- The report functions (ReportFunction) read the ledger as the views below spell it: one row per
 -- account and period, kjyfq the period's first day (yyyy-MM-01), kmbm/kmbm1 the account code, jc/dc
--- the debit/credit amounts of the period, qmjcjz the closing balance.
+-- the debit/credit amounts of the period, qcjcjz the opening and qmjcjz the closing balance; and a row
+-- of JHLX '10' per account and period with the year's debit/credit before that period (累计发生额 adds
+-- it, 发生额 leaves it out).
 create view new_zd_gl_accsum as
-select s.id as id,
+select -s.id as id,
   s.years || '-' || substr('0' || s.period, -2) || '-01' as kjyfq,
-  s.codeCode as kmbm,
-  s.codeCode as kmbm1,
-  c.codeName as code_name,
-  s.md as jc,
-  s.mc as dc,
-  s.me as qmjcjz,
-  cast(null as text) as JHLX
+  s.codeCode as kmbm, s.codeCode as kmbm1, c.codeName as code_name,
+  ifnull((select sum(b.md) from zd_gl_accsum b where b.codeCode = s.codeCode and b.years = s.years and b.period < s.period), 0) as jc,
+  ifnull((select sum(b.mc) from zd_gl_accsum b where b.codeCode = s.codeCode and b.years = s.years and b.period < s.period), 0) as dc,
+  0 as qcjcjz, 0 as qmjcjz, '10' as JHLX
+from zd_gl_accsum s left join zd_code c on c.codeCode = s.codeCode
+union all
+-- (the plain rows last: a compound view's columns take their declared types from its last select)
+select s.id,
+  s.years || '-' || substr('0' || s.period, -2) || '-01',
+  s.codeCode,
+  s.codeCode,
+  c.codeName,
+  s.md,
+  s.mc,
+  s.mb,
+  s.me,
+  cast(null as text)
 from zd_gl_accsum s left join zd_code c on c.codeCode = s.codeCode;
 
 create view new_zd_gl_accass as

@@ -572,7 +572,7 @@ namespace BRITEZA.BLL
         /// </summary>
         public DataSet GetListSummary(int years, int period, string sqlWhere)
         {
-            return dal.GetListSummary("years=" + years + " and period=" + period + (string.IsNullOrEmpty(sqlWhere) ? "" : " and " + sqlWhere));
+            return dal.GetListSummary(years, period, sqlWhere);
         }
         /// <summary>
         /// 检查凭证表中是否存在借贷不平衡情况
@@ -690,7 +690,7 @@ namespace BRITEZA.BLL
         {
             // The summary says this deletes vouchers in state 0, and the state argument is
             // forwarded as given.
-            dal.Delete("years=" + years + " and period=" + period + " and state=" + state + (string.IsNullOrEmpty(sqlWhere) ? "" : " and " + sqlWhere));
+            dal.Delete(years, period, state, sqlWhere);
         }
         
         /// <summary>

@@ -34,19 +34,19 @@ namespace BRITEZA.UI.Forms.公用
             AddMenuItem("报表", "权益变动表", () => new 权益变动表(new List<string> { Pub_Class.loginInfo.CurrentAccId }, year.ToString(), ""));
             AddMenuItem("报表", "权益变动表（土地）", () => new 权益变动土地());
             AddMenuItem("报表", "发生额及余额表", () => new 发生额及余额表("", year, 1, 12, false, false, null));
-            AddMenuItem("报表", "现金日记账", () => new 现金日记账(CodeOf("库存现金"), year, 1, 12, true, false, false));
+            AddMenuItem("报表", "现金日记账", () => new 现金日记账(CodeOf("库存现金"), year, 1, 12, false, false, false));
             AddMenuItem("报表", "出入库单统计（本月）", () => new 出入库单统计(new DateTime(year, DateTime.Now.Month, 1), DateTime.Now, "", "", "", "", 10));
             AddMenuItem("报表", "经营成果表（经营收入）", () => new frm经营收入Report(BRITEZA.BLL.ZD_Report_BLL.Get科目发生额(CodeOf("经营收入"), year), false));
             AddMenuItem("报表", "经营支出", () => new frm经营支出Report(BRITEZA.BLL.ZD_Report_BLL.Get科目发生额(CodeOf("经营支出"), year), false));
-            AddMenuItem("报表", "辅助明细账（个人往来）", () => new BRITEZA.Report.frm辅助明细账分组("", year, 1, 12, false, "个人", false, false, false, ""));
-            AddMenuItem("报表", "其他货币资金", () => new 其他货币资金(CodeOf("其他货币资金"), year, 1, 12, true));
+            AddMenuItem("报表", "辅助明细账（个人往来）", () => new BRITEZA.Report.frm辅助明细账分组(CodeOf("内部往来"), year, 1, 12, false, "个人", false, false, false, ""));
+            AddMenuItem("报表", "其他货币资金", () => new 其他货币资金(CodeOf("其他货币资金"), year, 1, 12, false));
         }
 
         /// <summary>The account code of the chart-of-accounts row with this name, "" if there is none.</summary>
         private static string CodeOf(string codeName)
         {
-            DataSet ds = new BRITEZA.BLL.zd_code().GetList("codeName='" + codeName + "'");
-            return ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0]["codeCode"].ToString() : "";
+            object code = Maticsoft.DBUtility.DbHelperSQL.GetSingle("select codeCode from zd_code where codeName=@codeName", new System.Data.SqlClient.SqlParameter("@codeName", codeName));
+            return code == null ? "" : code.ToString();
         }
     }
 }
