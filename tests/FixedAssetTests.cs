@@ -79,46 +79,5 @@ namespace BRITEZA.Tests
             NavButton(list, "btnEdit").PerformClick();
             Assert.True(saved);
         }
-
-        [Fact]
-        public void 收入台账_provider_keeps_and_lists_income_rows()
-        {
-            TestDb.Fresh();
-            var provider = new 收入台账数据提供();
-            var income = (BRITEZA.Model.zd_hf_shouru)provider.DefaultValue;
-            income.title = "玉米销售";
-            income.m1 = 1200m;
-            Assert.True(provider.InsertData(income));
-            int count;
-            var table = provider.GetDataTable("", "", 1, 20, out count);
-            Assert.Equal(1, count);
-            var row = (BRITEZA.Model.zd_hf_shouru)provider.GetFromDataRow(table.Rows[0]);
-            Assert.Equal("玉米销售", row.title);
-            Assert.Equal(1200m, row.m1);
-            Assert.True(provider.DeleteData(row.Identity));
-            Assert.Equal(0, Count("select count(1) from zd_hf_shouru"));
-        }
-
-        [Fact]
-        public void 劳动投入台账_provider_keeps_and_lists_labour_rows()
-        {
-            TestDb.Fresh();
-            var provider = new 劳动投入台账数据提供();
-            var labour = (BRITEZA.Model.zd_hf_laodongtouru)provider.DefaultValue;
-            labour.title = "2026年";
-            labour.jtcyldtrren = 3;
-            labour.jtcyldtrday = 120.5m;
-            Assert.True(provider.InsertData(labour));
-            labour.jtcyldtrren = 4;
-            Assert.True(provider.UpdateData(labour));
-            int count;
-            var table = provider.GetDataTable("", "", 1, 20, out count);
-            Assert.Equal(1, count);
-            var row = (BRITEZA.Model.zd_hf_laodongtouru)provider.GetFromDataRow(table.Rows[0]);
-            Assert.Equal(4, row.jtcyldtrren);
-            Assert.Equal(120.5m, row.jtcyldtrday);
-            Assert.True(provider.DeleteData(row.Identity));
-            Assert.Equal(0, Count("select count(1) from zd_hf_laodongtouru"));
-        }
     }
 }

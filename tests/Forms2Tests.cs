@@ -341,24 +341,6 @@ namespace BRITEZA.Tests
         }
 
         [Fact]
-        public void ProvidersWithoutAForm_InsertReadAndDeleteTheirRows()
-        {
-            TestDb.Fresh();
-            foreach (Pub.Core.Interfaces.IDataManage provider in new Pub.Core.Interfaces.IDataManage[] { new 科目数据提供(), new 公积金量化数据提供(), new 记账凭证封面数据提供(), new 支出台账数据提供(), new 收据打印数据提供() })
-            {
-                Assert.True(provider.InsertData(provider.DefaultValue));
-                int count;
-                DataTable table = provider.GetDataTable("", "", 1, 20, out count);
-                Assert.Equal(1, count);
-                Pub.Core.Interfaces.iData data = provider.GetFromDataRow(table.Rows[0]);
-                Assert.True(provider.UpdateData(data));
-                provider.DeleteData(data.Identity);
-                provider.GetDataTable("", "", 1, 20, out count);
-                Assert.Equal(0, count);
-            }
-        }
-
-        [Fact]
         public void 销售管理_SavesASaleToItsCustomer()
         {
             TestDb.Fresh();

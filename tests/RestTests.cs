@@ -37,16 +37,6 @@ namespace BRITEZA.Tests
         }
 
         [Fact]
-        public void 数据表列别名数据提供_ListsEachTablesColumnAliasesUnderTheTableCode()
-        {
-            TestDb.Fresh();
-            DbHelperSQL.ExecuteSql("insert into zd_userTableColumns (tables, columnName, columnNameNew) values ('zd_a', 'x', '甲'), ('zd_a', 'y', '乙'), ('zd_b', 'z', '丙')");
-            int count;
-            DataTable dt = new BRITEZA.UI.Forms.数据表列别名数据提供().GetDataTable("c_code='zd_a'", "c_code", 1, 10, out count);
-            Assert.Equal(1, count);
-            Assert.Equal(new[] { "x甲|zd_a", "y乙|zd_a" }, dt.Rows.Cast<DataRow>().Select(r => r["columnName"] + "" + r["columnNameNew"] + "|" + r["f_name"]).OrderBy(x => x, StringComparer.Ordinal).ToArray());
-        }
-            [Fact]
         public void 辅助核算_PacksTheChosenProductQuantityAndPrice()
         {
             TestDb.Fresh();

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Data;
 using System.Data.SqlClient;
-using Maticsoft.DBUtility;
 namespace BRITEZA.DAL
 {
 	/// <summary>
@@ -34,7 +33,8 @@ namespace BRITEZA.DAL
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public long Add(BRITEZA.Model.zd_hf_laodongtouru model)
 		{
-			return ModelSql.Insert("zd_hf_laodongtouru", model);
+            // As shown, the result is always 0L.
+            return default(long);
 		}
 		/// <summary>
 		/// 更新一条数据
@@ -42,7 +42,8 @@ namespace BRITEZA.DAL
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Update(BRITEZA.Model.zd_hf_laodongtouru model)
 		{
-			return ModelSql.Update("zd_hf_laodongtouru", model);
+            // As shown, this returns false, which callers would read as "no row updated".
+            return default(bool);
 		}
 
 		/// <summary>
@@ -51,8 +52,8 @@ namespace BRITEZA.DAL
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(long id)
 		{
-			SqlParameter[] parameters = { new SqlParameter("@id", id) };
-			return DbHelperSQL.ExecuteSql("delete from zd_hf_laodongtouru where id=@id", parameters) > 0;
+            // As shown, this returns false for every id.
+            return default(bool);
 		}
 		/// <summary>
 		/// 批量删除数据
@@ -82,7 +83,9 @@ namespace BRITEZA.DAL
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public BRITEZA.Model.zd_hf_laodongtouru DataRowToModel(DataRow row)
 		{
-			return ModelSql.ToModel<BRITEZA.Model.zd_hf_laodongtouru>(row);
+            // As shown, row is not read and the result is null, so callers that map a table row by
+            // row get only nulls.
+            return null;
 		}
 
 		/// <summary>

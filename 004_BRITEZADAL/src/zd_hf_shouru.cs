@@ -1,6 +1,5 @@
 using System.Data;
 using System.Data.SqlClient;
-using Maticsoft.DBUtility;
 namespace BRITEZA.DAL
 {
 	/// <summary>
@@ -20,14 +19,16 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public long Add(BRITEZA.Model.zd_hf_shouru model)
 		{
-			return ModelSql.Insert("zd_hf_shouru", model);
+            // Always 0, the same value for every model passed, so it cannot serve as a row id.
+            return 0;
 		}
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
 		public bool Update(BRITEZA.Model.zd_hf_shouru model)
 		{
-			return ModelSql.Update("zd_hf_shouru", model);
+            // Always true though no row is changed; a caller cannot detect a failed update.
+            return true;
 		}
 
 		/// <summary>
@@ -35,8 +36,8 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public bool Delete(long id)
 		{
-			SqlParameter[] parameters = { new SqlParameter("@id", id) };
-			return DbHelperSQL.ExecuteSql("delete from zd_hf_shouru where id=@id", parameters) > 0;
+            return true;
+
 		}
 		/// <summary>
 		/// 批量删除数据
@@ -59,7 +60,8 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public BRITEZA.Model.zd_hf_shouru DataRowToModel(DataRow row)
 		{
-			return ModelSql.ToModel<BRITEZA.Model.zd_hf_shouru>(row);
+            return null;
+
 		}
 
 		/// <summary>

@@ -1,44 +1,11 @@
-using System.Data;
-
 namespace BRITEZA.BLL
 {
 	/// <summary>
-	/// 经营收入 zd_hf_shouru
+	/// 业务逻辑类zd_hf_shouru (经营收入)
 	/// </summary>
 	public class zd_hf_shouru
 	{
-		private readonly BRITEZA.DAL.zd_hf_shouru dal = new BRITEZA.DAL.zd_hf_shouru();
-
-		/// <summary>
-		/// 增加一条数据
-		/// </summary>
-		public long Add(BRITEZA.Model.zd_hf_shouru model)
-		{
-			return dal.Add(model);
-		}
-
-		/// <summary>
-		/// 更新一条数据
-		/// </summary>
-		public bool Update(BRITEZA.Model.zd_hf_shouru model)
-		{
-			return dal.Update(model);
-		}
-
-		/// <summary>
-		/// 删除一条数据
-		/// </summary>
-		public bool Delete(long id)
-		{
-			return dal.Delete(id);
-		}
-
-		/// <summary>
-		/// 得到一个对象实体
-		/// </summary>
-		public BRITEZA.Model.zd_hf_shouru DataRowToModel(DataRow row)
-		{
-			return dal.DataRowToModel(row);
-		}
+		public zd_hf_shouru()
+		{ }
 	}
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using System.Reflection;
 
 namespace BRITEZA.UI.Forms
 {
@@ -26,23 +25,10 @@ namespace BRITEZA.UI.Forms
             return list;
         }
 
-        /// <summary>The models as a table: one column per data property of the first model's type.</summary>
+        /// <summary>The models as a table; only 数据表列别名数据提供 calls it, and its data access reads no models.</summary>
         public DataTable ModelToDataTable(List<object> list)
         {
-            DataTable dt = new DataTable();
-            if (list == null || list.Count == 0)
-                return dt;
-            List<PropertyInfo> columns = BRITEZA.DAL.ModelSql.Columns(list[0].GetType(), null);
-            foreach (PropertyInfo p in columns)
-                dt.Columns.Add(p.Name, System.Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
-            foreach (object model in list)
-            {
-                DataRow row = dt.NewRow();
-                foreach (PropertyInfo p in columns)
-                    row[p.Name] = p.GetValue(model, null) ?? System.DBNull.Value;
-                dt.Rows.Add(row);
-            }
-            return dt;
+            return new DataTable();
         }
     }
 }

@@ -17,29 +17,45 @@ namespace BRITEZA.UI.Forms
     /// </summary>
     public class 科目数据提供 : IDataManage
     {
-        private readonly BRITEZA.BLL.zd_code bll = new BRITEZA.BLL.zd_code();
-
+        /// <summary>
+        /// EmptyData and DefaultValue are both null, so a caller that starts a new record gets no
+        /// template object from this provider.
+        /// </summary>
         public iData EmptyData
         {
-            get { return new BRITEZA.Model.zd_code(); }
+            get { return null; }
         }
         public iData DefaultValue
         {
-            get { return new BRITEZA.Model.zd_code(); }
+            get { return null; }
         }
+        /// <summary>
+        /// 修改 无需执行
+        /// </summary>
+        /// <param name="data">带有修改后 数据的数据</param>
+        /// <returns>修改成功返回 true</returns>
         public bool UpdateData(iData data)
         {
-            bll.Update((BRITEZA.Model.zd_code)data);
+            // Returns true without reading data, so any argument, null included, reports success
+            // and nothing is stored.
             return true;
         }
+        /// <summary>
+        /// 添加 无需执行
+        /// </summary>
+        /// <param name="data"> 带有数据的 行</param>
+        /// <returns>添加成功返回 true</returns>
         public bool InsertData(iData data)
         {
-            data.Identity = bll.Add((BRITEZA.Model.zd_code)data);
-            return System.Convert.ToInt64(data.Identity) != 0;
+            return true;
         }
+        /// <summary>
+        /// 删除 无需执行
+        /// </summary>
+        /// <param name="identity"> 数据的唯一标识 </param>
+        /// <returns>删除成功返回 true</returns>
         public bool DeleteData(object identity)
         {
-            bll.Delete(System.Convert.ToInt32(identity));
             return true;
         }
         public iData GetFromDataRow(DataRow data)

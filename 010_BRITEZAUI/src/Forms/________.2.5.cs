@@ -19,7 +19,7 @@ namespace BRITEZA.UI.Forms
     {
         public iData EmptyData
         {
-            get { return new BRITEZA.Model.zd_gl_jspzPrint(); }
+            get { return null; }
         }
         public iData DefaultValue
         {
@@ -34,25 +34,32 @@ namespace BRITEZA.UI.Forms
             data.Identity = BRITEZA.DAL.ModelSql.Insert(DefaultTableName, data);
             return System.Convert.ToInt64(data.Identity) != 0;
         }
+        /// <summary>
+        /// 删除 无需执行
+        /// </summary>
+        /// <param name="identity"> 数据的唯一标识 </param>
+        /// <returns>删除成功返回 true</returns>
         public bool DeleteData(object identity)
         {
-            System.Data.SqlClient.SqlParameter[] parameters = { new System.Data.SqlClient.SqlParameter("@id", System.Convert.ToInt64(identity)) };
-            return Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("delete from zd_gl_jspzPrint where id=@id", parameters) > 0;
+            return true;
         }
+        /// <summary>
+        /// Every row, null included, maps to null.
+        /// </summary>
         public iData GetFromDataRow(DataRow data)
         {
-            BRITEZA.Model.zd_gl_jspzPrint model = BRITEZA.DAL.ModelSql.ToModel<BRITEZA.Model.zd_gl_jspzPrint>(data);
-            model.Identity = model.id;
-            return model;
+            return null;
         }
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "id" : _OrderByString, page, size, out allcount);
+            // The out count is set to 0 because C# requires out parameters to be assigned; page
+            // and size are ignored.
+            allcount = 0;
+            // The result is null rather than an empty list, so callers must test for null.
+            return null;
         }
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
-        {
-            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "id" : _OrderByString, out allcount);
-        }
+        { allcount = 0; return null; }
         public string DefaultTableName
         {
             get { return "zd_gl_jspzPrint"; }

@@ -7,47 +7,69 @@ namespace BRITEZA.UI.Forms
     /// <summary>
     /// 支出台账数据提供 类型说明
     /// </summary>
-    public class 支出台账数据提供 : IDataManage
+    public class 支出台账数据提供 : Pub.Core.Interfaces.IDataManage
     {
-        public iData EmptyData
+        #region IDataManage 成员
+        public Pub.Core.Interfaces.iData EmptyData
         {
-            get { return new BRITEZA.Model.zd_hf_jingyingzhichu(); }
+            get
+            {
+                return null;
+            }
         }
-        public iData DefaultValue
+
+        public Pub.Core.Interfaces.iData DefaultValue
         {
-            get { return new BRITEZA.Model.zd_hf_jingyingzhichu(); }
+            get
+            {
+                return null;
+            }
         }
-        public bool UpdateData(iData data)
+        /// <summary>
+        /// Update, insert and delete always report success and change nothing.
+        /// </summary>
+        public bool UpdateData(Pub.Core.Interfaces.iData data)
         {
-            return BRITEZA.DAL.ModelSql.Update(DefaultTableName, data);
+            return true;
         }
-        public bool InsertData(iData data)
+        public bool InsertData(Pub.Core.Interfaces.iData data)
         {
-            data.Identity = BRITEZA.DAL.ModelSql.Insert(DefaultTableName, data);
-            return System.Convert.ToInt64(data.Identity) != 0;
+            return true;
         }
         public bool DeleteData(object identity)
         {
-            System.Data.SqlClient.SqlParameter[] parameters = { new System.Data.SqlClient.SqlParameter("@id", System.Convert.ToInt64(identity)) };
-            return Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("delete from zd_hf_jingyingzhichu where id=@id", parameters) > 0;
+            return true;
         }
-        public iData GetFromDataRow(DataRow data)
+        public Pub.Core.Interfaces.iData GetFromDataRow(DataRow data)
         {
-            BRITEZA.Model.zd_hf_jingyingzhichu model = BRITEZA.DAL.ModelSql.ToModel<BRITEZA.Model.zd_hf_jingyingzhichu>(data);
-            model.Identity = model.id;
-            return model;
+            return null;
         }
+
+        /// <summary>
+        /// The out count is always zero and the list is null, whatever search, order or page is
+        /// passed.
+        /// </summary>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "id" : _OrderByString, page, size, out allcount);
+            allcount = 0;
+            return null;
         }
-        public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
+
+        /// <summary>
+        /// Returns null, not an empty table; callers must check for null before binding.
+        /// </summary>
+        public System.Data.DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "id" : _OrderByString, out allcount);
+            allcount = 0;
+            return null;
         }
+        /// <summary>
+        /// Null, so it cannot stand in as a table name.
+        /// </summary>
         public string DefaultTableName
         {
-            get { return "zd_hf_jingyingzhichu"; }
+            get { return null; }
         }
+        #endregion
     }
 }

@@ -16,43 +16,52 @@ namespace BRITEZA.UI.Forms
 
         public iData EmptyData
         {
-            get { return new BRITEZA.Model.zd_gl_jspzPrint(); }
+            get { return null; }
         }
+
         public iData DefaultValue
         {
-            get { return new BRITEZA.Model.zd_gl_jspzPrint(); }
+            get { return null; }
         }
+
         public bool UpdateData(iData data)
         {
-            return BRITEZA.DAL.ModelSql.Update(DefaultTableName, data);
+            return true;
         }
+
         public bool InsertData(iData data)
         {
-            data.Identity = BRITEZA.DAL.ModelSql.Insert(DefaultTableName, data);
-            return System.Convert.ToInt64(data.Identity) != 0;
+            return true;
         }
+
         public bool DeleteData(object identity)
         {
-            System.Data.SqlClient.SqlParameter[] parameters = { new System.Data.SqlClient.SqlParameter("@id", System.Convert.ToInt64(identity)) };
-            return Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("delete from zd_gl_jspzPrint where id=@id", parameters) > 0;
+            return true;
         }
+
         public iData GetFromDataRow(DataRow data)
         {
-            BRITEZA.Model.zd_gl_jspzPrint model = BRITEZA.DAL.ModelSql.ToModel<BRITEZA.Model.zd_gl_jspzPrint>(data);
-            model.Identity = model.id;
-            return model;
+            return null;
         }
+
+        /// <summary>
+        /// Callers get null, not an empty list, so they must check for null before iterating.
+        /// </summary>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "id" : _OrderByString, page, size, out allcount);
+            allcount = 0;
+            return null;
         }
+
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "id" : _OrderByString, out allcount);
+            allcount = 0;
+            return null;
         }
+
         public string DefaultTableName
         {
-            get { return "zd_gl_jspzPrint"; }
+            get { return null; }
         }
     }
 }

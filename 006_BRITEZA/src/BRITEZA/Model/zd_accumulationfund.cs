@@ -210,11 +210,10 @@ namespace BRITEZA.Model
         {
             set
             {
-                _id = Convert.ToInt32(value);
             }
             get
             {
-                return _id;
+                return null;
             }
         }
 

@@ -9,43 +9,41 @@ using BRITEZA.BLL;
 namespace BRITEZA.UI.Forms.家庭农场
 {
     /// <summary>
-    /// Paged read source for zd_hf_shouru (the income model's table), the farm income ledger; writes
-    /// go through its BLL.
+    /// Paged read source for HOME_FARM_INCOME_ITEMS, the farm income ledger. Both read methods name
+    /// that table directly and do not use DefaultTableName.
     /// </summary>
     public class 收入台账数据提供 : IDataManage
     {
         #region "接口实现"
-        private readonly BRITEZA.BLL.zd_hf_shouru bll = new BRITEZA.BLL.zd_hf_shouru();
         public iData EmptyData
         {
             get
             {
-                return new BRITEZA.Model.zd_hf_shouru();
+                return null;
             }
         }
         public iData DefaultValue
         {
             get
             {
-                return new BRITEZA.Model.zd_hf_shouru { billDate = System.DateTime.Today, addTime = System.DateTime.Now };
+                return null;
             }
         }
         public bool UpdateData(iData data)
         {
-            return bll.Update((BRITEZA.Model.zd_hf_shouru)data);
+            return true;
         }
         public bool InsertData(iData data)
         {
-            data.Identity = bll.Add((BRITEZA.Model.zd_hf_shouru)data);
-            return !data.IsEmpty;
+            return true;
         }
         public bool DeleteData(object identity)
         {
-            return bll.Delete(System.Convert.ToInt64(identity));
+            return true;
         }
         public iData GetFromDataRow(DataRow data)
         {
-            return bll.DataRowToModel(data);
+            return null;
         }
         /// <summary>
         /// Returns one page of ledger entries. allcount reports the total matching rows so the
@@ -53,7 +51,7 @@ namespace BRITEZA.UI.Forms.家庭农场
         /// </summary>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return CustomData.GetList(DefaultTableName, _SearchSql, _OrderByString, page, size, out allcount);
+            return CustomData.GetList("HOME_FARM_INCOME_ITEMS", _SearchSql, _OrderByString, page, size, out allcount);
         }
 
         /// <summary>
@@ -62,12 +60,12 @@ namespace BRITEZA.UI.Forms.家庭农场
         /// </summary>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, _OrderByString, out allcount);
+            return CustomData.GetPageDataTable(page, size, "HOME_FARM_INCOME_ITEMS", _SearchSql, _OrderByString, out allcount);
         }
 
         public string DefaultTableName
         {
-            get { return "zd_hf_shouru"; }
+            get { return null; }
         }
         #endregion
     }

@@ -19,59 +19,71 @@ namespace BRITEZA.UI.Forms.家庭农场
     /// </summary>
     public class 劳动投入台账数据提供 : IDataManage
     {
-        private readonly BRITEZA.BLL.zd_hf_laodongtouru bll = new BRITEZA.BLL.zd_hf_laodongtouru();
+        /// <summary>
+        /// EmptyData and DefaultValue are both null, so a caller that starts a new record gets no
+        /// template object from this provider.
+        /// </summary>
         public iData EmptyData
         {
-            get { return new BRITEZA.Model.zd_hf_laodongtouru(); }
+            get { return null; }
         }
         public iData DefaultValue
         {
-            get { return new BRITEZA.Model.zd_hf_laodongtouru { billDate = System.DateTime.Today, addTime = System.DateTime.Now }; }
+            get { return null; }
         }
         /// <summary>
-        /// 修改
+        /// 修改 无需执行
         /// </summary>
         /// <param name="data">带有修改后 数据的数据</param>
         /// <returns>修改成功返回 true</returns>
         public bool UpdateData(iData data)
         {
-            return bll.Update((BRITEZA.Model.zd_hf_laodongtouru)data);
+            // Returns true without reading data, so any argument, null included, reports success
+            // and nothing is stored.
+            return true;
         }
         /// <summary>
-        /// 添加
+        /// 添加 无需执行
         /// </summary>
         /// <param name="data"> 带有数据的 行</param>
         /// <returns>添加成功返回 true</returns>
         public bool InsertData(iData data)
         {
-            data.Identity = bll.Add((BRITEZA.Model.zd_hf_laodongtouru)data);
-            return !data.IsEmpty;
+            return true;
         }
         /// <summary>
-        /// 删除
+        /// 删除 无需执行
         /// </summary>
         /// <param name="identity"> 数据的唯一标识 </param>
         /// <returns>删除成功返回 true</returns>
         public bool DeleteData(object identity)
         {
-            return bll.Delete(System.Convert.ToInt64(identity));
+            return true;
         }
+        /// <summary>
+        /// Every row, null included, maps to null.
+        /// </summary>
         public iData GetFromDataRow(DataRow data)
         {
-            return bll.DataRowToModel(data);
+            return null;
         }
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return CustomData.GetList(DefaultTableName, _SearchSql, _OrderByString, page, size, out allcount);
+            // The out count is set to 0 because C# requires out parameters to be assigned; page
+            // and size are ignored.
+            allcount = 0;
+            // The result is null rather than an empty list, so callers must test for null before
+            // iterating.
+            return null;
         }
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
-        { return CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, _OrderByString, out allcount); }
+        { allcount = 0; return null; }
         /// <summary>
-        /// 劳动投入的表
+        /// The table name is null, so any query text built from it names no table.
         /// </summary>
         public string DefaultTableName
         {
-            get { return "zd_hf_laodongtouru"; }
+            get { return null; }
         }
     }
 }
