@@ -63,8 +63,8 @@ namespace BRITEZA.DAL
 			return DbHelperSQL.ExecuteSql("update " + table + " set " + string.Join(",", sets) + " where " + key + "=@" + key, parameters.ToArray()) > 0;
 		}
 
-		/// <summary>delete from table where column in (…) for the comma-separated values, each without its quotes.</summary>
-		public static void DeleteIn(string table, string column, string values)
+		/// <summary>delete from table where column in (…) for the comma-separated values, each without its quotes; the rows deleted.</summary>
+		public static int DeleteIn(string table, string column, string values)
 		{
 			string[] items = values.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
 			SqlParameter[] parameters = new SqlParameter[items.Length];
@@ -74,8 +74,7 @@ namespace BRITEZA.DAL
 				names[i] = "@p" + i;
 				parameters[i] = new SqlParameter(names[i], items[i].Trim().Trim('\''));
 			}
-			if (items.Length > 0)
-				DbHelperSQL.ExecuteSql("delete from " + table + " where " + column + " in (" + string.Join(",", names) + ")", parameters);
+			return items.Length == 0 ? 0 : DbHelperSQL.ExecuteSql("delete from " + table + " where " + column + " in (" + string.Join(",", names) + ")", parameters);
 		}
 
 		/// <summary>A Model filled from the row's columns of the same names.</summary>

@@ -45,7 +45,7 @@ namespace BRITEZA.DAL
 		/// </summary>
 		public bool DeleteList(string idlist )
 		{
-			return DbHelperSQL.ExecuteSql("delete from zd_jtnc_production where id in (" + idlist + ")") > 0;
+			return ModelSql.DeleteIn("zd_jtnc_production", "id", idlist) > 0;
 		}
 
 

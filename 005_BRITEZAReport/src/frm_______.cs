@@ -93,7 +93,7 @@ namespace BRITEZA.Report
 			this.IsShowMdc = isShowMdc;
 			this.IsShowMe = isShowMe;
 			this.isRunBack = _isRunBack;
-			this.dtCode = new BRITEZA.BLL.zd_code().GetList("codeCode='" + code.Replace("'", "''") + "'").Tables[0];
+			this.dtCode = Maticsoft.DBUtility.DbHelperSQL.Query("select * from zd_code where codeCode=@codeCode", new System.Data.SqlClient.SqlParameter("@codeCode", code)).Tables[0];
 			this.codeTitle = ZD_ACC_Class_BLL.getClassName(code);
 			this.titles = "辅助明细账 " + this.codeTitle;
 		}

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using Pub.Core;
 using Pub.Core.Interfaces;
 using BRITEZA.Model;
@@ -46,15 +47,15 @@ namespace BRITEZA.UI.Forms
         }
         public static List<object> GetList(string articleClassCode, string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return CustomData.GetList("zd_article", Where(articleClassCode, _SearchSql), OrderBy(_OrderByString), page, size, out allcount);
+            return CustomData.GetList("zd_article", Where(_SearchSql), OrderBy(_OrderByString), page, size, out allcount, null, new SqlParameter("@articleClassCode", articleClassCode));
         }
         public static DataTable GetDataTable(string articleClassCode, string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return CustomData.GetPageDataTable(page, size, "zd_article", Where(articleClassCode, _SearchSql), OrderBy(_OrderByString), out allcount);
+            return CustomData.GetPageDataTable(page, size, "zd_article", Where(_SearchSql), OrderBy(_OrderByString), out allcount, null, new SqlParameter("@articleClassCode", articleClassCode));
         }
-        private static string Where(string articleClassCode, string _SearchSql)
+        private static string Where(string _SearchSql)
         {
-            string where = "articleClassCode='" + articleClassCode + "'";
+            string where = "articleClassCode=@articleClassCode";
             return string.IsNullOrEmpty(_SearchSql) ? where : where + " and (" + _SearchSql + ")";
         }
         private static string OrderBy(string _OrderByString)

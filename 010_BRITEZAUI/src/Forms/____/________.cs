@@ -91,7 +91,7 @@ namespace BRITEZA.UI.Forms.出入库单
         /// <returns>数据列表</returns>
         public List<object> GetList(string _SearchSql, string _OrderByString, Int32 page, Int32 size, out Int32 allcount)
         {
-            return Pub.Core.CustomData.GetList(DefaultTableName, Where(_SearchSql), _OrderByString, page, size, out allcount);
+            return Pub.Core.CustomData.GetList(DefaultTableName, Where(_SearchSql), _OrderByString, page, size, out allcount, null, new SqlParameter("@isOut", (int)DanJuLeiXing));
         }
         /// <summary>
         /// 得到符合搜索条件的出入库单列表
@@ -104,13 +104,13 @@ namespace BRITEZA.UI.Forms.出入库单
         /// <returns>数据列表</returns>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, Int32 page, Int32 size, out Int32 allcount)
         {
-            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, Where(_SearchSql), _OrderByString, out allcount);
+            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, Where(_SearchSql), _OrderByString, out allcount, null, new SqlParameter("@isOut", (int)DanJuLeiXing));
         }
 
         /// <summary>The documents of the kind (isOut), and the search.</summary>
         private string Where(string _SearchSql)
         {
-            return "isOut=" + (int)DanJuLeiXing + (string.IsNullOrEmpty(_SearchSql) ? "" : " and (" + _SearchSql + ")");
+            return "isOut=@isOut" + (string.IsNullOrEmpty(_SearchSql) ? "" : " and (" + _SearchSql + ")");
         }
         #endregion
 

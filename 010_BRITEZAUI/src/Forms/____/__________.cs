@@ -69,7 +69,7 @@ namespace BRITEZA.UI.Forms.出入库单
         /// </summary>
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, _OrderByString, page, size, out allcount);
+            return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, _OrderByString, page, size, out allcount, null, new System.Data.SqlClient.SqlParameter("@isOut", (int)DanJuLeiXing));
         }
 
         /// <summary>
@@ -78,14 +78,14 @@ namespace BRITEZA.UI.Forms.出入库单
         /// </summary>
         public System.Data.DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
-            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, _OrderByString, out allcount);
+            return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, _OrderByString, out allcount, null, new System.Data.SqlClient.SqlParameter("@isOut", (int)DanJuLeiXing));
         }
         /// <summary>
         /// The totals by item and warehouse of the lines of the documents of the kind (a derived table).
         /// </summary>
         public string DefaultTableName
         {
-            get { return "(select c.itemCode,c.cangkuCode,sum(c.shuliang) shuliang,sum(c.zongjine) zongjine from zd_jtnc_churukudan_child c join zd_jtnc_churukudan h on c.churukudanId=h.id where h.isOut=" + (int)DanJuLeiXing + " group by c.itemCode,c.cangkuCode) t"; }
+            get { return "(select c.itemCode,c.cangkuCode,sum(c.shuliang) shuliang,sum(c.zongjine) zongjine from zd_jtnc_churukudan_child c join zd_jtnc_churukudan h on c.churukudanId=h.id where h.isOut=@isOut group by c.itemCode,c.cangkuCode) t"; }
         }
         #endregion
     }

@@ -4,6 +4,8 @@ using Pub.Class;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
+using Maticsoft.DBUtility;
 using System.Windows.Forms;
 
 
@@ -142,15 +144,16 @@ namespace BRITEZA.UI.Forms.高级查询
             List<string> codes = new List<string>();
             foreach (string code in (codeCodes ?? "").Split(','))
                 if (code.Trim() != "")
-                    codes.Add("codeCode like '" + code.Trim().Replace("'", "''") + "%'");
+                    codes.Add(code.Trim());
             if (codes.Count == 0 || dt凭证 == null)
                 return 0;
-            string filter = "years=" + years + " and personCode='" + personCode.Replace("'", "''") + "'"
-                + (string.IsNullOrEmpty(itemCode) ? "" : " and itemCode='" + itemCode.Replace("'", "''") + "'")
-                + " and (" + string.Join(" or ", codes.ToArray()) + ")";
             decimal md = 0, mc = 0, nd = 0, nc = 0;
-            foreach (DataRow row in dt凭证.Select(filter))
+            foreach (DataRow row in dt凭证.Rows)
             {
+                if (Convert.ToInt32(row["years"]) != years || Convert.ToString(row["personCode"]) != personCode
+                    || !string.IsNullOrEmpty(itemCode) && Convert.ToString(row["itemCode"]) != itemCode
+                    || !codes.Exists(code => Convert.ToString(row["codeCode"]).StartsWith(code)))
+                    continue;
                 md += row["md"] == DBNull.Value ? 0 : Convert.ToDecimal(row["md"]);
                 mc += row["mc"] == DBNull.Value ? 0 : Convert.ToDecimal(row["mc"]);
                 nd += row["nd"] == DBNull.Value ? 0 : Convert.ToDecimal(row["nd"]);
@@ -164,7 +167,8 @@ namespace BRITEZA.UI.Forms.高级查询
         private string CodesOf(string displayTitle)
         {
             List<string> codes = new List<string>();
-            foreach (DataRow row in new BRITEZA.DAL.zd_memberAccount().GetList("displayTitle='" + displayTitle.Replace("'", "''") + "' and (years is null or years=" + Years + ")").Tables[0].Rows)
+            foreach (DataRow row in DbHelperSQL.Query("select codeCode from zd_memberAccount where displayTitle=@displayTitle and (years is null or years=@years)",
+                new SqlParameter("@displayTitle", displayTitle), new SqlParameter("@years", Years)).Tables[0].Rows)
                 codes.Add(Convert.ToString(row["codeCode"]));
             return string.Join(",", codes.ToArray());
         }
@@ -176,13 +180,13 @@ namespace BRITEZA.UI.Forms.高级查询
         /// </summary>
         private void DataBindToControl()
         {
-            string where = "";
-            if (personCodes != null && personCodes.Length > 0)
-                where = "personCode in ('" + string.Join("','", Array.ConvertAll(personCodes, c => c.Replace("'", "''"))) + "')";
-            else if (!string.IsNullOrEmpty(PersonCode))
-                where = "personCode='" + PersonCode.Replace("'", "''") + "'";
-            QueryedPersons = new BRITEZA.BLL.zd_person().GetList(where).Tables[0];
-            dt凭证 = bll凭证.GetList("years=" + Years + " and personCode is not null").Tables[0];
+            string[] persons = personCodes != null && personCodes.Length > 0 ? personCodes : string.IsNullOrEmpty(PersonCode) ? new string[0] : new[] { PersonCode };
+            List<SqlParameter> parameters = new List<SqlParameter>();
+            foreach (string person in persons)
+                parameters.Add(new SqlParameter("@p" + parameters.Count, person));
+            QueryedPersons = DbHelperSQL.Query("select * from zd_person" + (persons.Length == 0 ? "" : " where personCode in (" + string.Join(",", parameters.ConvertAll(p => p.ParameterName).ToArray()) + ")")
+                + " order by personCode", parameters.ToArray()).Tables[0];
+            dt凭证 = DbHelperSQL.Query("select * from zd_gl_accvouch where years=@years and personCode is not null", new SqlParameter("@years", Years)).Tables[0];
             string codes权益 = CodesOf(this.成员权益总额.HeaderText), codes交易 = CodesOf(this.交易额.HeaderText), codes盈余 = CodesOf(this.盈余分配总额.HeaderText);
 
             DataTable table = new DataTable();

@@ -36,7 +36,7 @@ namespace BRITEZA.Finance.凭证
             txt月份.Enabled = true;
 
             // The people, digests and accounts that the year's vouchers hold, and the accounts.
-            DataTable dt = new BRITEZA.BLL.zd_gl_accvouch().GetList("years=" + DBConnection.NowYear).Tables[0];
+            DataTable dt = Maticsoft.DBUtility.DbHelperSQL.Query("select billName,checkName,digestName from zd_gl_accvouch where years=@years", new System.Data.SqlClient.SqlParameter("@years", DBConnection.NowYear)).Tables[0];
             cmb制单人.DataSource = dt.DefaultView.ToTable(true, "billName");
             cmb制单人.DisplayMember = "billName";
             cmb制单人.SelectedIndex = -1;

@@ -66,7 +66,7 @@ namespace BRITEZA.Finance.凭证
         private System.Data.DataTable CreatJieZhuan(int years, int period, string carryOverCode)
         {
             System.Data.DataTable dt = bllAccvouch.GetList("1=0").Tables[0];
-            DataTable dtCarryOver = bllCarryOver.GetList("carryOverCode='" + carryOverCode.Replace("'", "''") + "'").Tables[0];
+            DataTable dtCarryOver = Maticsoft.DBUtility.DbHelperSQL.Query("select * from zd_gl_carryOver where carryOverCode=@carryOverCode order by sort,id", new System.Data.SqlClient.SqlParameter("@carryOverCode", carryOverCode)).Tables[0];
             foreach (DataRow drCarryOver in dtCarryOver.Rows)
             {
                 DataTable lines = fnInsertAccvuch(drCarryOver, dt.Clone(), drCarryOver["codeCode"].ToString(), 1, years, period, carryOverCode);
@@ -269,7 +269,7 @@ namespace BRITEZA.Finance.凭证
                 if (dt.Rows.Count == 0)
                     continue;
                 int max = 0;
-                foreach (DataRow row in bllAccvouch.GetList("years=" + years + " and period=" + period).Tables[0].Rows)
+                foreach (DataRow row in Maticsoft.DBUtility.DbHelperSQL.Query("select accvouchCode from zd_gl_accvouch where years=@years and period=@period", new System.Data.SqlClient.SqlParameter("@years", years), new System.Data.SqlClient.SqlParameter("@period", period)).Tables[0].Rows)
                 {
                     int code;
                     if (int.TryParse(Convert.ToString(row["accvouchCode"]), out code) && code > max)
