@@ -9,8 +9,8 @@ using BRITEZA.Common;
 namespace BRITEZA.UI.Forms
 {
     /// <summary>
-    /// Detail form for a warehouse entry. Commit accepts every input, and LoadData copies the
-    /// incoming record without filling the controls.
+    /// Detail form for a warehouse entry: Commit requires a code and a name, LoadData shows the
+    /// incoming record.
     /// </summary>
     public class frm仓库明细窗体 : Pub.Controls.BaseFormDetail
     {

@@ -5,8 +5,7 @@ using Pub.Core.Interfaces;
 namespace BRITEZA.UI.Forms
 {
     /// <summary>
-    /// Data provider that stores nothing: writes report success and reads return null with a count
-    /// of zero.
+    /// Data provider of the donated property (zd_donate).
     /// </summary>
     public class 捐赠财产数据提供 : IDataManage
     {

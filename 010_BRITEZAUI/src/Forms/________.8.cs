@@ -7,8 +7,7 @@ using System.Windows.Forms;
 namespace BRITEZA.UI.Forms
 {
     /// <summary>
-    /// Placeholder provider: every read returns null or zero rows, and every write reports success
-    /// without storing anything.
+    /// Data provider of the account sets (zd_account).
     /// </summary>
     public class 账套信息数据提供 : IDataManage 
     {

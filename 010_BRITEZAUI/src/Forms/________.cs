@@ -5,8 +5,7 @@ using Pub.Core.Interfaces;
 namespace BRITEZA.UI.Forms
 {
     /// <summary>
-    /// Data provider that stores nothing: writes report success and reads return null with a count
-    /// of zero.
+    /// Data provider of the carry-over settings (zd_gl_carryOver).
     /// </summary>
     public class 结转设置数据提供 : IDataManage
     {

@@ -197,10 +197,6 @@ namespace BRITEZA.UI.Forms
         #region IDataManage 成员
         private readonly BRITEZA.BLL.zd_person bll = new BRITEZA.BLL.zd_person();
 
-        /// <summary>
-        /// EmptyData, DefaultValue, lists and tables are all null and allcount is 0. Update, insert
-        /// and delete all report true.
-        /// </summary>
         public Pub.Core.Interfaces.iData EmptyData
         {
             get { return new BRITEZA.Model.zd_person(); }
@@ -235,10 +231,6 @@ namespace BRITEZA.UI.Forms
         {
             return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "personCode" : _OrderByString, page, size, out allcount);
         }
-        /// <summary>
-        /// Callers must null-check the table. The total is 0 whatever search, order or paging
-        /// values are passed.
-        /// </summary>
         public DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
             return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, string.IsNullOrEmpty(_OrderByString) ? "personCode" : _OrderByString, out allcount);

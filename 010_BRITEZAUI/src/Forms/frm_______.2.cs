@@ -377,8 +377,7 @@ namespace BRITEZA.UI.Forms
     }
 
     /// <summary>
-    /// Every read gives null with allcount 0, and every write returns true without storing
-    /// anything. Callers must cope with null lists and tables.
+    /// Data provider of the user log (zd_sysLog), read only.
     /// </summary>
     internal class 用户日志数据提供 : Pub.Core.Interfaces.IDataManage
     {

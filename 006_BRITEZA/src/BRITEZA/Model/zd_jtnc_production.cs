@@ -148,17 +148,17 @@ namespace BRITEZA.Model
 
         public string itemCode { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._itemcode; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._itemcode = value; } }
 
-        /// <summary>
-        /// Identity reads and writes the same field as id. On set, Convert.ToInt64 accepts a boxed
-        /// long, an int or a numeric string such as "42". Null becomes 0, which makes the entry
-        /// empty again. A value outside the long range or text that is not a number throws.
-        /// </summary>
         /// <summary>The condition that finds this record (for a subquery over zd_jtnc_production).</summary>
         public string ToGetFilter()
         {
             return "id=" + this._id;
         }
 
+        /// <summary>
+        /// Identity reads and writes the same field as id. On set, Convert.ToInt64 accepts a boxed
+        /// long, an int or a numeric string such as "42". Null becomes 0, which makes the entry
+        /// empty again. A value outside the long range or text that is not a number throws.
+        /// </summary>
         public object Identity { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._id; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._id = Convert.ToInt64(value); } }
     }
 }

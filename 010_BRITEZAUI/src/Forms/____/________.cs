@@ -11,8 +11,7 @@ using BRITEZA.Model;
 namespace BRITEZA.UI.Forms.出入库单
 {
     /// <summary>
-    /// Supplies data for in/out documents through IDataManage. Every member returns null, 0 or true
-    /// without reading or writing anything.
+    /// Supplies the in/out documents of its kind (DanJuLeiXing) through IDataManage.
     /// </summary>
     public class 出入库单数据提供 : IDataManage
     {

@@ -72,10 +72,6 @@ namespace BRITEZA.UI.Forms.出入库单
             return Pub.Core.CustomData.GetList(DefaultTableName, _SearchSql, _OrderByString, page, size, out allcount, null, new System.Data.SqlClient.SqlParameter("@isOut", (int)DanJuLeiXing));
         }
 
-        /// <summary>
-        /// Returns null rather than an empty table, so binding the result to a grid needs a null
-        /// check first.
-        /// </summary>
         public System.Data.DataTable GetDataTable(string _SearchSql, string _OrderByString, int page, int size, out int allcount)
         {
             return Pub.Core.CustomData.GetPageDataTable(page, size, DefaultTableName, _SearchSql, _OrderByString, out allcount, null, new System.Data.SqlClient.SqlParameter("@isOut", (int)DanJuLeiXing));

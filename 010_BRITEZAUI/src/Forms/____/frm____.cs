@@ -123,10 +123,6 @@ namespace BRITEZA.UI.Forms.高级查询
 
     
 
-        /// <summary>
-        /// Both overloads return 0 whatever the codes, mbd or year are. The second one also sets
-        /// ndc to 0.
-        /// </summary>
         private decimal GetValuesByCodes(string codeCodes, string personCode, string itemCode, int mbd, int years)
         {
             decimal ndc;
