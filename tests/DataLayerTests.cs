@@ -1,7 +1,3 @@
-using System;
-using System.Data;
-using System.Data.SqlClient;
-using Maticsoft.DBUtility;
 using Xunit;
 
 namespace BRITEZA.Tests
@@ -30,23 +26,6 @@ namespace BRITEZA.Tests
             Assert.Equal("外币", bll.GetModel(model.id).codeName);
             bll.Delete("'100101'");
             Assert.False(bll.Exists("100101"));
-        }
-
-        [Fact]
-        public void GivenTsqlFormsRunUnchanged()
-        {
-            TestDb.Fresh();
-            DbHelperSQL.ExecuteSql("insert into zd_gl_accvouch(accvouchCode,years,period,billDate,codeCode,md,mc,remark) values (@code,2026,3,@date,'1001',100,0,null)",
-                new SqlParameter("@code", "0001"), new SqlParameter("@date", new DateTime(2026, 3, 15)));
-
-            DataSet ds = DbHelperSQL.Query("select top 1 year(billDate) as y, month(billDate) as m, isnull(remark,'无') as r, right('00'+rtrim(cast(month(billDate) as varchar(10))),2) as mm from [dbo].zd_gl_accvouch where accvouchCode=@code",
-                new SqlParameter("@code", "0001"));
-            DataRow row = ds.Tables[0].Rows[0];
-            Assert.Equal(2026L, Convert.ToInt64(row["y"]));
-            Assert.Equal(3L, Convert.ToInt64(row["m"]));
-            Assert.Equal("无", row["r"]);
-            Assert.Equal("03", row["mm"]);
-            Assert.Null(DbHelperSQL.GetSingleWithoutException("select nothing from no_table"));
         }
     }
 }

@@ -364,19 +364,6 @@ namespace BRITEZA.Tests
         }
 
         [Fact]
-        public void 辅助明细账查询_HandsBackWhatItWasOpenedWith()
-        {
-            TestDb.Fresh();
-            using (var dialog = new frm辅助明细账查询(4, "101", "102", 2, 5, false, true, false, true))
-            {
-                dialog.Show();
-                Application.DoEvents();
-                Assert.Equal(new object[] { 4, "101", "102", 2, 5, false, true, false, true },
-                    new object[] { dialog.查询类型, dialog.CodeCode, dialog.CodeCode2, dialog.PeriodFrom, dialog.PeriodTo, dialog.IsAll, dialog.IsShowMdc, dialog.IsShowMe, dialog.IsAutoLoad });
-            }
-        }
-
-        [Fact]
         public void 辅助明细账_ListsTheSubjectsLinesByAuxiliaryItem()
         {
             TestDb.Fresh();

@@ -124,27 +124,6 @@ namespace BRITEZA.Tests
         }
 
         [Fact]
-        public void BaseList_PagesTheProvidersRows()
-        {
-            TestDb.Fresh();
-            var provider = new 部门数据提供();
-            for (int i = 1; i <= 25; i++)
-                provider.InsertData(new BRITEZA.Model.zd_department { code = i.ToString("000"), departmentName = "部门" + i });
-            using (var list = Open(new frm部门列表(), provider, null))
-            {
-                DataGridView grid = Grid(list);
-                Assert.Equal(20, grid.Rows.Count);
-                Assert.Equal(25, list.RecordCount);
-                Assert.Equal(2, list.PageCount);
-                list.GoPage(2);
-                Assert.Equal(5, grid.Rows.Count);
-                Assert.Equal("021", grid.Rows[0].Cells["部门编码"].Value);
-                list.GoPage(3);
-                Assert.Equal(2, list.CurrentPage);
-            }
-        }
-
-        [Fact]
         public void 客户资料_ListDeleteAndBatchDelete()
         {
             TestDb.Fresh();

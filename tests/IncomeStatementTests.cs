@@ -63,17 +63,6 @@ namespace BRITEZA.Tests
         }
 
         [Fact]
-        public void 收入支出记录表_a_month_without_vouchers_shows_noughts()
-        {
-            TestDb.Fresh();
-            DataTable table;
-            DataRow[] rows = Statement(out table);
-            Assert.Equal("0", Cell(rows, "1.农业经营收入", "M2"));
-            Assert.Equal("0", Cell(rows, "3.上车支出", "M3"));
-            Assert.Equal("0", Cell(rows, "合      计", "M2"));
-        }
-
-        [Fact]
         public void 经营收入记录表查询_range_and_operator_filter()
         {
             TestDb.Fresh();

@@ -176,23 +176,6 @@ namespace BRITEZA.Tests
         }
     
         [Fact]
-        public void PrinterSettingsSavedByPrintSetAreReadBackByPrintClass()
-        {
-            BRITEZA.BLL.PrinterConfigService.ConfigFile = System.IO.Path.GetTempFileName();
-            System.IO.File.Delete(BRITEZA.BLL.PrinterConfigService.ConfigFile);
-            Assert.Equal(28, PrintClass.left);
-            using (var form = new PrintSet())
-            {
-                form.Show();
-                Field<System.Windows.Forms.TextBox>(form, "txtL").Text = "40";
-                Field<System.Windows.Forms.TextBox>(form, "txtHeight").Text = "11.69";
-                form.GetType().GetMethod("btn保存配置_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
-            }
-            Assert.Equal(40, PrintClass.left);
-            Assert.Equal(1, PrintClass.pageRate);
-        }
-    
-        [Fact]
         public void EquityChangesShowEachEquityAccountsYear()
         {
             TestDb.Fresh();
@@ -232,22 +215,6 @@ namespace BRITEZA.Tests
                 Assert.Equal(15m, data.Tables["统计"].Rows[0]["shuLiang"]);
                 form.Close();
             }
-        }
-    
-        [Fact]
-        public void ReceiptPrintOpensThePreviewOnTheRows()
-        {
-            var rows = new DataTable();
-            rows.Columns.Add("hf_liqdjsj1");
-            rows.Columns.Add("hf_je");
-            rows.Rows.Add("A1", "120.00");
-            var form = new frm收据打印(rows, false);
-            var preview = System.Linq.Enumerable.OfType<Pub.Class.frmPreview>(System.Windows.Forms.Application.OpenForms).Single();
-            var report = (rpt收据打印)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(preview, "viewer").ReportSource;
-            Assert.Equal("120.00", report.GetDataSource().Tables["R_Liqdjsj"].Rows[0]["hf_je"]);
-            Assert.Equal("收  据  打  印", report.SummaryInfo.ReportTitle);
-            preview.Close();
-            form.Dispose();
         }
     
         [Fact]

@@ -37,6 +37,35 @@ namespace BRITEZA.Tests
         }
 
         [Fact]
+        public void 打印设置_SavesThePrinterSettings()
+        {
+            string configFile = BRITEZA.BLL.PrinterConfigService.ConfigFile;
+            BRITEZA.BLL.PrinterConfigService.ConfigFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+            try
+            {
+                TestDb.Fresh();
+                using (var main = new frmMain())
+                {
+                    main.Show();
+                    WhenModal(f =>
+                    {
+                        if (!(f is BRITEZA.Report.PrintSet)) return false;
+                        Control<TextBox>(f, "txtL").Text = "40";
+                        Control<Button>(f, "btn保存配置").PerformClick();
+                        return true;
+                    });
+                    main.MainMenu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "报表")
+                        .DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "打印设置（资产负债表打印）").PerformClick();
+                }
+                Assert.Equal("40", BRITEZA.BLL.PrinterConfigService.GetConfig().ToplistL);
+            }
+            finally
+            {
+                BRITEZA.BLL.PrinterConfigService.ConfigFile = configFile;
+            }
+        }
+
+        [Fact]
         public void 辅助核算_PacksTheChosenProductQuantityAndPrice()
         {
             TestDb.Fresh();
