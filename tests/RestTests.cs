@@ -37,16 +37,35 @@ namespace BRITEZA.Tests
         }
 
         [Fact]
-        public void 数据表列别名数据提供_ListsEachTablesColumnAliasesUnderTheTableCode()
+        public void 打印设置_SavesThePrinterSettings()
         {
-            TestDb.Fresh();
-            DbHelperSQL.ExecuteSql("insert into zd_userTableColumns (tables, columnName, columnNameNew) values ('zd_a', 'x', '甲'), ('zd_a', 'y', '乙'), ('zd_b', 'z', '丙')");
-            int count;
-            DataTable dt = new BRITEZA.UI.Forms.数据表列别名数据提供().GetDataTable("c_code='zd_a'", "c_code", 1, 10, out count);
-            Assert.Equal(1, count);
-            Assert.Equal(new[] { "x甲|zd_a", "y乙|zd_a" }, dt.Rows.Cast<DataRow>().Select(r => r["columnName"] + "" + r["columnNameNew"] + "|" + r["f_name"]).OrderBy(x => x, StringComparer.Ordinal).ToArray());
+            string configFile = BRITEZA.BLL.PrinterConfigService.ConfigFile;
+            BRITEZA.BLL.PrinterConfigService.ConfigFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+            try
+            {
+                TestDb.Fresh();
+                using (var main = new frmMain())
+                {
+                    main.Show();
+                    WhenModal(f =>
+                    {
+                        if (!(f is BRITEZA.Report.PrintSet)) return false;
+                        Control<TextBox>(f, "txtL").Text = "40";
+                        Control<Button>(f, "btn保存配置").PerformClick();
+                        return true;
+                    });
+                    main.MainMenu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "报表")
+                        .DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "打印设置（资产负债表打印）").PerformClick();
+                }
+                Assert.Equal("40", BRITEZA.BLL.PrinterConfigService.GetConfig().ToplistL);
+            }
+            finally
+            {
+                BRITEZA.BLL.PrinterConfigService.ConfigFile = configFile;
+            }
         }
-            [Fact]
+
+        [Fact]
         public void 辅助核算_PacksTheChosenProductQuantityAndPrice()
         {
             TestDb.Fresh();
