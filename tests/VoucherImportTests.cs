@@ -58,7 +58,7 @@ namespace BRITEZA.Tests
             }
         }
 
-        /// <summary>批量录入 in a voucher: one amount to each checked member on the chosen account.</summary>
+        /// <summary>批量录入 in a voucher: one amount to each checked member on the chosen account, each a line the grid shows.</summary>
         [Fact]
         public void 批量录入_OneAmountToEachCheckedMember()
         {
@@ -81,7 +81,7 @@ namespace BRITEZA.Tests
                     return true;
                 });
                 Control<Button>(voucher, "btn批量录入").PerformClick();
-                Assert.Equal("收水费 113 P01 50,收水费 113 P03 50", string.Join(",", voucher.Ds凭证.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r["digestName"] + " " + r["codeCode"] + " " + r["personCode"] + " " + Convert.ToDecimal(r["md"]).ToString("0"))));
+                Assert.Equal("收水费 113 P01 50,收水费 113 P03 50", string.Join(",", Grid(voucher).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["coldigestName"].Value + " " + r.Cells["colcodeCode"].Value + " " + r.Cells["colpersonCode"].Value + " " + Convert.ToDecimal(r.Cells["colmd"].Value).ToString("0"))));
             }
         }
     }

@@ -12,17 +12,28 @@ namespace BRITEZA.Tests
     [Collection("db")]
     public class VoucherTests
     {
-        private static void AddLine(DataTable lines, string digest, string code, decimal md, decimal mc)
+        /// <summary>Types a value into a cell of the grid's row (its new row makes a line), as a user does.</summary>
+        private static void Type(DataGridView grid, int row, int col, string text)
         {
-            DataRow row = lines.NewRow();
-            row["digestName"] = digest;
-            row["codeCode"] = code;
-            row["md"] = md;
-            row["mc"] = mc;
-            lines.Rows.Add(row);
+            grid.CurrentCell = grid.Rows[row].Cells[col];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.NotifyCurrentCellDirty(true);
+            grid.EndEdit();
         }
 
-        /// <summary>A voucher entered in 填制凭证 is saved, listed, found by the query and opened again from the list.</summary>
+        /// <summary>Types a line (摘要, 科目, 借方, 贷方) into the voucher grid's new row.</summary>
+        private static void AddLine(DataGridView grid, params string[] cells)
+        {
+            int row = grid.NewRowIndex;
+            for (int col = 0; col < cells.Length; col++)
+                Type(grid, row, col, cells[col]);
+        }
+
+        /// <summary>
+        /// A voucher of three lines typed into 填制凭证 is saved and shown whole, listed, found by the query and
+        /// opened again from the list.
+        /// </summary>
         [Fact]
         public void 凭证_SavedListedQueriedAndReopened()
         {
@@ -30,10 +41,14 @@ namespace BRITEZA.Tests
             using (var voucher = new frm凭证(0))
             {
                 voucher.Show();
-                AddLine(voucher.Ds凭证.Tables[0], "收到承包费", "101", 500, 0);
-                AddLine(voucher.Ds凭证.Tables[0], "收到承包费", "501", 0, 500);
+                Application.DoEvents();
+                DataGridView lines = Grid(voucher);
+                AddLine(lines, "收到承包费", "101", "500", "0");
+                AddLine(lines, "收到承包费", "50101", "0", "300");
+                AddLine(lines, "收到承包费", "50102", "0", "200");
                 Control<Button>(voucher, "btn保存").PerformClick();
                 Assert.Equal("0001", Control<TextBox>(voucher, "txt凭证号").Text);
+                Assert.Equal("101,50101,50102", string.Join(",", lines.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["colcodeCode"].Value)));
             }
             using (var list = new frm凭证列表())
             {
@@ -43,7 +58,7 @@ namespace BRITEZA.Tests
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single();
                 Assert.Equal("0001", row.Cells["凭证编号"].Value);
                 Assert.Equal(500m, Convert.ToDecimal(row.Cells["借方金额"].Value));
-                Assert.Equal(2L, Convert.ToInt64(row.Cells["总分录数"].Value));
+                Assert.Equal(3L, Convert.ToInt64(row.Cells["总分录数"].Value));
 
                 WhenModal(f =>
                 {
@@ -59,7 +74,7 @@ namespace BRITEZA.Tests
                 WhenModal(f =>
                 {
                     if (!(f is frm凭证)) return false;
-                    opened = ((frm凭证)f).Ds凭证.Tables[0].Rows.Count;
+                    opened = Grid(f).Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
                     f.Close();
                     return true;
                 });
@@ -68,7 +83,7 @@ namespace BRITEZA.Tests
                 grid.CurrentCell = grid.Rows[0].Cells[0];
                 grid.GetType().GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 0) });
-                Assert.Equal(2, opened);
+                Assert.Equal(3, opened);
             }
         }
 
@@ -80,12 +95,14 @@ namespace BRITEZA.Tests
             using (var voucher = new frm凭证(0))
             {
                 voucher.Show();
-                AddLine(voucher.Ds凭证.Tables[0], "购化肥", "", 300, 0);
-                AddLine(voucher.Ds凭证.Tables[0], "购化肥", "102", 0, 300);
+                Application.DoEvents();
+                DataGridView lines = Grid(voucher);
+                AddLine(lines, "购化肥", "", "300", "0");
+                AddLine(lines, "购化肥", "102", "0", "300");
                 Answer(DialogResult.OK);
                 Control<Button>(voucher, "btn保存").PerformClick();
-                voucher.Ds凭证.Tables[0].Rows[0]["codeCode"] = "121";
-                voucher.Ds凭证.Tables[0].Rows[1]["mc"] = 200m;
+                Type(lines, 0, 1, "121");
+                Type(lines, 1, 3, "200");
                 Answer(DialogResult.OK);
                 Control<Button>(voucher, "btn保存").PerformClick();
                 Assert.Equal(0, Convert.ToInt32(Maticsoft.DBUtility.DbHelperSQL.GetSingle("select count(1) from zd_gl_accvouch")));

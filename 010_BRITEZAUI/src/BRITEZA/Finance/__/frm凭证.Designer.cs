@@ -145,6 +145,7 @@ namespace BRITEZA.Finance.凭证
             this.colmd.HeaderText = "借方金额";
             this.colmd.Name = "colmd";
             this.colmd.Width = 90;
+            this.colmd.ValueType = typeof(decimal);
             this.colmd.DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle { Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, Format = "N2" };
             // 
             // colmc
@@ -153,6 +154,7 @@ namespace BRITEZA.Finance.凭证
             this.colmc.HeaderText = "贷方金额";
             this.colmc.Name = "colmc";
             this.colmc.Width = 90;
+            this.colmc.ValueType = typeof(decimal);
             this.colmc.DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle { Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight, Format = "N2" };
             // 
             // colpersonCode

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Pub.Core.BaseClass;
@@ -38,8 +39,46 @@ namespace BRITEZA.Finance.凭证
                 ds凭证 = bll.GetList(accvouchCode, years, period, null);
                 Text = "记账凭证 " + years + "年" + period + "月 " + accvouchCode;
             }
-            dgv分录.DataSource = ds凭证.Tables[0];
+            BindDataToGrid();
             ShowTotal();
+        }
+
+        /// <summary>
+        /// The grid holds its own rows, each with its line as Tag. (Bound to the table, Mono's grid
+        /// gets a second row for each line typed into its new row, as Mono's DataView announces the
+        /// line twice, at AddNew and at EndEdit: it then shows lines the voucher lacks and loses lines.)
+        /// </summary>
+        private void BindDataToGrid()
+        {
+            dgv分录.Rows.Clear();
+            foreach (DataRow dr in ds凭证.Tables[0].Select())
+            {
+                DataGridViewRow row = dgv分录.Rows[dgv分录.Rows.Add()];
+                foreach (DataGridViewColumn col in dgv分录.Columns)
+                    row.Cells[col.Index].Value = dr[col.DataPropertyName];
+                row.Tag = dr;
+            }
+        }
+
+        /// <summary>The grid's rows back into the lines: typed rows are added, removed rows deleted.</summary>
+        private void ReadGrid()
+        {
+            List<DataRow> kept = new List<DataRow>();
+            foreach (DataGridViewRow row in dgv分录.Rows)
+            {
+                if (row.IsNewRow)
+                    continue;
+                DataRow dr = row.Tag as DataRow;
+                if (dr == null || dr.RowState == DataRowState.Deleted || dr.RowState == DataRowState.Detached)
+                    dr = ds凭证.Tables[0].Rows.Add();
+                foreach (DataGridViewColumn col in dgv分录.Columns)
+                    dr[col.DataPropertyName] = row.Cells[col.Index].Value ?? DBNull.Value;
+                row.Tag = dr;
+                kept.Add(dr);
+            }
+            foreach (DataRow dr in ds凭证.Tables[0].Select())
+                if (!kept.Contains(dr))
+                    dr.Delete();
         }
 
         /// <summary>The voucher's lines as the grid holds them.</summary>
@@ -63,6 +102,7 @@ namespace BRITEZA.Finance.凭证
 
         private void dgv分录_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
+            ReadGrid();
             ShowTotal();
         }
 
@@ -74,8 +114,10 @@ namespace BRITEZA.Finance.凭证
             frm批量录入 frm = new frm批量录入();
             if (frm.ShowDialog() != DialogResult.OK || frm.Ds凭证 == null)
                 return;
+            ReadGrid();
             foreach (DataRow row in frm.Ds凭证.Tables[0].Rows)
                 ds凭证.Tables[0].ImportRow(row);
+            BindDataToGrid();
             ShowTotal();
         }
 
@@ -85,7 +127,7 @@ namespace BRITEZA.Finance.凭证
         private void btn保存_Click(object sender, EventArgs e)
         {
             dgv分录.EndEdit();
-            BindingContext[dgv分录.DataSource].EndCurrentEdit();
+            ReadGrid();
             // Blank lines (the grid's new row) are dropped.
             foreach (DataRow row in ds凭证.Tables[0].Select("isnull(digestName,'')='' and isnull(codeCode,'')='' and isnull(md,0)=0 and isnull(mc,0)=0"))
                 row.Delete();
@@ -147,6 +189,7 @@ namespace BRITEZA.Finance.凭证
             ds凭证.Tables[0].Clear();
             ds凭证.Tables[0].Merge(bll.GetList(accvouchCode, years, period, null).Tables[0]);
             ds凭证.Tables[0].AcceptChanges();
+            BindDataToGrid();
             ShowTotal();
             this.DialogResult = DialogResult.OK;
         }
