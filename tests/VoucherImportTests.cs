@@ -37,24 +37,45 @@ namespace BRITEZA.Tests
             return file;
         }
 
-        /// <summary>导入 replaces 商品信息 with the sheet's rows that have a 1号科目.</summary>
+        /// <summary>
+        /// 批量录入 → 从Excel导入: 导入 replaces 商品信息 with the sheet's two rows that have a 1号科目 and says so;
+        /// 生成凭证 makes their lines (1号科目 debit, 2号科目 credit), which the voucher shows.
+        /// </summary>
         [Fact]
-        public void 批量导入_ImportsTheSheetsRows()
+        public void 批量导入_FromBatchEntryReportsTheRowsAndMakesTheLines()
         {
             TestDb.Fresh();
             Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into 商品信息(商品编码) values ('OLD')");
-            using (var form = new frm批量导入 { ExcelFullPath = "" })
+            string said = null;
+            using (var voucher = new frm凭证(0))
             {
-                form.Show();
-                Application.DoEvents();
-                typeof(frm批量导入).GetField("bll", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new ExcelHelper(MakeSheet()));
-                Answer(DialogResult.OK);
-                Control<Button>(form, "btn导入").PerformClick();
-                Assert.Equal(2, Grid(form).Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                voucher.Show();
+                WhenModal(entry =>
+                {
+                    if (!(entry is frm批量录入)) return false;
+                    WhenModal(import =>
+                    {
+                        if (!(import is frm批量导入)) return false;
+                        typeof(frm批量导入).GetField("bll", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(import, new ExcelHelper(MakeSheet()));
+                        WhenModal(box =>
+                        {
+                            FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                            if (text == null) return false;
+                            said = (string)text.GetValue(box);
+                            box.DialogResult = DialogResult.OK;
+                            return true;
+                        });
+                        Control<Button>(import, "btn导入").PerformClick();
+                        Control<Button>(import, "btnCreate").PerformClick();
+                        return true;
+                    });
+                    Control<Button>(entry, "btn导出").PerformClick();
+                    return true;
+                });
+                Control<Button>(voucher, "btn批量录入").PerformClick();
+                Assert.Equal("成功导入2行商品信息,支持wps", said);
                 Assert.Equal("玉米,大豆", string.Join(",", Maticsoft.DBUtility.DbHelperSQL.Query("select 商品名称 from 商品信息").Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
-
-                Control<Button>(form, "btnCreate").PerformClick();
-                Assert.Equal("101:120:0,501:0:120,101:100:0,501:0:100", string.Join(",", form.Ds凭证.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r["codeCode"] + ":" + r["md"] + ":" + r["mc"])));
+                Assert.Equal("101:120:0,501:0:120,101:100:0,501:0:100", string.Join(",", Grid(voucher).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["colcodeCode"].Value + ":" + Convert.ToDecimal(r.Cells["colmd"].Value).ToString("0") + ":" + Convert.ToDecimal(r.Cells["colmc"].Value).ToString("0"))));
             }
         }
 

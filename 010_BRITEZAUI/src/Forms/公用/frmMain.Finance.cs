@@ -10,7 +10,6 @@ namespace BRITEZA.UI.Forms.公用
         {
             AddMenuItem("凭证", "填制凭证", () => new frm凭证(0));
             AddMenuItem("凭证", "凭证列表", () => new frm凭证列表());
-            AddMenuItem("凭证", "批量导入(商品信息)", () => new frm批量导入());
             AddMenuItem("凭证", "月末转账", () => new frm月末转账());
             AddMenuItem("技术员", "技术员名册", () => new frm技术员名册导出());
         }

@@ -271,11 +271,10 @@ namespace BRITEZA.Finance.凭证
                     DeleteOldData(bll, "商品信息");
                     InsertData("商品信息", res);
 
-                    // This count is taken from the grid before it is rebound to the new data.
-                    MessageBox.Show("成功导入" + (dgv凭证.Rows.Count - 1).ToString() + "行商品信息,支持wps");
-
                     dgv凭证.DataSource = null;
                     this.dgv凭证.DataSource = res.Tables["商品信息"];
+
+                    MessageBox.Show("成功导入" + dgv凭证.Rows.Count.ToString() + "行商品信息,支持wps");
                 }
 
                 catch (Exception ex)
