@@ -240,22 +240,22 @@ namespace BRITEZA.Tests
         {
             TestDb.Fresh();
             var provider = new 交易取数数据提供();
-            provider.InsertData(new BRITEZA.Model.zd_memberAccount { SN = "01", displayTitle = "会员存款", dataFromType = 1, displayClass = 0, codeCode = "201" });
-            provider.InsertData(new BRITEZA.Model.zd_memberAccount { SN = "02", displayTitle = "商品销售", dataFromType = 3, displayClass = 3, codeCode = "501" });
+            provider.InsertData(new BRITEZA.Model.zd_memberAccount { SN = "04", displayTitle = "会员存款", dataFromType = 1, displayClass = 0, codeCode = "201" });
+            provider.InsertData(new BRITEZA.Model.zd_memberAccount { SN = "05", displayTitle = "商品销售", dataFromType = 3, displayClass = 3, codeCode = "501" });
             using (var main = new frmMain())
             {
                 main.Show();
                 DataGridView grid = Grid(OpenFromMenu(main, "基础设置", "交易取数"));
-                Assert.Equal(new[] { "会员", "商品" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["datafromtypetext"].Value));
-                Assert.Equal("会员存款", grid.Rows[0].Cells["displaytitle"].Value);
+                Assert.Equal(new[] { "账户科目", "账户科目", "账户科目", "会员", "商品" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["datafromtypetext"].Value));
+                Assert.Equal("成员权益总额", grid.Rows[0].Cells["displaytitle"].Value);
 
                 Form list = OpenFromMenu(main, "基础设置", "成员账户取数");
                 grid = Grid(list);
-                Assert.Equal("账户科目", grid.Rows[0].Cells["displayClasstext"].Value);
-                grid.CurrentCell = grid.Rows[0].Cells["SN"];
+                Assert.Equal("账户科目", grid.Rows[3].Cells["displayClasstext"].Value);
+                grid.CurrentCell = grid.Rows[3].Cells["SN"];
                 Answer(DialogResult.Yes);
                 NavButton(list, "btnDelete").PerformClick();
-                Assert.Equal("02", grid.Rows.Cast<DataGridViewRow>().Single().Cells["SN"].Value);
+                Assert.Equal("01,02,03,05", string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["SN"].Value)));
             }
         }
 

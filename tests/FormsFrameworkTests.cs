@@ -198,18 +198,17 @@ namespace BRITEZA.Tests
         public void 结转设置_ListsSubjectNamesAndDeletesAfterTheWarning()
         {
             TestDb.Fresh();
-            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_code(codeCode,codeName) values ('3101','本年收益'),('3102','收益分配')");
-            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_gl_carryOver(carryOverCode,carryOverName,codeCode,codeCode_d,codeCode_c) values ('01','结转收益','3101','3101','3102')");
             using (var list = Open(new frm结转设置列表(), new 结转设置数据提供(), null))
             {
                 DataGridView grid = Grid(list);
-                Assert.Equal("收益分配", grid.Rows[0].Cells["codeName_c"].Value);
+                Assert.Equal("经营收入", grid.Rows[0].Cells["codeName"].Value);
+                Assert.Equal("本年收益", grid.Rows[0].Cells["codeName_c"].Value);
                 Answer(DialogResult.Cancel);
                 NavButton(list, "btnDelete").PerformClick();
-                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(4, grid.Rows.Count);
                 Answer(DialogResult.OK);
                 NavButton(list, "btnDelete").PerformClick();
-                Assert.Equal(0, grid.Rows.Count);
+                Assert.Equal(3, grid.Rows.Count);
             }
         }
 

@@ -83,22 +83,26 @@ namespace BRITEZA.Tests
             }
         }
 
+        /// <summary>
+        /// By the settings the schema ships: 成员权益总额 on 301 (张三 160, 李四 90), 交易额 and 交易量 on 501 and its
+        /// sub-accounts (张三 40 for 8), 盈余分配总额 on 211 (李四 25).
+        /// </summary>
         [Fact]
         public void 成员账户_TotalsEachMembersYearOnTheAccountsOfItsSettings()
         {
             TestDb.Fresh();
             Vouchers();
-            new BRITEZA.DAL.zd_memberAccount().Add(new BRITEZA.Model.zd_memberAccount { SN = "01", displayTitle = "交易额", codeCode = "301" });
+            var bll = new BRITEZA.BLL.zd_gl_accvouch();
+            bll.Add(new BRITEZA.Model.zd_gl_accvouch { accvouchCode = "0001", years = 2026, period = 5, codeCode = "50101", personCode = "001", mc = 40m, nc = 8m });
+            bll.Add(new BRITEZA.Model.zd_gl_accvouch { accvouchCode = "0001", years = 2026, period = 5, codeCode = "211", personCode = "002", mc = 25m });
             using (var main = new frmMain())
             {
                 main.Show();
                 Form form = Query(main, "成员账户", "", 2026, 3);
                 DataGridView grid = Grid(form);
                 Assert.Equal(new[] { "张三", "李四", "合计" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["成员"].Value as string));
-                Assert.Equal(160m, grid.Rows[0].Cells["交易额"].Value);
-                Assert.Equal(70m, grid.Rows[0].Cells["交易量"].Value);
-                Assert.Equal(0m, grid.Rows[0].Cells["成员权益总额"].Value);
-                Assert.Equal(250m, grid.Rows[2].Cells["交易额"].Value);
+                Assert.Equal("160,40,8,0", string.Join(",", new[] { "成员权益总额", "交易额", "交易量", "盈余分配总额" }.Select(c => Convert.ToDecimal(grid.Rows[0].Cells[c].Value).ToString("0"))));
+                Assert.Equal("90,0,0,25", string.Join(",", new[] { "成员权益总额", "交易额", "交易量", "盈余分配总额" }.Select(c => Convert.ToDecimal(grid.Rows[1].Cells[c].Value).ToString("0"))));
 
                 // 查询 asks 高级查询 again and queries by its answer.
                 WhenModal(f =>

@@ -1190,3 +1190,18 @@ create table zd_customerinfo (
   Type int,
   IsUsed int
 );
+
+-- issue 18: the settings that 月末转账 and 成员账户 read, on the chart of accounts above.
+-- 月末转账 (zd_gl_carryOver): the income accounts carried on their debit side with the month's credit
+-- occurrences (Orientation, LeftRule, RightRule 1), the expense accounts on their credit side with the month's
+-- debit occurrences (-1), each against 321 本年收益.
+insert into zd_gl_carryOver(carryOverCode, carryOverName, codeCode, codeCode_d, codeCode_c, Orientation, LeftRule, RightRule) values
+  ('01', '期间损益结转', '501', '321', '321', '1', '1', '1'),
+  ('01', '期间损益结转', '521', '321', '321', '1', '1', '1'),
+  ('01', '期间损益结转', '502', '321', '321', '-1', '-1', '-1'),
+  ('01', '期间损益结转', '504', '321', '321', '-1', '-1', '-1');
+-- 成员账户 (zd_memberAccount, 基础设置 → 成员账户取数): the account (取数类型 0 账户科目) of each column title.
+insert into zd_memberAccount(SN, displayTitle, dataFromType, codeCode) values
+  ('01', '成员权益总额', 0, '301'),
+  ('02', '交易额', 0, '501'),
+  ('03', '盈余分配总额', 0, '211');
