@@ -119,6 +119,8 @@ namespace BRITEZA.Finance.凭证
                 ds凭证.Tables[0].ImportRow(row);
             BindDataToGrid();
             ShowTotal();
+            // Under Mono the grid takes no keys after the dialog until it is clicked twice.
+            dgv分录.Focus();
         }
 
         /// <summary>
