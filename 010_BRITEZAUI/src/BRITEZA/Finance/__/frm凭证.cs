@@ -130,7 +130,7 @@ namespace BRITEZA.Finance.凭证
         {
             dgv分录.EndEdit();
             ReadGrid();
-            // Blank lines (the grid's new row) are dropped.
+            // Blank lines (rows left empty) are dropped.
             foreach (DataRow row in ds凭证.Tables[0].Select("isnull(digestName,'')='' and isnull(codeCode,'')='' and isnull(md,0)=0 and isnull(mc,0)=0"))
                 row.Delete();
             decimal md = 0, mc = 0;
