@@ -16,6 +16,8 @@ namespace BRITEZA.WinForm
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An error in a form is shown and the program goes on (Mono would otherwise end it).
+            Application.ThreadException += (s, e) => MessageBox.Show(e.Exception.Message, "系统异常", MessageBoxButtons.OK, MessageBoxIcon.Error);
             DbHelperSQL.Open(PubConstant.SystemConnectionString).Dispose();
             DbHelperSQL.Open(PubConstant.ConnectionString).Dispose();
 
