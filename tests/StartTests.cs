@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BRITEZA.UI.Forms.公用;
@@ -19,6 +20,7 @@ namespace BRITEZA.Tests
             BRITEZA.DAL.sys_account.ConnectionString = DbHelperSQL.connectionString;
             BRITEZA.DAL.t_prov_city_area_street.ConnectionString = DbHelperSQL.connectionString;
             BRITEZA.DAL.c_DropDownData.ConnectionString = DbHelperSQL.connectionString;
+            BRITEZA.DAL.sys_sysLog.ConnectionString = DbHelperSQL.connectionString;
         }
 
         [Fact]
@@ -32,6 +34,7 @@ namespace BRITEZA.Tests
             login.txt密码.Text = "admin";
             Assert.Null(login.CheckLogin());
             Assert.Equal("admin", login.User.userName);
+            Assert.Equal("登录", DbHelperSQL.Query("select operateTarget from zd_sysLog where addUserId=1").Tables[0].Rows.Cast<System.Data.DataRow>().Single()[0]);
         }
 
         [Fact]

@@ -40,8 +40,34 @@ namespace BRITEZA.DAL
         /// <returns>int</returns>
         public int Add(LogModel model)
         {
-            // Always 0, so the logged entry's id cannot be read from this result.
-            return 0;
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("insert into zd_sysLog(");
+            strSql.Append("operateTarget,operateType,operateDescription,operateParameters,operateResultType,url,ip,addUserId,remark,addTime)");
+            strSql.Append(" values (");
+            strSql.Append("@operateTarget,@operateType,@operateDescription,@operateParameters,@operateResultType,@url,@ip,@addUserId,@remark,@addTime)");
+            SqlParameter[] parameters = {
+                    new SqlParameter("@operateTarget", SqlDbType.NVarChar,200),
+                    new SqlParameter("@operateType", SqlDbType.Int,4),
+                    new SqlParameter("@operateDescription", SqlDbType.NVarChar,200),
+                    new SqlParameter("@operateParameters", SqlDbType.NVarChar,200),
+                    new SqlParameter("@operateResultType", SqlDbType.Int,4),
+                    new SqlParameter("@url", SqlDbType.NVarChar,200),
+                    new SqlParameter("@ip", SqlDbType.NVarChar,200),
+                    new SqlParameter("@addUserId", SqlDbType.Int,4),
+                    new SqlParameter("@remark", SqlDbType.NVarChar,200),
+                    new SqlParameter("@addTime", SqlDbType.DateTime)};
+            parameters[0].Value = model.operateTarget;
+            parameters[1].Value = (int)model.operateType;
+            parameters[2].Value = model.operateDescription;
+            parameters[3].Value = model.operateParameters;
+            parameters[4].Value = (int)model.operateResultType;
+            parameters[5].Value = model.url;
+            parameters[6].Value = model.ip;
+            parameters[7].Value = model.addUserId;
+            parameters[8].Value = model.remark;
+            parameters[9].Value = model.addTime;
+            object obj = new DbHelperSQLP(ConnectionString).ExecuteInsert(strSql.ToString(), parameters);
+            return obj == null ? 0 : System.Convert.ToInt32(obj);
         }
         /// <summary>
         /// 更新一条数据

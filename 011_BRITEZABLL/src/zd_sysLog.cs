@@ -35,9 +35,8 @@ namespace BRITEZA.BLL
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int Add(BRITEZA.Model.LogModel model, string DB_Name)
 		{
-            // Takes a LogModel rather than a zd_sysLog model, plus a database name string chosen
-            // by the caller.
-            return 0;
+            // The log is kept in the system database (the DAL's connection), whatever account set DB_Name names.
+            return dal.Add(model);
 		}
 		/// <summary>
 		/// 更新一条数据

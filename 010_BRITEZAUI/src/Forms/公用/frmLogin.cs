@@ -42,7 +42,8 @@ namespace BRITEZA.UI.Forms.公用
         }
 
         /// <summary>
-        /// Checks the user name and password; on success switches to the chosen account set's database.
+        /// Checks the user name and password; on success switches to the chosen account set's database and
+        /// logs the login (zd_sysLog).
         /// Returns the message to show when refused, null on success.
         /// </summary>
         public string CheckLogin()
@@ -56,6 +57,7 @@ namespace BRITEZA.UI.Forms.公用
                 DbHelperSQL.connectionString = "Data Source=" + cbo帐套.SelectedValue;
             User = user;
             BaseClass.DBConnection.NowUser = new BaseClass.LoginUser { UserCode = user.userCode, UserName = user.userName };
+            new BRITEZA.BLL.zd_sysLog().Add(new BRITEZA.Model.LogModel { operateTarget = "登录", operateType = Pub.Core.OperateType.Login, operateDescription = "用户登录", operateResultType = Pub.Core.OperateResultType.Success, addUserId = user.id, remark = AccountName, addTime = DateTime.Now }, AccountName);
             return null;
         }
 
