@@ -28,6 +28,46 @@ namespace BRITEZA.Tests
             Assert.Equal(1, Count("select count(1) from zd_jtnc_production"));
             Assert.Equal(1, Count("select count(1) from zd_jtnc_production where productName='" + grid.Rows[0].Cells["productName"].Value + "'"));
         }
+
+        [Fact]
+        public void 产品销售记录_prints_and_exports_the_list()
+        {
+            TestDb.Fresh();
+            DbHelperSQL.ExecuteSql("insert into zd_jtnc_production(productName,num,price,zongjine,billTime) values('大米',3,2.5,7.5,'2026-12-01')");
+            var main = new BRITEZA.UI.Forms.公用.frmMain();
+            var list = OpenFromMenu<BRITEZA.UI.Forms.家庭农场.产品销售记录.frm产品销售记录列表>(main, "家庭农场", "产品销售记录");
+            object printed = null;
+            WhenModal(f =>
+            {
+                if (!(f is BRITEZA.UI.Forms.家庭农场.产品收获记录.frm页面设置模态)) return false;
+                WhenModal(p =>
+                {
+                    var pages = p.Controls.OfType<TabControl>().SingleOrDefault();
+                    if (pages == null) return false;
+                    printed = ((System.Data.DataTable)pages.TabPages[0].Controls.OfType<DataGridView>().Single().DataSource).Rows[0]["productName"];
+                    p.Close();
+                    return true;
+                });
+                f.BeginInvoke(new System.Action(() => Control<Button>(f, "btn确定").PerformClick()));
+                return true;
+            });
+            Tool(list, "tsb打印").PerformClick();
+            Assert.Equal("大米", printed);
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "briteza-sales-" + System.Guid.NewGuid().ToString("N") + ".xls");
+            WhenModal(f =>
+            {
+                if (f is BRITEZA.UI.Forms.公用.frmMain) return false;
+                HarvestTests.All(f).OfType<ComboBox>().Single(c => c.Text.StartsWith("产品销售记录")).Text = file;
+                HarvestTests.All(f).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                return true;
+            });
+            Tool(list, "tsb导出Excel").PerformClick();
+            var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(System.IO.File.OpenRead(file)).GetSheetAt(0);
+            Assert.Equal("大米", sheet.GetRow(1).GetCell(3).StringCellValue);
+            System.IO.File.Delete(file);
+            main.Close();
+        }
     
         [Fact]
         public void 生产资料采购_adds_a_purchase_through_the_detail_form()

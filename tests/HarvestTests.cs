@@ -59,7 +59,7 @@ namespace BRITEZA.Tests
             main.Close();
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        internal static System.Collections.Generic.IEnumerable<Control> All(Control parent)
         {
             foreach (Control c in parent.Controls)
                 foreach (Control d in new[] { c }.Concat(All(c)))

@@ -49,6 +49,8 @@ namespace BRITEZA.UI.Forms.家庭农场
 
         private void tsi打印_Click(object sender, EventArgs e)
         {
+            //设置页眉页脚
+            new 产品收获记录.frm页面设置模态(dgv).ShowDialog();
         }
 
         /// <summary>

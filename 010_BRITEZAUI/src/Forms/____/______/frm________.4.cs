@@ -34,6 +34,8 @@ namespace BRITEZA.UI.Forms.家庭农场.产品销售记录
         public frm产品销售记录列表()
         {
             this.InitializeComponent();
+            // The tool bar's 导出Excel takes this handler.
+            this.tsi_导出 = this.tsi导出Excel_Click;
         }
 
         private void frm产品销售记录列表_Load(object sender, EventArgs e)
@@ -42,7 +44,8 @@ namespace BRITEZA.UI.Forms.家庭农场.产品销售记录
 
         private void tsi打印_Click(object sender, EventArgs e)
         {
-
+            //设置页眉页脚
+            new 产品收获记录.frm页面设置模态(this.dgv产品销售记录).ShowDialog();
         }
 
         private void tsi导出Excel_Click(object sender, EventArgs e)
