@@ -46,7 +46,6 @@ namespace BRITEZA.Tests
         public void 生产作业记录_add_query_and_list_from_the_menu()
         {
             TestDb.Fresh();
-            DbHelperSQL.ExecuteSql("insert into ZC_Item(itemType,displaytitle,displayorder) values('DLCY-CP-1','复合肥',1)");
             var main = new BRITEZA.UI.Forms.公用.frmMain();
             var list = OpenFromMenu<frm生产作业记录列表>(main, "家庭农场", "生产作业记录");
             WhenModal(f =>
@@ -60,7 +59,7 @@ namespace BRITEZA.Tests
             list.AddNew();
             DataGridView grid = Grid(list);
             Assert.Equal(1, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
-            Assert.Equal(1, Count("select count(1) from zd_jtnc_production where productName='施肥' and itemName='复合肥' and itemCode='1'"));
+            Assert.Equal(1, Count("select count(1) from zd_jtnc_production where productName='施肥' and itemName='种子' and itemCode='1'"));
 
             WhenModal(f =>
             {
@@ -92,7 +91,6 @@ namespace BRITEZA.Tests
         {
             TestDb.Fresh();
             DbHelperSQL.ExecuteSql("insert into zd_jtnc_production(productionCode,productName,billTime) values('SC001','施肥','2026-12-05')");
-            DbHelperSQL.ExecuteSql("insert into sn_SystemSet(specialType,specialContent) values(1,'<configjtnc><s产业类型>种植业</s产业类型></configjtnc>')");
             var main = new BRITEZA.UI.Forms.公用.frmMain();
             var list = OpenFromMenu<frm生产作业记录列表>(main, "家庭农场", "生产作业记录");
             File.Delete("生产作业记录.xls");
@@ -203,6 +201,45 @@ namespace BRITEZA.Tests
             Tool(form, "tsb删除").PerformClick();
             Assert.Equal(0, Count("select count(1) from zd_jtnc_churukudan"));
             Assert.Equal(0, Count("select count(1) from zd_jtnc_churukudan_child"));
+            main.Close();
+        }
+
+        [Fact]
+        public void 入库单_works_out_amounts_starts_a_new_slip_after_放弃_and_audits_in_a_batch()
+        {
+            TestDb.Fresh();
+            var main = Start("admin");
+            var form = OpenFromMenu<BRITEZA.UI.Forms.出入库单.frm出入库单明细>(main, "家庭农场", "入库单");
+            var grid = Control<DataGridView>(form, "dgv出入库单");
+            for (int slip = 1; slip <= 2; slip++)
+            {
+                Tool(form, "tsb插入分录").PerformClick();
+                DataGridViewRow line = grid.Rows[0];
+                Assert.False(line.IsNewRow);
+                ((Pub.Controls.DataWindow.DataGridViewDataWindowCell)line.Cells["itemName"]).DWSetting.DisplayMemberValue = "I01";
+                ((Pub.Controls.DataWindow.DataGridViewDataWindowCell)line.Cells["cangkuName"]).DWSetting.DisplayMemberValue = "C01";
+                line.Cells["price"].Value = 2.5;
+                grid.CurrentCell = line.Cells["shuLiang"];
+                grid.BeginEdit(false);
+                grid.EditingControl.Text = "4";
+                grid.EndEdit();
+                Assert.Equal("10.00", Control<TextBox>(form, "txt出入库金额").Text);
+                Control<TextBox>(form, "txt审核人").Text = "admin";
+                AnswerEach(DialogResult.OK, 1);
+                Tool(form, "tsp保存").PerformClick();
+                AnswerEach(DialogResult.OK, 1);
+                Tool(form, "tsp放弃").PerformClick();
+                Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            }
+            Assert.Equal(2, Count("select count(1) from zd_jtnc_churukudan where state=1 and allPrice=10"));
+            Assert.Equal(2, Count("select count(1) from zd_jtnc_churukudan_child where zongjine=10"));
+
+            AnswerEach(DialogResult.OK, 2);
+            Tool(form, "tsb批量审核").PerformClick();
+            Assert.Equal(2, Count("select count(1) from zd_jtnc_churukudan where state=2"));
+            AnswerEach(DialogResult.OK, 2);
+            Tool(form, "tsb批量反审").PerformClick();
+            Assert.Equal(2, Count("select count(1) from zd_jtnc_churukudan where state=1"));
             main.Close();
         }
 

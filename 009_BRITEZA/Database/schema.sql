@@ -1190,3 +1190,11 @@ create table zd_customerinfo (
   Type int,
   IsUsed int
 );
+
+-- issue 16: what 生产作业记录 reads on a fresh database: the inputs its detail form offers (ZC_Item; its
+-- query lists the DLCY-CP- types; 1 planting, 2 livestock, as its export numbers them) and the farm
+-- profile its 导出Excel reads (sn_SystemSet of type 1, 特殊业务: the XML of configjtnc)
+insert into ZC_Item(itemType, displaytitle, displaytypetext, displayorder) values
+  ('DLCY-CP-1', '种子', '种植业', 1), ('DLCY-CP-1', '化肥', '种植业', 2), ('DLCY-CP-1', '农药', '种植业', 3),
+  ('DLCY-CP-2', '饲料', '畜牧业', 4), ('DLCY-CP-2', '兽药', '畜牧业', 5);
+insert into sn_SystemSet(specialType, specialContent) values (1, '<configjtnc />');
