@@ -24,7 +24,10 @@ namespace BRITEZA.Tests
                 main.Show();
                 Form detail = OpenFromMenu(main, "打印", "收据打印");
                 Control<TextBox>(detail, "txt收款内容").Text = "承包费";
+                Control<TextBox>(detail, "txt收款金额").Text = "100005";
+                Assert.Equal("壹拾万零伍元整", Control<TextBox>(detail, "txt收款金额大写").Text);
                 Control<TextBox>(detail, "txt收款金额").Text = "120.5";
+                Assert.Equal("壹佰贰拾元零伍角", Control<TextBox>(detail, "txt收款金额大写").Text);
                 Control<Button>(detail, "btn打印").PerformClick();
                 Application.DoEvents();
                 var print = Application.OpenForms.OfType<BRITEZA.TemplateDesginer.frm单据打印设计器>().Single();

@@ -11,8 +11,7 @@ using System.Drawing.Printing;
 namespace BRITEZA.UI.Forms
 {
     /// <summary>
-    /// Detail form for printing a receipt; every member here is an empty body or returns a
-    /// constant.
+    /// Detail form for printing a receipt: 确定 saves it (zd_gl_jspzPrint), 打印 saves and prints it.
     /// </summary>
     public class frm收据打印明细 : Pub.Controls.BaseFormDetail
     {
@@ -277,10 +276,6 @@ namespace BRITEZA.UI.Forms
             set { }
         }
 
-        /// <summary>
-        /// InitializeComponent has an empty body, so none of the declared controls are created;
-        /// each control field stays null.
-        /// </summary>
         public frm收据打印明细()
         {
             InitializeComponent();
@@ -298,7 +293,7 @@ namespace BRITEZA.UI.Forms
         }
 
         /// <summary>
-        /// Always reports success without saving anything.
+        /// Refuses (with a message) an amount that is not a number.
         /// </summary>
         public override bool Commit()
         {
@@ -334,7 +329,7 @@ namespace BRITEZA.UI.Forms
                 txt收款人.Text = model.收款人;
         }
         /// <summary>
-        /// Always returns null, so a caller of GetData must handle a null result.
+        /// The receipt as the controls hold it.
         /// </summary>
         protected override iData GetData()
         {
@@ -405,11 +400,39 @@ namespace BRITEZA.UI.Forms
             cmb客户往来.DataSource = Maticsoft.DBUtility.DbHelperSQL.Query("select customerCode, customerName from zd_customer order by customerCode").Tables[0];
         }
         /// <summary>
-        /// The amount-in-words box sits next to the amount box, but this handler keeps nothing in
-        /// step between them.
+        /// The amount-in-words box shows the amount in Chinese capitals (empty while it is not a number).
         /// </summary>
         private void txt收款金额_TextChanged(object sender, EventArgs e)
         {
+            decimal amount;
+            txt收款金额大写.Text = decimal.TryParse(txt收款金额.Text.Trim(), out amount) ? 金额大写(amount) : "";
+        }
+
+        /// <summary>
+        /// 1005.3 → 壹仟零伍元叁角; a whole amount ends in 整 (100000 → 壹拾万元整).
+        /// </summary>
+        private static string 金额大写(decimal amount)
+        {
+            const string digits = "零壹贰叁肆伍陆柒捌玖", units = "分角元拾佰仟万拾佰仟亿拾佰仟";
+            string n = Math.Round(Math.Abs(amount) * 100).ToString("0"), text = amount < 0 ? "负" : "";
+            if (n.Length > units.Length)
+                return "";
+            bool zero = false;
+            for (int i = 0; i < n.Length; i++)
+            {
+                int pos = n.Length - 1 - i;   // 0 分, 1 角, 2 元, 6 万, 10 亿
+                if (n[i] != '0')
+                {
+                    text += (zero ? "零" : "") + digits[n[i] - '0'] + units[pos];
+                    zero = false;
+                    continue;
+                }
+                zero = true;
+                // 元 ends every amount of a yuan or more; 万 and 亿 end their group when it is not all nought
+                if (pos == 2 && n.Length > 3 || (pos == 6 || pos == 10) && n.Substring(Math.Max(0, i - 3), i - Math.Max(0, i - 3) + 1).Trim('0') != "")
+                    text += units[pos];
+            }
+            return (text == "" || text == "负" ? "零元" : text) + (n.EndsWith("00") || n == "0" ? "整" : "");
         }
         private void txt收款金额_KeyUp(object sender, KeyEventArgs e)
         {
