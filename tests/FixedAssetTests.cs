@@ -41,6 +41,7 @@ namespace BRITEZA.Tests
         public void 固定资产_adds_lists_and_deletes_an_asset_from_the_menu()
         {
             TestDb.Fresh();
+            Maticsoft.DBUtility.DbHelperSQL.ExecuteSql("insert into zd_item(itemCode,itemName,itemClassCode) values('C01','复合肥','01')");
             var main = new BRITEZA.UI.Forms.公用.frmMain();
             var list = OpenFromMenu<frm固定资产列表>(main, "家庭农场", "固定资产");
             Assert.True(AddAsset(list, "拖拉机"));
@@ -51,7 +52,7 @@ namespace BRITEZA.Tests
             Answer(DialogResult.Yes);
             NavButton(list, "btnDelete").PerformClick();
             Assert.Equal(0, grid.Rows.Count);
-            Assert.Equal(0, Count("select count(1) from zd_item"));
+            Assert.Equal(0, Count("select count(1) from zd_item where itemClassCode='Asset'"));
         }
 
         [Fact]

@@ -46,8 +46,9 @@ namespace BRITEZA.UI.Forms.家庭农场
         {
             get
             {
-                // 新固定资产: 下一个编码, 本类别, 今天购置
-                return new frm固定资产明细窗体.Data { itemCode = bll.GetMaxId().ToString("0000"), itemClassCode = itemClassCode, isPass = 1, addTime = System.DateTime.Now, billDate = System.DateTime.Today };
+                // 新固定资产: 本类别的下一个编码, 本类别, 今天购置
+                object max = Maticsoft.DBUtility.DbHelperSQL.GetSingle("select max(cast(itemCode as int)) from zd_item where itemClassCode=@itemClassCode", new SqlParameter("@itemClassCode", itemClassCode));
+                return new frm固定资产明细窗体.Data { itemCode = (System.Convert.ToInt32(max ?? 0) + 1).ToString("0000"), itemClassCode = itemClassCode, isPass = 1, addTime = System.DateTime.Now, billDate = System.DateTime.Today };
             }
         }
 
