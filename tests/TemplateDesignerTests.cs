@@ -1,6 +1,7 @@
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using BRITEZA.TemplateDesginer;
 using Xunit;
@@ -39,6 +40,27 @@ namespace BRITEZA.Tests
             Assert.Equal(new Size(160, 30), opened.DisplayControls[1].Size);
             Assert.Equal("1", opened.DisplayControls[1].strBorderWidth);
             Assert.False(opened.HasSameClientID());
+        }
+
+        [Fact]
+        public void OpenedTemplatePreviewsWithItsBackgroundImage()
+        {
+            var workSpace = new ucWorkSpace { Width = 300, Height = 200, BackgroundImage = new Bitmap(30, 20) };
+            string file = Path.Combine(Path.GetTempPath(), "背景模板.ptl");
+            workSpace.Save(file);
+            var designer = new frm单据打印设计器 { 模式 = enum工作区模式.模板编辑模式 };
+            designer.Open(file);
+            Image shown = null;
+            FormsFrameworkTests.WhenModal(f =>
+            {
+                var preview = f.Controls.OfType<UC单据报表预览>().SingleOrDefault();
+                if (preview == null) return false;
+                shown = preview.ucWorkSpace1.BackgroundImage;
+                f.Close();
+                return true;
+            });
+            designer.PrintView(null);
+            Assert.Equal(new Size(30, 20), shown.Size);
         }
 
         [Fact]

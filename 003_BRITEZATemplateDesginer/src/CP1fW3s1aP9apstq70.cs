@@ -452,10 +452,9 @@ namespace BRITEZA.TemplateDesginer
             ucBillReportView.ucWorkSpace1.DisplayItems = array;
             ucBillReportView.ucWorkSpace1.Width = this.ucWorkSpace1.Width;
             ucBillReportView.ucWorkSpace1.Height = this.ucWorkSpace1.Height;
-            // The image is loaded again from the path rather than reused. If no path was set in
-            // this session, the preview has no background image.
-            if (!string.IsNullOrEmpty(this.BackGroundImagePath))
-                ucBillReportView.ucWorkSpace1.BackgroundImage = Image.FromFile(this.BackGroundImagePath);
+            // The preview takes the workspace's background image: the one chosen in this session or
+            // the one the opened template holds (a template keeps the image, not its path).
+            ucBillReportView.ucWorkSpace1.BackgroundImage = this.ucWorkSpace1.BackgroundImage;
             ucBillReportView.ucWorkSpace1.OnlyPrintBackGroundImage = this.ucWorkSpace1.OnlyPrintBackGroundImage;
             // These settings copy the print flags into the preview. The data source is bound last,
             // after the items, size and image are in place.
