@@ -262,9 +262,12 @@ namespace BRITEZA.UI.Forms.出入库单
             { }
         }
 
+        /// <summary>
+        /// 在当前行前插入一行
+        /// </summary>
         private void tsb插入分录_Click(object sender, EventArgs e)
         {
-            
+            dgv出入库单.Rows.Insert(dgv出入库单.CurrentRow == null ? 0 : dgv出入库单.CurrentRow.Index, 1);
         }
 
         /// <summary>
@@ -276,6 +279,7 @@ namespace BRITEZA.UI.Forms.出入库单
                 return;
 
             dgv出入库单.Rows.Remove(dgv出入库单.CurrentRow);
+            ChangeSummary();
         }
 
         private void dgv出入库单_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
@@ -285,6 +289,7 @@ namespace BRITEZA.UI.Forms.出入库单
 
         private void dgv出入库单_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
+            ChangeNumberMoney(dgv出入库单.Rows[e.RowIndex], dgv出入库单.Rows[e.RowIndex].Cells[e.ColumnIndex]);
         }
 
         private void cmb_Leave2(object sender, EventArgs e)
@@ -302,12 +307,26 @@ namespace BRITEZA.UI.Forms.出入库单
         {
         }
 
+        /// <summary>
+        /// 单价或数量改了: 金额 = 数量 × 单价; 再合计
+        /// </summary>
         private void ChangeNumberMoney(DataGridViewRow dr, DataGridViewCell cell)
         {
+            if (cell.OwningColumn == price || cell.OwningColumn == shuLiang)
+                dr.Cells["zongjine"].Value = dr.Cells["shuLiang"].Value.ToDouble() * dr.Cells["price"].Value.ToDouble();
+            ChangeSummary();
         }
 
+        /// <summary>
+        /// 出入库金额: 各行金额之和
+        /// </summary>
         private void ChangeSummary()
         {
+            double sum = 0;
+            foreach (DataGridViewRow row in dgv出入库单.Rows)
+                if (!row.IsNewRow)
+                    sum += row.Cells["zongjine"].Value.ToDouble();
+            txt出入库金额.Text = sum.ToString("0.00");
         }
 
         #endregion
@@ -349,6 +368,7 @@ namespace BRITEZA.UI.Forms.出入库单
 
                     txt出入库单号.ReadOnly = false;
                     dgv出入库单.ReadOnly = false;
+                    dgv出入库单.Enabled = true;
 
                     txt出入库金额.Text = "0.00";
                     txt制单人.Text = BRITEZA.UI.Forms.公用.frm公共事件.frmLogin.txt用户名.Text;
@@ -526,8 +546,7 @@ namespace BRITEZA.UI.Forms.出入库单
                 ds出入库单 = new DataSet("出入库单");
 
                 // The first save builds the master and detail tables in memory. Later saves reuse
-                // them and clear only the detail rows, so master rows pile up and Rows[0] stays
-                // the oldest one.
+                // them: the one header row is written again with its id, the lines anew.
                 dt主表=new DataTable("主表");
                 dt主表.Columns.Add("danhaoCode");
                 dt主表.Columns.Add("zhidanrenCode");
@@ -570,8 +589,6 @@ namespace BRITEZA.UI.Forms.出入库单
             dr主表["yhid"] = Pub.Class.UserInfo.yhid; //用户编码
             dr主表["zhidanrenCode"] = txt制单人.Text; //制单人
             dr主表["churukuDate"] = txt制单日期.Value.ToString("D");    //制单日期
-            // The total is read from the zongJine cell of the last real row, not summed over all
-            // rows. An empty grid makes the index -1 and throws.
             dr主表["allPrice"] = 0; //金额: the lines' total
             foreach (DataGridViewRow row in dgv出入库单.Rows)
                 if (!row.IsNewRow)
@@ -650,7 +667,11 @@ namespace BRITEZA.UI.Forms.出入库单
                     return;
             }
             formModel = EnumFormModel出入库.新单;
+            // A new slip: its own number, no header id, no lines (as on load)
+            ds出入库单 = null;
+            initContent();
             UpdateControls();
+            BindDataToGrid(ds出入库单);
             dgv出入库单_Click(null, null);
         }
 
@@ -736,8 +757,6 @@ namespace BRITEZA.UI.Forms.出入库单
                 System.Windows.Forms.MessageBox.Show("出入库单无法保存！" + DG.main.ds.Tables[0].Rows.Count + ";" + DG.main.ds.Tables[0].Columns.Count + ";" + dgv出入库单.Columns.Count, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
-            // The master table built in GetValues has no id column, so a document created on this
-            // form fails here with a lookup error rather than with this message.
             if (string.IsNullOrEmpty(_ds.Tables["主表"].Rows[0]["id"].ToString()))
             {
                 System.Windows.Forms.MessageBox.Show("出入库单无法保存！" + DG.main.ds.Tables[0].Rows.Count + ";" + DG.main.ds.Tables[0].Columns.Count + ";" + dgv出入库单.Columns.Count, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -816,8 +835,34 @@ namespace BRITEZA.UI.Forms.出入库单
             
         }
 
+        /// <summary>
+        /// 批量审核: as 审核, every slip of this kind that waits (state 1) for the current user as its auditor
+        /// </summary>
         private void tsb批量审核_Click(object sender, EventArgs e)
         {
+            DataTable dt = GetSlipsOfAuditor(1);
+            if (dt.Rows.Count == 0)
+            {
+                DG.ShowWarning("没有待您审核的单据");
+                return;
+            }
+            if (DG.ShowQuestion("共有 " + dt.Rows.Count + " 张待审单据，是否全部审核通过？") != DialogResult.OK)
+                return;
+            foreach (DataRow dr in dt.Rows)
+                bll.UpdateFieldByKey("state", 2, Convert.ToInt32(dr["id"]));
+            DG.ShowSuccess(EnumSHStates.单据审核成功);
+        }
+
+        /// <summary>
+        /// The slips (id, danhaoCode) of this kind in the state whose auditor is the current user
+        /// </summary>
+        private DataTable GetSlipsOfAuditor(int state)
+        {
+            System.Data.SqlClient.SqlParameter[] parameters = {
+                    new System.Data.SqlClient.SqlParameter("@isOut", DanJuLeiXing == Enum出入库类型.入库单 ? 0 : 1),
+                    new System.Data.SqlClient.SqlParameter("@state", state),
+                    new System.Data.SqlClient.SqlParameter("@auditorCode", frm公共事件.frmLogin.txt用户名.Text) };
+            return DbHelperSQL.Query("select id, danhaoCode from zd_jtnc_churukudan where isOut=@isOut and state=@state and auditorCode=@auditorCode", parameters).Tables[0];
         }
 
         private void ChangePictureState(EnumState出入库 enumState出入库)
@@ -1005,8 +1050,26 @@ namespace BRITEZA.UI.Forms.出入库单
             }
         }
 
+        /// <summary>
+        /// 批量反审: as 反审, every slip of this kind audited (state 2) by the current user
+        /// </summary>
         private void tsb批量反审_Click(object sender, EventArgs e)
         {
+            DataTable dt = GetSlipsOfAuditor(2);
+            if (dt.Rows.Count == 0)
+            {
+                DG.ShowWarning("没有您已审核的单据");
+                return;
+            }
+            if (DG.ShowQuestion("您是否确定要将您已审核的 " + dt.Rows.Count + " 张单据反审？\r\n反审之后将无法对其进行冻结！") != DialogResult.OK)
+                return;
+            foreach (DataRow dr in dt.Rows)
+            {
+                DbHelperSQL.ExecuteSql("delete from zd_jtnc_kucun where isOut=@isOut and outTableid=@id", new System.Data.SqlClient.SqlParameter("@isOut", (int)DanJuLeiXing), new System.Data.SqlClient.SqlParameter("@id", dr["id"]));
+                DbHelperSQL.ExecuteSql("update zd_jtnc_cangku set shouliyouxiang=0 where fenleicode=@danhaoCode", new System.Data.SqlClient.SqlParameter("@danhaoCode", dr["danhaoCode"]));
+                bll.UpdateFieldByKey("state", 1, Convert.ToInt32(dr["id"]));
+            }
+            DG.ShowSuccess(EnumSHStates.单据反审成功);
         }
 
         private void frm出入库单明细_KeyDown(object sender, KeyEventArgs e)
