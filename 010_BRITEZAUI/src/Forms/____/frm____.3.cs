@@ -669,6 +669,7 @@ namespace BRITEZA.UI.Forms.出入库单
             formModel = EnumFormModel出入库.新单;
             // A new slip: its own number, no header id, no lines (as on load)
             ds出入库单 = null;
+            pic状态.Image = null;
             initContent();
             UpdateControls();
             BindDataToGrid(ds出入库单);
@@ -850,7 +851,18 @@ namespace BRITEZA.UI.Forms.出入库单
                 return;
             foreach (DataRow dr in dt.Rows)
                 bll.UpdateFieldByKey("state", 2, Convert.ToInt32(dr["id"]));
+            ShowStateOfSlip();
             DG.ShowSuccess(EnumSHStates.单据审核成功);
+        }
+
+        /// <summary>
+        /// The stamp of the slip shown, as the database holds its state
+        /// </summary>
+        private void ShowStateOfSlip()
+        {
+            DataRow dr = ds出入库单 == null ? null : bll.GetRow(Convert.ToInt32(ds出入库单.Tables["主表"].Rows[0]["id"]));
+            if (dr != null)
+                ChangePictureState((EnumState出入库)Convert.ToInt32(dr["state"]));
         }
 
         /// <summary>
@@ -1069,6 +1081,7 @@ namespace BRITEZA.UI.Forms.出入库单
                 DbHelperSQL.ExecuteSql("update zd_jtnc_cangku set shouliyouxiang=0 where fenleicode=@danhaoCode", new System.Data.SqlClient.SqlParameter("@danhaoCode", dr["danhaoCode"]));
                 bll.UpdateFieldByKey("state", 1, Convert.ToInt32(dr["id"]));
             }
+            ShowStateOfSlip();
             DG.ShowSuccess(EnumSHStates.单据反审成功);
         }
 
