@@ -38,7 +38,7 @@ namespace BRITEZA.Tests
         }
 
         /// <summary>Clicks the button and returns the text of the message box it shows, answered with OK.</summary>
-        private static string Message(ToolStripItem button)
+        internal static string Message(Action click)
         {
             string text = null;
             WhenModal(f =>
@@ -47,7 +47,7 @@ namespace BRITEZA.Tests
                 f.DialogResult = DialogResult.OK;
                 return true;
             });
-            button.PerformClick();
+            click();
             return text;
         }
 
@@ -266,11 +266,11 @@ namespace BRITEZA.Tests
             var form = new BRITEZA.UI.Forms.出入库单.frm出入库单明细 { DanJuLeiXing = ZdClass.Enum出入库类型.出库单, FormModel = ZdClass.EnumFormModel出入库.缺省 };
             form.Show();
             Application.DoEvents();
-            Assert.Equal("该出入库单的审核员必须是 admin ，不是您！", Message(Tool(form, "tsb审核")));
+            Assert.Equal("该出入库单的审核员必须是 admin ，不是您！", Message(Tool(form, "tsb审核").PerformClick));
             Assert.Equal(1, Count("select count(1) from zd_jtnc_churukudan where state=1"));
 
             BRITEZA.UI.Forms.公用.frm公共事件.frmLogin.txt用户名.Text = "admin";
-            Assert.Equal("该出入库单目前状态已经是反审，无法再进行反审操作", Message(Tool(form, "tsb反审")));
+            Assert.Equal("该出入库单目前状态已经是反审，无法再进行反审操作", Message(Tool(form, "tsb反审").PerformClick));
             Assert.Equal(1, Count("select count(1) from zd_jtnc_churukudan where state=1"));
             main.Close();
         }

@@ -99,12 +99,10 @@ namespace BRITEZA.Tests
                 DataGridView lines = Grid(voucher);
                 AddLine(lines, "购化肥", "", "300", "0");
                 AddLine(lines, "购化肥", "102", "0", "300");
-                Answer(DialogResult.OK);
-                Control<Button>(voucher, "btn保存").PerformClick();
+                Assert.Equal("第1行没有科目！", FamilyFarmTests.Message(Control<Button>(voucher, "btn保存").PerformClick));
                 Type(lines, 0, 1, "121");
                 Type(lines, 1, 3, "200");
-                Answer(DialogResult.OK);
-                Control<Button>(voucher, "btn保存").PerformClick();
+                Assert.Equal("借贷不平衡，不能保存！", FamilyFarmTests.Message(Control<Button>(voucher, "btn保存").PerformClick));
                 Assert.Equal(0, Convert.ToInt32(Maticsoft.DBUtility.DbHelperSQL.GetSingle("select count(1) from zd_gl_accvouch")));
             }
         }

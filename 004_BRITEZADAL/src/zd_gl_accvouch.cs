@@ -87,9 +87,10 @@ namespace BRITEZA.DAL
 		/// <summary>
 		/// 一年的凭证列表: one row per voucher (year, period, code), its lines counted and summed,
 		/// under the names the voucher list shows; id is the voucher's first line. A sqlWhere on
-		/// the columns of zd_gl_accvouch keeps the vouchers that have a line matching it.
+		/// the columns of zd_gl_accvouch keeps the vouchers that have a line matching it; its values are the
+		/// parameters whereParameters.
 		/// </summary>
-		public DataSet GetModelByYear(int years, string sqlWhere)
+		public DataSet GetModelByYear(int years, string sqlWhere, params SqlParameter[] whereParameters)
 		{
 			StringBuilder strSql = new StringBuilder();
 			strSql.Append("select min(id) as id,accvouchCode as 凭证编号,years as 年,period as 会计期间,count(lineNumber) as 总分录数,");
@@ -101,8 +102,8 @@ namespace BRITEZA.DAL
 				strSql.Append("and exists(select 1 from zd_gl_accvouch b where b.years=a.years and b.period=a.period and b.accvouchCode=a.accvouchCode and (" + sqlWhere + ")) ");
 			}
 			strSql.Append("group by years,period,accvouchCode order by period,accvouchCode");
-			SqlParameter[] parameters = { new SqlParameter("@years", years) };
-			return DbHelperSQL.Query(strSql.ToString(), parameters);
+			List<SqlParameter> parameters = new List<SqlParameter>(whereParameters) { new SqlParameter("@years", years) };
+			return DbHelperSQL.Query(strSql.ToString(), parameters.ToArray());
 		}
 		/// <summary>
 		/// 收支表: each account's amounts in the month of <paramref name="date"/> (yyyyMMdd or yyyy-MM) of the
@@ -617,10 +618,15 @@ namespace BRITEZA.DAL
             // Returns true for every old and new code pair, even when they are equal.
             return true;
         }
+        /// <summary>
+        /// 会计年与期间的凭证行
+        /// </summary>
         public DataSet GetListOfYearsAndPeriod(int years, int period)
         {
-            // Returns null whatever the year and period.
-            return null;
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select * from zd_gl_accvouch where years=@years and period=@period");
+            SqlParameter[] parameters = { new SqlParameter("@years", years), new SqlParameter("@period", period) };
+            return DbHelperSQL.Query(strSql.ToString(), parameters);
         }
     }
 }

@@ -84,9 +84,9 @@ namespace BRITEZA.BLL
 		/// <summary>
 		/// 获得一年中有分录符合条件的凭证列表
 		/// </summary>
-		public DataSet GetModelByYear(int years, string sqlWhere)
+		public DataSet GetModelByYear(int years, string sqlWhere, params System.Data.SqlClient.SqlParameter[] whereParameters)
 		{
-			return dal.GetModelByYear(years, sqlWhere);
+			return dal.GetModelByYear(years, sqlWhere, whereParameters);
 		}
 		/// <summary>
 		/// 收支表: each account's credit and debit totals in the month of date (yyyyMMdd or yyyy-MM)

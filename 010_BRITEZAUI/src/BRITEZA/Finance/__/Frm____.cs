@@ -12,6 +12,9 @@ namespace BRITEZA.Finance.凭证
     {
         private string sqlWhere;
 
+        /// <summary>The values of SqlWhere's parameters.</summary>
+        public System.Collections.Generic.List<System.Data.SqlClient.SqlParameter> Parameters = new System.Collections.Generic.List<System.Data.SqlClient.SqlParameter>();
+
         public frm凭证查询()
         {
             InitializeComponent();
@@ -72,11 +75,13 @@ namespace BRITEZA.Finance.凭证
         private string GetSqlWhere()
         {
             sqlWhere = "";
+            Parameters.Clear();
 
             if (rdb范围.Checked == true)
             {
-                sqlWhere = "(billDate>='" + this.txt制单日期1.Value.ToString("yyyy-MM-dd") + " 00:00:00')and(billDate<='" +
-                           this.txt制单日期2.Value.ToString("yyyy-MM-dd") + " 23:59:59')";
+                sqlWhere = "(billDate>=@billDate1)and(billDate<=@billDate2)";
+                Parameters.Add(new System.Data.SqlClient.SqlParameter("@billDate1", this.txt制单日期1.Value.ToString("yyyy-MM-dd") + " 00:00:00"));
+                Parameters.Add(new System.Data.SqlClient.SqlParameter("@billDate2", this.txt制单日期2.Value.ToString("yyyy-MM-dd") + " 23:59:59"));
             }
 
             if (rdb月份.Checked == true)
@@ -84,7 +89,7 @@ namespace BRITEZA.Finance.凭证
                 sqlWhere = GlobalFun生成时间区间SqlWhere(this.txt月份.Value.ToString(), "billDate");
             }
 
-            // Each filled field adds its condition, quotes doubled.
+            // Each filled field adds its condition on a parameter.
             sqlWhere += Condition("accvouchCode>=", txt凭证号1.Text);
             sqlWhere += Condition("accvouchCode<=", txt凭证号2.Text);
             sqlWhere += Condition("billName=", cmb制单人.Text);
@@ -93,17 +98,19 @@ namespace BRITEZA.Finance.凭证
             sqlWhere += Condition("digestName like ", cmb摘要.Text == "" ? "" : "%" + cmb摘要.Text + "%");
             decimal money;
             if (decimal.TryParse(txt金额1.Text.Trim(), out money))
-                sqlWhere += (sqlWhere == "" ? "" : " and ") + "(md+mc)>=" + money;
+                sqlWhere += Condition("(md+mc)>=", money);
             if (decimal.TryParse(txt金额2.Text.Trim(), out money))
-                sqlWhere += (sqlWhere == "" ? "" : " and ") + "(md+mc)<=" + money;
+                sqlWhere += Condition("(md+mc)<=", money);
             return sqlWhere;
         }
 
-        private string Condition(string column, string text)
+        private string Condition(string column, object value)
         {
-            if (text.Trim() == "")
+            if (value.ToString().Trim() == "")
                 return "";
-            return (sqlWhere == "" ? "" : " and ") + column + "'" + text.Trim().Replace("'", "''") + "'";
+            string name = "@p" + Parameters.Count;
+            Parameters.Add(new System.Data.SqlClient.SqlParameter(name, value is string ? value.ToString().Trim() : value));
+            return (sqlWhere == "" ? "" : " and ") + column + name;
         }
 
         private void btn确定_Click(object sender, EventArgs e)

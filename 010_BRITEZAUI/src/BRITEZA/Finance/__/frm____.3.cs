@@ -269,7 +269,7 @@ namespace BRITEZA.Finance.凭证
                 if (dt.Rows.Count == 0)
                     continue;
                 int max = 0;
-                foreach (DataRow row in Maticsoft.DBUtility.DbHelperSQL.Query("select accvouchCode from zd_gl_accvouch where years=@years and period=@period", new System.Data.SqlClient.SqlParameter("@years", years), new System.Data.SqlClient.SqlParameter("@period", period)).Tables[0].Rows)
+                foreach (DataRow row in bllAccvouch.GetListOfYearsAndPeriod(years, period).Tables[0].Rows)
                 {
                     int code;
                     if (int.TryParse(Convert.ToString(row["accvouchCode"]), out code) && code > max)

@@ -97,7 +97,7 @@ namespace BRITEZA.Finance.凭证
             // line matching it. Only null lists all the current year's vouchers.
             if (this.SqlWhere != null)
             {
-                dgv凭证1.DataSource = bll.GetModelByYear(BaseClass.DBConnection.NowYear, SqlWhere).Tables[0];
+                dgv凭证1.DataSource = bll.GetModelByYear(BaseClass.DBConnection.NowYear, SqlWhere, frm凭证查询.Parameters.ToArray()).Tables[0];
             }
             else
             {

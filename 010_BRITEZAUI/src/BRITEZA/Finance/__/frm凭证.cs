@@ -159,7 +159,7 @@ namespace BRITEZA.Finance.凭证
                 // A new voucher takes the next number of its month.
                 period = dtp制单日期.Value.Month;
                 int max = 0;
-                foreach (DataRow row in bll.GetList("years=" + years + " and period=" + period).Tables[0].Rows)
+                foreach (DataRow row in bll.GetListOfYearsAndPeriod(years, period).Tables[0].Rows)
                 {
                     int code;
                     if (int.TryParse(Convert.ToString(row["accvouchCode"]), out code) && code > max)
