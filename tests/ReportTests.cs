@@ -154,10 +154,17 @@ namespace BRITEZA.Tests
             }
         }
 
+        /// <summary>The month-end carry-over of the books' income and expenses to 本年收益, as 月末转账 makes it.</summary>
+        private static void CarryOver()
+        {
+            Post("0009", 3, ("50101", 1500, 0, null), ("321", 0, 1500, null), ("50201", 0, 400, null), ("504", 0, 100, null), ("321", 500, 0, null));
+        }
+
         [Fact]
         public void IncomeStatementTakesItsLinesFromTheShippedSettings()
         {
             Books();
+            CarryOver();
             using (var form = FromMenu<利润表>("利润表"))
             {
                 DataTable table = Field<LrbReports>(form, "lrb").GetDataSource().Tables["incomeStatement"];
@@ -252,6 +259,7 @@ namespace BRITEZA.Tests
         public void OperatingIncomeAndExpenseReportsShowTheYearsAmounts()
         {
             Books();
+            CarryOver();
             using (var income = FromMenu<frm经营收入Report>("经营成果表（经营收入）"))
             using (var expense = FromMenu<frm经营支出Report>("经营支出"))
             {

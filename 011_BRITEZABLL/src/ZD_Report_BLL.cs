@@ -55,7 +55,7 @@ namespace BRITEZA.BLL
 		}
 
 		/// <summary>
-		/// 科目（含下级）本年的发生额与年末余额：JFFASE 按科目方向的本年发生额（bd: 1 借方减贷方，-1 贷方减借方），JFQMYE 年末余额，taxamt 税额（账上不记，为空）
+		/// 科目（含下级）本年的发生额与年末余额：JFFASE 科目方向一方的本年发生额（bd: 1 借方，-1 贷方；月末转账结平的另一方不减），JFQMYE 年末余额，taxamt 税额（账上不记，为空）
 		/// </summary>
 		public static DataTable Get科目发生额(string code, int years)
 		{
@@ -69,7 +69,7 @@ namespace BRITEZA.BLL
 			foreach (DataRow r in source.Rows)
 			{
 				int bd = r["bd"] == DBNull.Value || Convert.ToInt32(r["bd"]) >= 0 ? 1 : -1;
-				decimal amount = (Convert.ToDecimal(r["md"]) - Convert.ToDecimal(r["mc"])) * bd;
+				decimal amount = Convert.ToDecimal(r[bd > 0 ? "md" : "mc"]);
 				if (amount == 0 && Convert.ToDecimal(r["me"]) == 0)
 					continue;
 				table.Rows.Add(r["codeCode"], r["codeName"], amount, r["me"], DBNull.Value);

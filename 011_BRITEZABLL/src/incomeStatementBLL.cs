@@ -16,7 +16,7 @@ namespace BRITEZA.BLL
 
 		/// <summary>
 		/// 利润表各行（报表设置 tableType=2，第 1 列为左栏，第 2 列为同一行的右栏）。
-		/// 行金额为其取数公式之和：公式科目的发生额，mbme=1 取贷方减借方，否则借方减贷方；Operator 为 "-" 时减。
+		/// 行金额为其取数公式之和：公式科目的发生额，mbme=1 取贷方，否则取借方（月末转账结平损益的另一方不减）；Operator 为 "-" 时减。
 		/// mb 上年数，dbjf 本年累计数（起止年），me 本月数（截止年最后有数的一期）。没有公式的行为标题行（rytype "1"）。
 		/// </summary>
 		public DataSet Fetch(int pageIndex, int pageSize, string yearFrom, string yearTo, List<string> accounts)
@@ -31,14 +31,15 @@ namespace BRITEZA.BLL
 					int id = Convert.ToInt32(f["reportid"]);
 					if (!amounts.ContainsKey(id))
 						amounts[id] = new decimal[3];
-					int sign = (f["Operator"].ToString().Trim() == "-" ? -1 : 1) * (f["mbme"].ToString() == "1" ? -1 : 1);
-					decimal year_ = sign * (Convert.ToDecimal(f["md"]) - Convert.ToDecimal(f["mc"]));
+					int sign = f["Operator"].ToString().Trim() == "-" ? -1 : 1;
+					string side = f["mbme"].ToString() == "1" ? "mc" : "md";
+					decimal year_ = sign * Convert.ToDecimal(f[side]);
 					if (year < from)
 						amounts[id][0] += year_;
 					else
 						amounts[id][1] += year_;
 					if (year == to)
-						amounts[id][2] += sign * (Convert.ToDecimal(f["pmd"]) - Convert.ToDecimal(f["pmc"]));
+						amounts[id][2] += sign * Convert.ToDecimal(f["p" + side]);
 				}
 			}
 			DataTable table = new DataTable("Table");

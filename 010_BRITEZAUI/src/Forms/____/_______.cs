@@ -408,8 +408,9 @@ namespace BRITEZA.UI.Forms.家庭农场
 
         /// <summary>
         /// Puts the month's figures in place of the markers: sh$line$side takes the amounts of the accounts in
-        /// dt1 named as the line ("1.农业经营收入": the account 农业经营收入), side 1 (收入) credit less debit,
-        /// side 2 (支出) debit less credit; sh$4$side$n takes the customer's balance n on its side. M1_pxid keeps
+        /// dt1 named as the line ("1.农业经营收入": the account 农业经营收入), side 1 (收入) their credit (M2),
+        /// side 2 (支出) their debit (M3), the month-end carry-over on the other side not taken off; sh$4$side$n
+        /// takes the customer's balance n on its side. M1_pxid keeps
         /// the rows in the statement's order under the sort.
         /// </summary>
         public DataTable UpdateTwoDataTable(DataTable dt1, DataTable dt2, string column1, string column2)
@@ -434,7 +435,7 @@ namespace BRITEZA.UI.Forms.家庭农场
                         string name = dr[1].ToString().Substring(dr[1].ToString().IndexOf('.') + 1);
                         foreach (DataRow row in dt1.Rows)
                             if (row["bill_date"].ToString() == name)
-                                amount += sign * (Convert.ToDecimal(row["M2"]) - Convert.ToDecimal(row["M3"]));
+                                amount += Convert.ToDecimal(row[sign == 1 ? "M2" : "M3"]);
                     }
                     dr[j] = Convert.ToInt32(amount);
                 }
