@@ -81,22 +81,29 @@ namespace BRITEZA.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
+        /// <summary>A column of the account's balance row of the period.</summary>
+        private static decimal Accsum(string column, string code, int period)
+        {
+            return Convert.ToDecimal(DbHelperSQL.GetSingle("select " + column + " from zd_gl_accsum where codeCode=@code and period=@period",
+                new SqlParameter("@code", code), new SqlParameter("@period", period)));
+        }
+
         [Fact]
         public void VouchersReachTheBalancesOfTheirAccountsAndParents()
         {
             Books();
             // 50101's credit also on its parent 501; cash's balance carried from the opening voucher through the periods.
-            Assert.Equal(1500m, Convert.ToDecimal(DbHelperSQL.GetSingle("select mc from zd_gl_accsum where codeCode='501' and period=1")));
-            Assert.Equal(1500m, Convert.ToDecimal(DbHelperSQL.GetSingle("select me from zd_gl_accsum where codeCode='501' and period=12")));
-            Assert.Equal(800m, Convert.ToDecimal(DbHelperSQL.GetSingle("select mb from zd_gl_accsum where codeCode='101' and period=3")));
-            Assert.Equal(1600m, Convert.ToDecimal(DbHelperSQL.GetSingle("select me from zd_gl_accsum where codeCode='101' and period=12")));
+            Assert.Equal(1500m, Accsum("mc", "501", 1));
+            Assert.Equal(1500m, Accsum("me", "501", 12));
+            Assert.Equal(800m, Accsum("mb", "101", 3));
+            Assert.Equal(1600m, Accsum("me", "101", 12));
 
             // Saved again with other lines, the voucher's old amounts leave the balances.
             Post("0001", 2, ("50202", 50, 0, null), ("101", 0, 50, null));
-            Assert.Equal(0m, Convert.ToDecimal(DbHelperSQL.GetSingle("select md from zd_gl_accsum where codeCode='50201' and period=2")));
-            Assert.Equal(50m, Convert.ToDecimal(DbHelperSQL.GetSingle("select me from zd_gl_accsum where codeCode='502' and period=12")));
-            Assert.Equal(0m, Convert.ToDecimal(DbHelperSQL.GetSingle("select me from zd_gl_accsum where codeCode='504' and period=12")));
-            Assert.Equal(2050m, Convert.ToDecimal(DbHelperSQL.GetSingle("select me from zd_gl_accsum where codeCode='101' and period=12")));
+            Assert.Equal(0m, Accsum("md", "50201", 2));
+            Assert.Equal(50m, Accsum("me", "502", 12));
+            Assert.Equal(0m, Accsum("me", "504", 12));
+            Assert.Equal(2050m, Accsum("me", "101", 12));
         }
 
         [Fact]

@@ -512,10 +512,10 @@ namespace BRITEZA.DAL
         private void InsertAccsumData(BRITEZA.Model.zd_gl_accvouch _model, int userId, string userName)
         {
             BRITEZA.DAL.zd_gl_accsum accsum = new BRITEZA.DAL.zd_gl_accsum();
-            BRITEZA.Model.zd_code code = new BRITEZA.DAL.zd_code().GetModel(_model.codeCode);
             string codeCode = _model.codeCode;
             while (!string.IsNullOrEmpty(codeCode))
             {
+                BRITEZA.Model.zd_code code = new BRITEZA.DAL.zd_code().GetModel(codeCode);
                 int bd = code != null && code.bd < 0 ? -1 : 1;
                 if (!accsum.Exists(_model.years, 1, codeCode))
                 {
@@ -531,7 +531,6 @@ namespace BRITEZA.DAL
                     new SqlParameter("@codeCode", codeCode), new SqlParameter("@years", _model.years), new SqlParameter("@period", _model.period) };
                 DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
                 codeCode = code == null ? null : code.parentCode;
-                code = string.IsNullOrEmpty(codeCode) ? null : new BRITEZA.DAL.zd_code().GetModel(codeCode);
             }
         }
 
