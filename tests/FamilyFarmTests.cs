@@ -75,14 +75,22 @@ namespace BRITEZA.Tests
             Assert.Equal(1, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
             Assert.Equal(1, Count("select count(1) from zd_jtnc_production where productName='施肥' and itemName='种子' and itemCode='1'"));
 
+            var hidden = new System.Collections.Generic.List<string>();
             WhenModal(f =>
             {
                 if (!(f is frm生产作业记录查询)) return false;
+                foreach (string name in new[] { "btn确定", "btn重置", "btn取消" })
+                {
+                    Button button = Control<Button>(f, name);
+                    if (f.GetChildAtPoint(new System.Drawing.Point(button.Left + 5, button.Top + 5)) != button)
+                        hidden.Add(name);
+                }
                 Control<TextBox>(f, "txt生产作业内容").Text = "收割";
                 Control<Button>(f, "btn确定").PerformClick();
                 return true;
             });
             Tool(list, "tsb查询").PerformClick();
+            Assert.Empty(hidden);
             Assert.Equal(0, list.RecordCount);
 
             string[] tabs = null;
@@ -254,6 +262,32 @@ namespace BRITEZA.Tests
             AnswerEach(DialogResult.OK, 2);
             Tool(form, "tsb批量反审").PerformClick();
             Assert.Equal(2, Count("select count(1) from zd_jtnc_churukudan where state=1"));
+            main.Close();
+        }
+
+        [Fact]
+        public void 入库单_查询_lists_the_slips_saved_and_添加_starts_a_new_one()
+        {
+            TestDb.Fresh();
+            var main = Start("admin");
+            var form = OpenFromMenu<BRITEZA.UI.Forms.出入库单.frm出入库单明细>(main, "家庭农场", "入库单");
+            Tool(form, "tsb查询").PerformClick();
+            var list = Control<DataGridView>(main.MdiChildren.OfType<BRITEZA.UI.Forms.出入库单.frm出入库单查询>().Single(), "dgv出入库单");
+            Assert.Equal(0, list.Rows.Count);
+
+            var grid = Control<DataGridView>(form, "dgv出入库单");
+            DataGridViewRow line = grid.Rows[grid.Rows.Add()];
+            ((Pub.Controls.DataWindow.DataGridViewDataWindowCell)line.Cells["itemName"]).DWSetting.DisplayMemberValue = "I01";
+            ((Pub.Controls.DataWindow.DataGridViewDataWindowCell)line.Cells["cangkuName"]).DWSetting.DisplayMemberValue = "C01";
+            line.Cells["shuLiang"].Value = 3;
+            AnswerEach(DialogResult.OK, 1);
+            Tool(form, "tsp保存").PerformClick();
+            Assert.Equal(Control<TextBox>(form, "txt出入库单号").Text, list.Rows.Cast<DataGridViewRow>().Single().Cells["danhaoCode"].Value);
+
+            AnswerEach(DialogResult.OK, 1);
+            Tool(form, "tsb添加").PerformClick();
+            Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            Assert.Equal(1, Count("select count(1) from zd_jtnc_churukudan"));
             main.Close();
         }
 

@@ -207,7 +207,7 @@ namespace BRITEZA.Tests
         }
 
         [Fact]
-        public void 用户日志_ListsTheLogNewestFirst()
+        public void 用户日志_ListsTheLogNewestFirstAndDeletes()
         {
             TestDb.Fresh();
             BRITEZA.DAL.sys_sysLog.ConnectionString = Maticsoft.DBUtility.DbHelperSQL.connectionString;
@@ -219,6 +219,9 @@ namespace BRITEZA.Tests
                 Application.DoEvents();
                 DataGridView grid = Grid(list);
                 Assert.Equal(new[] { "凭证", "登录" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["operateTarget"].Value));
+                Answer(DialogResult.Yes);
+                NavButton(list, "btnDelete").PerformClick();
+                Assert.Equal(new[] { "登录" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["operateTarget"].Value));
             }
         }
 

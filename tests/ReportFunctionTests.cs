@@ -80,6 +80,26 @@ namespace BRITEZA.Tests
             }
         }
 
+        [Fact]
+        public void FormulaOnANewLedgerIsZeroAndTakesAVoucherSavedWhileTheEditorIsOpen()
+        {
+            Within(NewLedgerFormula);
+        }
+
+        private static void NewLedgerFormula()
+        {
+            TestDb.Fresh();
+            using (var report = new frmReportMain())
+            {
+                var grid = (DataGridViewReport)report.PontTest("dgReport");
+                Invoke(report, typeof(frmReportMain), "SetFormula", grid[1, 2], "NQC(\"101\")+FS(\"101\",\"借发生额\")");
+                Assert.Equal(0m, Convert.ToDecimal(grid[1, 2].Value));
+                ReportTests.Post("0001", DateTime.Now.Month, ("101", 700, 0, null), ("50101", 0, 700, null));
+                Invoke(report, typeof(frmReportMain), "SetFormula", grid[1, 2], "NQC(\"101\")+FS(\"101\",\"借发生额\")");
+                Assert.Equal(700m, Convert.ToDecimal(grid[1, 2].Value));
+            }
+        }
+
         /// <summary>
         /// ReportFunction shows its errors in a message box, which would wait for ever here: the body
         /// runs on its own thread, and a body that has not ended in time has a message box open.

@@ -34,7 +34,7 @@ namespace BRITEZA.Tests
             login.txt密码.Text = "admin";
             Assert.Null(login.CheckLogin());
             Assert.Equal("admin", login.User.userName);
-            Assert.Equal("登录", DbHelperSQL.Query("select operateTarget from zd_sysLog where addUserId=1").Tables[0].Rows.Cast<System.Data.DataRow>().Single()[0]);
+            Assert.Equal("登录", new BRITEZA.BLL.zd_sysLog().GetList("addUserId=1").Tables[0].Rows.Cast<System.Data.DataRow>().Single()["operateTarget"]);
         }
 
         [Fact]
@@ -53,6 +53,14 @@ namespace BRITEZA.Tests
 
             Assert.True(File.Exists(file));
             var login = new frmLogin();
+            Assert.Equal("默认帐套", login.AccountName);
+            login.txt用户名.Text = "admin";
+            login.txt密码.Text = "admin";
+            Assert.Null(login.CheckLogin());
+            Assert.Equal(DbHelperSQL.DataFile(PubConstant.ConnectionString), DbHelperSQL.DataFile(DbHelperSQL.connectionString));
+
+            login = new frmLogin();
+            login.cbo帐套.SelectedIndex = 1;
             Assert.Equal("东村", login.AccountName);
             login.txt用户名.Text = "zhang";
             login.txt密码.Text = "123";

@@ -83,6 +83,10 @@ namespace BRITEZA.DAL
         /// <param name="id">delInt</param>
         public void Delete(long id)
         {
+            SqlParameter[] parameters = {
+                    new SqlParameter("@id", SqlDbType.BigInt)};
+            parameters[0].Value = id;
+            new DbHelperSQLP(ConnectionString).ExecuteSql("delete from zd_sysLog where id=@id", parameters);
         }
 
 

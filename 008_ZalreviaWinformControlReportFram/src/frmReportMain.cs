@@ -285,11 +285,6 @@ namespace Zalrevia.WinformControl.ReportFramework
 
         private Panel panelFormulaSet;
 
-        /// <summary>
-        /// The formula functions, read from the books the first time a formula is computed.
-        /// </summary>
-        private ReportFunction reportFunction;
-
         private void EditFormula(DataGridViewCell cell)
         {
             if (cell == null) return;
@@ -314,18 +309,16 @@ namespace Zalrevia.WinformControl.ReportFramework
 
         /// <summary>
         /// The value of a formula: each call of a ReportFunction function, such as QM("1001") or
-        /// FS("1001","借发生额"), is replaced by its result, then the arithmetic is evaluated.
+        /// FS("1001","借发生额"), is replaced by its result, then the arithmetic is evaluated. The functions read
+        /// the books anew for each formula, so vouchers saved meanwhile count.
         /// </summary>
         private object Calculate(string formula)
         {
-            if (reportFunction == null)
-            {
-                reportFunction = new ReportFunction();
-                DateTime date = DateTime.Parse(reportFunction.GetDate());
-                reportFunction.SetReportYear(int.Parse(reportFunction.GetYear()));
-                reportFunction.SetReportMonth(date.Month);
-                reportFunction.ReportFunctionInit();
-            }
+            ReportFunction reportFunction = new ReportFunction();
+            DateTime date = DateTime.Parse(reportFunction.GetDate());
+            reportFunction.SetReportYear(int.Parse(reportFunction.GetYear()));
+            reportFunction.SetReportMonth(date.Month);
+            reportFunction.ReportFunctionInit();
             try
             {
                 string expression = System.Text.RegularExpressions.Regex.Replace(formula, @"\b([A-Za-z_]\w*)\s*\(([^()]*)\)", delegate(System.Text.RegularExpressions.Match m)

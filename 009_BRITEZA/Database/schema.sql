@@ -518,8 +518,10 @@ create table zd_gl_digest (
 -- account and period, kjyfq the period's first day (yyyy-MM-01), kmbm/kmbm1 the account code, jc/dc
 -- the debit/credit amounts of the period, qcjcjz the opening and qmjcjz the closing balance; and a row
 -- of JHLX '10' per account and period with the year's debit/credit before that period (累计发生额 adds
--- it, 发生额 leaves it out).
+-- it, 发生额 leaves it out). An account without balances in the account set's year (zd_account.years, else
+-- the current year) has a row of zeros for each period, so that a formula on it reads 0.
 create view new_zd_gl_accsum as
+with recursive p(period) as (select 1 union all select period + 1 from p where period < 12)
 select -s.id as id,
   s.years || '-' || substr('0' || s.period, -2) || '-01' as kjyfq,
   s.codeCode as kmbm, s.codeCode as kmbm1, c.codeName as code_name,
@@ -527,6 +529,13 @@ select -s.id as id,
   ifnull((select sum(b.mc) from zd_gl_accsum b where b.codeCode = s.codeCode and b.years = s.years and b.period < s.period), 0) as dc,
   0 as qcjcjz, 0 as qmjcjz, '10' as JHLX
 from zd_gl_accsum s left join zd_code c on c.codeCode = s.codeCode
+union all
+select -(1000000000 + c.id * 100 + p.period),
+  y.years || '-' || substr('0' || p.period, -2) || '-01',
+  c.codeCode, c.codeCode, c.codeName, 0, 0, 0, 0, ''
+from zd_code c, p,
+  (select cast(ifnull((select years from zd_account order by id limit 1), strftime('%Y', 'now')) as int) as years) y
+where not exists (select 1 from zd_gl_accsum s where s.codeCode = c.codeCode and s.years = y.years)
 union all
 -- (the plain rows last: a compound view's columns take their declared types from its last select)
 select s.id,

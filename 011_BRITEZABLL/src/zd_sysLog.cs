@@ -52,6 +52,7 @@ namespace BRITEZA.BLL
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Delete(long id)
 		{
+			dal.Delete(id);
 		}
 
 		/// <summary>

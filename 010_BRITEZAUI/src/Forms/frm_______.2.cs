@@ -377,14 +377,14 @@ namespace BRITEZA.UI.Forms
     }
 
     /// <summary>
-    /// Data provider of the user log (zd_sysLog), read only.
+    /// Data provider of the user log (zd_sysLog): listed and deleted.
     /// </summary>
     internal class 用户日志数据提供 : Pub.Core.Interfaces.IDataManage
     {
         private readonly BRITEZA.BLL.zd_sysLog bll = new BRITEZA.BLL.zd_sysLog();
 
         /// <summary>
-        /// 日志只读: 没有空记录、缺省记录, 不能增删改
+        /// 日志不能新增、修改: 没有空记录、缺省记录
         /// </summary>
         public Pub.Core.Interfaces.iData EmptyData
         {
@@ -406,11 +406,14 @@ namespace BRITEZA.UI.Forms
         }
         public bool DeleteData(object identity)
         {
-            return false;
+            bll.Delete(Convert.ToInt64(identity));
+            return true;
         }
         public Pub.Core.Interfaces.iData GetFromDataRow(DataRow data)
         {
-            return null;
+            DataTable row = data.Table.Clone();
+            row.ImportRow(data);
+            return new Pub.Core.Interfaces.DBTable(row);
         }
 
         public List<object> GetList(string _SearchSql, string _OrderByString, int page, int size, out int allcount)

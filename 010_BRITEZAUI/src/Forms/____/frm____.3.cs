@@ -729,8 +729,27 @@ namespace BRITEZA.UI.Forms.出入库单
                 // Set only for the duration of the success message, then always reset.
                 Bol强制关闭 = true;
                 DG.ShowSuccess(EnumSHStates.保存成功);
+                if (fr出入库查询 != null)
+                {
+                    fr出入库查询.RefreshInfo();
+                    fr出入库查询.BindDataToGrid(fr出入库查询.ds出入库单);
+                }
             }
             Bol强制关闭 = false;
+        }
+
+        /// <summary>
+        /// 查询: the list of the slips of this kind, beside this form
+        /// </summary>
+        private void tsb查询_Click(object sender, EventArgs e)
+        {
+            if (fr出入库查询 == null)
+            {
+                fr出入库查询 = new frm出入库单查询 { DanJuLeiXing = DanJuLeiXing, Text = DanJuLeiXing + "查询", DataManage = new 出入库单数据提供 { DanJuLeiXing = DanJuLeiXing }, MdiParent = MdiParent };
+                fr出入库查询.FormClosed += delegate { fr出入库查询 = null; };
+            }
+            fr出入库查询.Show();
+            fr出入库查询.Activate();
         }
         private bool 保存()
         {
@@ -1178,6 +1197,7 @@ namespace BRITEZA.UI.Forms.出入库单
             this.tsp菜单.TabIndex = 0;
             this.tsb添加.Name = "tsb添加";
             this.tsb添加.Text = "添加";
+            this.tsb添加.Click += new EventHandler(this.tsp放弃_Click);
             this.tsp保存.Name = "tsp保存";
             this.tsp保存.Text = "保存";
             this.tsp保存.Click += new EventHandler(this.tsp保存_Click);
@@ -1207,6 +1227,7 @@ namespace BRITEZA.UI.Forms.出入库单
             this.tsb批量反审.Click += new EventHandler(this.tsb批量反审_Click);
             this.tsb查询.Name = "tsb查询";
             this.tsb查询.Text = "查询";
+            this.tsb查询.Click += new EventHandler(this.tsb查询_Click);
             this.tsp预览.Name = "tsp预览";
             this.tsp预览.Text = "预览";
             this.tsp预览.Click += new EventHandler(this.tsp预览_Click);

@@ -7,7 +7,7 @@ namespace BRITEZA.UI.Forms.出入库单
 {
     /// <summary>
     /// The rows of its provider in a grid: the stock documents of one kind (入库单/出库单), or their totals
-    /// by item and warehouse; the document form refreshes it after a delete.
+    /// by item and warehouse; the document form opens it (查询) and refreshes it after a save or a delete.
     /// </summary>
     public class frm出入库单查询 : BaseClass.BaseForm
     {

@@ -6,8 +6,8 @@ using Maticsoft.DBUtility;
 namespace BRITEZA.UI.Forms.公用
 {
     /// <summary>
-    /// The login: the account set (from zd_account; the default database when there is none), the user
-    /// name and the password, checked against zd_user. On success DialogResult is OK and the account
+    /// The login: the account set (the default database, 默认帐套, or one of zd_account), the user name and
+    /// the password, checked against zd_user. On success DialogResult is OK and the account
     /// set's database is the one in use.
     /// </summary>
     public class frmLogin : Form
@@ -29,16 +29,20 @@ namespace BRITEZA.UI.Forms.公用
         {
             InitializeComponent();
             DataTable accounts = new BRITEZA.DAL.sys_account().GetList("").Tables[0];
+            // the default database (app.config's ConnectionString), which has no zd_account row, comes first
+            DataRow main = accounts.NewRow();
+            main["accInfoName"] = "默认帐套";
+            main["dataPath"] = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = PubConstant.ConnectionString }["Data Source"];
+            accounts.Rows.InsertAt(main, 0);
             cbo帐套.DisplayMember = "accInfoName";
             cbo帐套.ValueMember = "dataPath";
             cbo帐套.DataSource = accounts;
-            cbo帐套.Enabled = accounts.Rows.Count > 0;
         }
 
-        /// <summary>The account set chosen: its name, or the default database's when there is none.</summary>
+        /// <summary>The account set chosen: its name (默认帐套 for the default database).</summary>
         public string AccountName
         {
-            get { return cbo帐套.Enabled ? cbo帐套.Text : "默认帐套"; }
+            get { return cbo帐套.Text; }
         }
 
         /// <summary>
@@ -53,7 +57,7 @@ namespace BRITEZA.UI.Forms.公用
             BRITEZA.Model.zd_user user = new BRITEZA.DAL.zd_user().GetModel(txt用户名.Text.Trim());
             if (user == null || user.isPass == 0 || (user.userPassword ?? "") != txt密码.Text)
                 return "用户名或密码错误";
-            if (cbo帐套.Enabled && Convert.ToString(cbo帐套.SelectedValue) != "")
+            if (Convert.ToString(cbo帐套.SelectedValue) != "")
                 DbHelperSQL.connectionString = "Data Source=" + cbo帐套.SelectedValue;
             User = user;
             BaseClass.DBConnection.NowUser = new BaseClass.LoginUser { UserCode = user.userCode, UserName = user.userName };

@@ -127,7 +127,7 @@ namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
             this.gpb明细.Controls.Add(this.lbl摘要);
             this.gpb明细.Controls.Add(this.txt生产作业内容);
             this.gpb明细.Controls.Add(this.lbl凭证号);
-            this.gpb明细.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gpb明细.Dock = System.Windows.Forms.DockStyle.Top;
             this.gpb明细.Location = new System.Drawing.Point(0, 57);
             this.gpb明细.Name = "gpb明细";
             this.gpb明细.Size = new System.Drawing.Size(584, 97);
