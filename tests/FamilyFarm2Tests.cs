@@ -7,7 +7,7 @@ using static BRITEZA.Tests.FormsFrameworkTests;
 
 namespace BRITEZA.Tests
 {
-    /// <summary>The family farm forms of the second pass, as the main window opens them.</summary>
+    /// <summary>The family farm forms 产品销售记录 and 生产资料采购, as the main window opens them.</summary>
     [Collection("db")]
     public class FamilyFarm2Tests
     {

@@ -9,7 +9,7 @@ using static BRITEZA.Tests.FormsFrameworkTests;
 
 namespace BRITEZA.Tests
 {
-    /// <summary>The fixed assets (家庭农场 → 固定资产) and the income and labour-input ledger providers.</summary>
+    /// <summary>The fixed assets (家庭农场 → 固定资产): adding, numbering, listing and deleting them, and the names the detail form refuses.</summary>
     [Collection("db")]
     public class FixedAssetTests
     {

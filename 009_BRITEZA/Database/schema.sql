@@ -566,7 +566,7 @@ union all
 select 0, '010301', '村集体经济组织会计制度', '0103',
   ifnull((select accInfoCode from zd_account order by id limit 1), ''), '0', '0', 1;
 
--- 010 Forms, second group (issue 6)
+-- 010 Forms: articles, purchases, accountants, member records and accounts, grid columns, items, receipts, sales
 create table if not exists zd_article (
   id integer primary key autoincrement,
   title nvarchar(200),
@@ -829,7 +829,7 @@ insert into zd_reportFunction(reportid, Operator, mbme, function, isPass) values
   (11, '+', 0, '321', 1),
   (12, '+', 0, '211', 1), (12, '+', 0, '301', 1), (12, '+', 0, '321', 1);
 
--- 010 family farm (issue 7)
+-- 010 family farm: production and sales, inputs, the farm profile, stock slips and stock, warehouses, suppliers
 create table zd_jtnc_production (
   id integer primary key autoincrement,
   productionCode nvarchar(200),
@@ -980,7 +980,7 @@ create table 商品信息 (
   成员 nvarchar(200), 客户 nvarchar(200), 供应商 nvarchar(200), 部门 nvarchar(200), 制单日期 nvarchar(200), 备注 nvarchar(200)
 );
 
--- 010 family farm, second pass
+-- 010 family farm: the users' settings and the purchases of farm supplies
 -- The per-user settings the forms read (DG.main.GetConfigValue), e.g. 导出文件中是否显示不可见列 = 是.
 create table zd_userconfig (
     id integer primary key autoincrement,
@@ -1068,7 +1068,7 @@ create table zd_customerinfo (
   IsUsed int
 );
 
--- issue 18: the settings that 月末转账 and 成员账户 read, on the chart of accounts above.
+-- The settings that 月末转账 and 成员账户 read, on the chart of accounts above.
 -- 月末转账 (zd_gl_carryOver): the income accounts carried on their debit side with the month's credit
 -- occurrences (Orientation, LeftRule, RightRule 1), the expense accounts on their credit side with the month's
 -- debit occurrences (-1), each against 321 本年收益.
@@ -1083,7 +1083,7 @@ insert into zd_memberAccount(SN, displayTitle, dataFromType, codeCode) values
   ('02', '交易额', 0, '501'),
   ('03', '盈余分配总额', 0, '211');
 
--- issue 16: what 生产作业记录 reads on a fresh database: the inputs its detail form offers (ZC_Item; its
+-- What 生产作业记录 reads on a fresh database: the inputs its detail form offers (ZC_Item; its
 -- query lists the DLCY-CP- types; 1 planting, 2 livestock, as its export numbers them) and the farm
 -- profile its 导出Excel reads (sn_SystemSet of type 1, 特殊业务: the XML of configjtnc)
 insert into ZC_Item(itemType, displaytitle, displaytypetext, displayorder) values
