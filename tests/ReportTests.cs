@@ -71,11 +71,6 @@ namespace BRITEZA.Tests
             return FamilyFarmTests.OpenFromMenu<T>(new BRITEZA.UI.Forms.公用.frmMain(), "报表", caption);
         }
 
-        private static DataTable Source(System.Windows.Forms.Form form)
-        {
-            return ((ReportDocument)Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1").ReportSource).GetDataSource().Tables[0];
-        }
-
         private static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);

@@ -62,6 +62,22 @@ namespace BRITEZA.Tests
             Assert.Equal("山东省", DbHelperSQL.GetSingle("select name from t_prov_city_area_street where code=@code", new System.Data.SqlClient.SqlParameter("@code", "37")));
         }
 
+        [Fact]
+        public void 正则表达式测试_ListsEveryMatchOfThePattern()
+        {
+            frmMain.AddForm("系统", "正则表达式测试", () => new BRITEZA.WinForm.Test());
+            using (var main = new frmMain())
+            {
+                var form = FamilyFarmTests.OpenFromMenu<BRITEZA.WinForm.Test>(main, "系统", "正则表达式测试");
+                Button match = Field<Button>(form, "btn拼配");
+                Assert.Equal("请输入正则表达式", FamilyFarmTests.Message(match.PerformClick));
+                Field<TextBox>(form, "txtRegex").Text = @"\d+";
+                Field<TextBox>(form, "txt1").Text = "3亩小麦，亩产450斤";
+                match.PerformClick();
+                Assert.Equal("3\r\n450\r\n", Field<TextBox>(form, "txt2").Text);
+            }
+        }
+
         private static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
