@@ -89,13 +89,14 @@ namespace BRITEZA.Tests
         private static void NewLedgerFormula()
         {
             TestDb.Fresh();
+            const string formula = "NQC(\"101\")+FS(\"101\",\"借发生额\")";
             using (var report = new frmReportMain())
             {
                 var grid = (DataGridViewReport)report.PontTest("dgReport");
-                Invoke(report, typeof(frmReportMain), "SetFormula", grid[1, 2], "NQC(\"101\")+FS(\"101\",\"借发生额\")");
+                Invoke(report, typeof(frmReportMain), "SetFormula", grid[1, 2], formula);
                 Assert.Equal(0m, Convert.ToDecimal(grid[1, 2].Value));
                 ReportTests.Post("0001", DateTime.Now.Month, ("101", 700, 0, null), ("50101", 0, 700, null));
-                Invoke(report, typeof(frmReportMain), "SetFormula", grid[1, 2], "NQC(\"101\")+FS(\"101\",\"借发生额\")");
+                Invoke(report, typeof(frmReportMain), "SetFormula", grid[1, 2], formula);
                 Assert.Equal(700m, Convert.ToDecimal(grid[1, 2].Value));
             }
         }
