@@ -12,15 +12,16 @@ namespace BRITEZA.Tests
     [Collection("db")]
     public class StartTests
     {
-        /// <summary>A fresh database that serves as the system database too (users, account sets, regions).</summary>
+        /// <summary>A fresh system database (users, account sets, regions), a file of its own beside a fresh ledger.</summary>
         private static void FreshSystemDb()
         {
             TestDb.Fresh();
-            BRITEZA.DAL.zd_user.ConnectionString = DbHelperSQL.connectionString;
-            BRITEZA.DAL.sys_account.ConnectionString = DbHelperSQL.connectionString;
-            BRITEZA.DAL.t_prov_city_area_street.ConnectionString = DbHelperSQL.connectionString;
-            BRITEZA.DAL.c_DropDownData.ConnectionString = DbHelperSQL.connectionString;
-            BRITEZA.DAL.sys_sysLog.ConnectionString = DbHelperSQL.connectionString;
+            string system = "Data Source=" + TestDb.Fresh();
+            BRITEZA.DAL.zd_user.ConnectionString = system;
+            BRITEZA.DAL.sys_account.ConnectionString = system;
+            BRITEZA.DAL.t_prov_city_area_street.ConnectionString = system;
+            BRITEZA.DAL.c_DropDownData.ConnectionString = system;
+            BRITEZA.DAL.sys_sysLog.ConnectionString = system;
         }
 
         [Fact]
@@ -41,10 +42,12 @@ namespace BRITEZA.Tests
         public void WizardFinishCreatesAnAccountSetTheNextLoginOpens()
         {
             FreshSystemDb();
-            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZD_001_" + DateTime.Now.Year + ".db");
+            int year = DateTime.Now.Year - 1;
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZD_001_" + year + ".db");
             File.Delete(file);
             var wizard = new global::WinForm.建账向导();
             wizard.Show();
+            Field<ComboBox>(wizard, "cmbYear").SelectedItem = year;
             Field<TextBox>(wizard, "txtHZName").Text = "东村";
             Field<TextBox>(wizard, "txtAcount").Text = "zhang";
             Field<TextBox>(wizard, "txtPsw").Text = "123";
@@ -58,6 +61,8 @@ namespace BRITEZA.Tests
             login.txt密码.Text = "admin";
             Assert.Null(login.CheckLogin());
             Assert.Equal(DbHelperSQL.DataFile(PubConstant.ConnectionString), DbHelperSQL.DataFile(DbHelperSQL.connectionString));
+            Assert.Equal("", BRITEZA.Common.zd_company.CompanyCode);
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-01"), BRITEZA.Common.zd_company.BusinessDate);
 
             login = new frmLogin();
             login.cbo帐套.SelectedIndex = 1;
@@ -66,6 +71,8 @@ namespace BRITEZA.Tests
             login.txt密码.Text = "123";
             Assert.Null(login.CheckLogin());
             Assert.Equal(file, DbHelperSQL.DataFile(DbHelperSQL.connectionString));
+            Assert.Equal("东村", BRITEZA.Common.zd_company.CompanyName);
+            Assert.Equal(year + "-12-01", BRITEZA.Common.zd_company.BusinessDate);
             Assert.Equal("库存现金", DbHelperSQL.GetSingle("select codeName from zd_code where codeCode='101'"));
             Assert.Equal("山东省", DbHelperSQL.GetSingle("select name from t_prov_city_area_street where code=@code", new System.Data.SqlClient.SqlParameter("@code", "37")));
         }

@@ -61,10 +61,12 @@ namespace BRITEZA.DAL
         }
 
 
+        /// <summary>
+        /// 增加一条数据 into the account set's own database DBname (its file, as dataPath names it).
+        /// </summary>
         public int Add(BRITEZA.Model.sys_account model, string DBname)
         {
-            // Returns 0 and ignores DBname, matching the single-argument overload.
-            return 0;
+            return ModelSql.Insert(new DbHelperSQLP("Data Source=" + DBname), "zd_account", model);
         }
         /// <summary>
         /// 更新一条数据

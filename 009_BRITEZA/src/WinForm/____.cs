@@ -394,7 +394,7 @@ namespace WinForm
                 cmbYear.Focus();
                 return;
             }
-            // The account set: its row in the system database and its own database, named ZD_<code>_<year>.
+            // The account set: its own database, named ZD_<code>_<year>, and its row in the system database and in its own.
             BRITEZA.DAL.sys_account dalAccount = new BRITEZA.DAL.sys_account();
             BRITEZA.Model.sys_account model = new BRITEZA.Model.sys_account();
             model.accInfoCode = dalAccount.GetMaxId().ToString("000");
@@ -420,6 +420,7 @@ namespace WinForm
             model.addTime = DateTime.Now;
             exepro(server, model.dataPath);
             int id = dalAccount.Add(model);
+            dalAccount.Add(model, model.dataPath);
             // The account set's administrator logs in with the login name and password given here.
             BRITEZA.DAL.zd_user dalUser = new BRITEZA.DAL.zd_user();
             if (dalUser.GetModel(model.accAdminName) == null)
