@@ -15,8 +15,8 @@ namespace BRITEZA.Tests
         /// <summary>A fresh system database (users, account sets, regions), a file of its own beside a fresh ledger.</summary>
         private static void FreshSystemDb()
         {
-            TestDb.Fresh();
             string system = "Data Source=" + TestDb.Fresh();
+            TestDb.Fresh();
             BRITEZA.DAL.zd_user.ConnectionString = system;
             BRITEZA.DAL.sys_account.ConnectionString = system;
             BRITEZA.DAL.t_prov_city_area_street.ConnectionString = system;
