@@ -32,7 +32,7 @@ namespace BRITEZA.UI.Forms.公用
             // the default database (app.config's ConnectionString), which has no zd_account row, comes first
             DataRow main = accounts.NewRow();
             main["accInfoName"] = "默认帐套";
-            main["dataPath"] = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = PubConstant.ConnectionString }["Data Source"];
+            main["dataPath"] = DbHelperSQL.DataFile(PubConstant.ConnectionString);
             accounts.Rows.InsertAt(main, 0);
             cbo帐套.DisplayMember = "accInfoName";
             cbo帐套.ValueMember = "dataPath";
