@@ -105,7 +105,7 @@ namespace BRITEZA.Tests
         /// ReportFunction shows its errors in a message box, which would wait for ever here: the body
         /// runs on its own thread, and a body that has not ended in time has a message box open.
         /// </summary>
-        private static void Within(Action body)
+        internal static void Within(Action body)
         {
             Exception error = null;
             var thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });

@@ -73,6 +73,33 @@ namespace BRITEZA.Tests
             Assert.Equal(file, DbHelperSQL.DataFile(DbHelperSQL.connectionString));
             Assert.Equal("东村", BRITEZA.Common.zd_company.CompanyName);
             Assert.Equal(year + "-12-01", BRITEZA.Common.zd_company.BusinessDate);
+            try
+            {
+                // the session takes the set's year: 填制凭证's voucher on the date it offers is in the set's books, as 报表编辑 reads them
+                Assert.Equal("东村", BaseClass.DBConnection.NowRegName);
+                using (var voucher = new BRITEZA.Finance.凭证.frm凭证(0))
+                {
+                    voucher.Show();
+                    Application.DoEvents();
+                    VoucherTests.AddLine(FormsFrameworkTests.Grid(voucher), "收到承包费", "101", "1500", "0");
+                    VoucherTests.AddLine(FormsFrameworkTests.Grid(voucher), "收到承包费", "50101", "0", "1500");
+                    FormsFrameworkTests.Control<Button>(voucher, "btn保存").PerformClick();
+                }
+                Assert.Equal(year + "-12", DbHelperSQL.GetSingle("select years || '-' || period from zd_gl_accvouch where codeCode='101'"));
+                ReportFunctionTests.Within(() =>
+                {
+                    var rf = new Zalrevia.WinformControl.ReportFramework.ReportFunction();
+                    rf.SetReportYear(int.Parse(rf.GetYear()));
+                    rf.SetReportMonth(DateTime.Parse(rf.GetDate()).Month);
+                    rf.ReportFunctionInit();
+                    Assert.Equal(1500, rf.QM("101"));
+                });
+            }
+            finally
+            {
+                BaseClass.DBConnection.NowYear = DateTime.Now.Year;
+                BaseClass.DBConnection.NowRegName = null;
+            }
             Assert.Equal("库存现金", DbHelperSQL.GetSingle("select codeName from zd_code where codeCode='101'"));
             Assert.Equal("山东省", DbHelperSQL.GetSingle("select name from t_prov_city_area_street where code=@code", new System.Data.SqlClient.SqlParameter("@code", "37")));
         }

@@ -23,7 +23,7 @@ namespace BRITEZA.Tests
         }
 
         /// <summary>Types a line (摘要, 科目, 借方, 贷方) into the voucher grid's new row.</summary>
-        private static void AddLine(DataGridView grid, params string[] cells)
+        internal static void AddLine(DataGridView grid, params string[] cells)
         {
             int row = grid.NewRowIndex;
             for (int col = 0; col < cells.Length; col++)

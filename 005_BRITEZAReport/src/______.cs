@@ -62,7 +62,7 @@ namespace BRITEZA.Report
 		public 权益变动土地()
 		{
 			this.InitializeComponent();
-			this.year = DateTime.Now.Year.ToString();
+			this.year = BaseClass.DBConnection.NowYear.ToString();
 			this.period = DateTime.Now.Month.ToString();
 		}
 

@@ -89,9 +89,9 @@ namespace BRITEZA.UI.Forms
         private string excelPath;
         private DataTable olddata;
         /// <summary>
-        /// 查询的年度: 本年 (与报表菜单相同)
+        /// 查询的年度: 登录的帐套的年度 (与报表菜单相同)
         /// </summary>
-        private int years = DateTime.Now.Year;
+        private int years = BaseClass.DBConnection.NowYear;
         #region ** 写死的类**
         /// <summary>
         /// Each form creates its own BLL instances for vouchers, customers, items and persons. No

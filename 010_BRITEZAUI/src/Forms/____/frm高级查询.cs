@@ -27,7 +27,7 @@ namespace BRITEZA.UI.Forms
         public frm高级查询()
         {
             this.InitializeComponent();
-            this.nud年度.Value = DateTime.Now.Year;
+            this.nud年度.Value = BaseClass.DBConnection.NowYear;
             this.nud期间.Value = DateTime.Now.Month;
         }
 

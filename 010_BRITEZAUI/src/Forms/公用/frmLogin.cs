@@ -47,7 +47,7 @@ namespace BRITEZA.UI.Forms.公用
 
         /// <summary>
         /// Checks the user name and password; on success switches to the chosen account set's database and
-        /// logs the login (zd_sysLog).
+        /// sets the session's year and account set (BaseClass.DBConnection) and logs the login (zd_sysLog).
         /// Returns the message to show when refused, null on success.
         /// </summary>
         public string CheckLogin()
@@ -60,6 +60,10 @@ namespace BRITEZA.UI.Forms.公用
             if (Convert.ToString(cbo帐套.SelectedValue) != "")
                 DbHelperSQL.connectionString = "Data Source=" + cbo帐套.SelectedValue;
             User = user;
+            // the session: the set's year (默认帐套, which has no zd_account row: this year) and name
+            object years = ((DataRowView)cbo帐套.SelectedItem)["years"];
+            BaseClass.DBConnection.NowYear = Convert.ToString(years) == "" ? DateTime.Now.Year : Convert.ToInt32(years);
+            BaseClass.DBConnection.NowRegName = AccountName;
             BaseClass.DBConnection.NowUser = new BaseClass.LoginUser { UserCode = user.userCode, UserName = user.userName };
             new BRITEZA.BLL.zd_sysLog().Add(new BRITEZA.Model.LogModel { operateTarget = "登录", operateType = Pub.Core.OperateType.Login, operateDescription = "用户登录", operateResultType = Pub.Core.OperateResultType.Success, addUserId = user.id, remark = AccountName, addTime = DateTime.Now }, AccountName);
             return null;

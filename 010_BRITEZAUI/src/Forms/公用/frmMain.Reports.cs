@@ -7,12 +7,12 @@ using BRITEZA.Report;
 
 namespace BRITEZA.UI.Forms.公用
 {
-    /// <summary>The report forms of 005 on the main window's menu, for the current year.</summary>
+    /// <summary>The report forms of 005 on the main window's menu, for the session's year (BaseClass.DBConnection.NowYear).</summary>
     public partial class frmMain
     {
         partial void AddReports()
         {
-            int year = DateTime.Now.Year;
+            int year = BaseClass.DBConnection.NowYear;
             AddMenuItem("报表", "资产负债表", () =>
             {
                 BRITEZA.Common.ST.ShowReportInfo = new[] { "资产负债表", Pub_Class.loginInfo.CurrentAccId, year.ToString(), year.ToString() };
@@ -35,7 +35,7 @@ namespace BRITEZA.UI.Forms.公用
             AddMenuItem("报表", "权益变动表（土地）", () => new 权益变动土地());
             AddMenuItem("报表", "发生额及余额表", () => new 发生额及余额表("", year, 1, 12, false, false, null));
             AddMenuItem("报表", "现金日记账", () => new 现金日记账(CodeOf("库存现金"), year, 1, 12, false, false, false));
-            AddMenuItem("报表", "出入库单统计（本月）", () => new 出入库单统计(new DateTime(year, DateTime.Now.Month, 1), DateTime.Now, "", "", "", "", 10));
+            AddMenuItem("报表", "出入库单统计（本月）", () => new 出入库单统计(new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1), DateTime.Now, "", "", "", "", 10));
             AddMenuItem("报表", "经营成果表（经营收入）", () => new frm经营收入Report(BRITEZA.BLL.ZD_Report_BLL.Get科目发生额(CodeOf("经营收入"), year), false));
             AddMenuItem("报表", "经营支出", () => new frm经营支出Report(BRITEZA.BLL.ZD_Report_BLL.Get科目发生额(CodeOf("经营支出"), year), false));
             AddMenuItem("报表", "辅助明细账（个人往来）", () => new BRITEZA.Report.frm辅助明细账分组(CodeOf("内部往来"), year, 1, 12, false, "个人", false, false, false, ""));
