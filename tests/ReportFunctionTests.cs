@@ -117,7 +117,7 @@ namespace BRITEZA.Tests
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
 
-        private static void Invoke(object target, Type type, string method, params object[] args)
+        internal static void Invoke(object target, Type type, string method, params object[] args)
         {
             type.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
         }

@@ -88,11 +88,12 @@ namespace BRITEZA.Tests
                 Assert.Equal(year + "-12", DbHelperSQL.GetSingle("select years || '-' || period from zd_gl_accvouch where codeCode='101'"));
                 ReportFunctionTests.Within(() =>
                 {
-                    var rf = new Zalrevia.WinformControl.ReportFramework.ReportFunction();
-                    rf.SetReportYear(int.Parse(rf.GetYear()));
-                    rf.SetReportMonth(DateTime.Parse(rf.GetDate()).Month);
-                    rf.ReportFunctionInit();
-                    Assert.Equal(1500, rf.QM("101"));
+                    using (var report = new Zalrevia.WinformControl.ReportFramework.frmReportMain())
+                    {
+                        var grid = (Zalrevia.WinformControl.DataGridViewReport)report.PontTest("dgReport");
+                        ReportFunctionTests.Invoke(report, typeof(Zalrevia.WinformControl.ReportFramework.frmReportMain), "SetFormula", grid[1, 2], "QM(\"101\")");
+                        Assert.Equal(1500m, Convert.ToDecimal(grid[1, 2].Value));
+                    }
                 });
             }
             finally
