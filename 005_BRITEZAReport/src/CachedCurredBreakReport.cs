@@ -57,11 +57,11 @@ namespace BRITEZA.Report
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual TimeSpan CacheTimeOut
 		{
-			// Returns TimeSpan's default value, which is zero.
+			// Returns the report engine's default cache timeout.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return default(TimeSpan);
+				return CachedReportConstants.DEFAULT_TIMEOUT;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set

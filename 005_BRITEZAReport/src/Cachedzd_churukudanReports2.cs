@@ -62,8 +62,7 @@ namespace BRITEZA.Report
         {
             get
             {
-                // This string is TimeSpan.MinValue.
-                return TimeSpan.Parse("-10675199.02:48:05.4775808");
+                return CachedReportConstants.DEFAULT_TIMEOUT;
             }
             set
             {

@@ -127,8 +127,7 @@ namespace BRITEZA.Report
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
 		public virtual TimeSpan CacheTimeOut
 		{
-			// A zero TimeSpan is returned as the cache timeout whatever is assigned.
-			get{ return new TimeSpan(0);}
+			get{ return CachedReportConstants.DEFAULT_TIMEOUT;}
 			set{}
 		}
 	
@@ -250,7 +249,7 @@ namespace BRITEZA.Report
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
 		public virtual TimeSpan CacheTimeOut
 		{
-			get{ return new TimeSpan(0);}
+			get{ return CachedReportConstants.DEFAULT_TIMEOUT;}
 			set{}
 		}
 	
@@ -378,7 +377,7 @@ namespace BRITEZA.Report
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
         public virtual TimeSpan CacheTimeOut
         {
-            get { return new TimeSpan(0); }
+            get { return CachedReportConstants.DEFAULT_TIMEOUT; }
             set { }
         }
 
