@@ -93,9 +93,9 @@ namespace BRITEZA.Report
             docs.PrinterSettings.PrinterName = doc.PrinterSettings.PrinterName;
             // PaperSize takes hundredths of an inch. For example, 8.27 × 100 = 827 and 10.25 × 100
             // = 1025.
-            docs.PrinterSettings.DefaultPageSettings.PaperSize = new PaperSize("CustomPaper", Convert.ToInt32(100 * PrintClass.inchWidth),
+            docs.DefaultPageSettings.PaperSize = new PaperSize("CustomPaper", Convert.ToInt32(100 * PrintClass.inchWidth),
                 Convert.ToInt32(100 * PrintClass.inchHeight));//设置纸张大小
-            docs.PrinterSettings.DefaultPageSettings.Landscape = false;//设置纵向打印
+            docs.DefaultPageSettings.Landscape = false;//设置纵向打印
 
             docs.DefaultPageSettings.Margins.Bottom = 0;
             docs.DefaultPageSettings.Margins.Left = 0;
@@ -647,9 +647,8 @@ namespace BRITEZA.Report
 
             reportTable.EndLoadData();
 
-            // Print is called with a null PrintDocument, and Print reads doc.PrinterSettings.
-            // Because of that this call throws.
-            Print(false, wswhere[0], wswhere[1].StringToInt(0), wswhere[2].StringToInt(0), wswhere[3], null);
+            // Print is called with the shared PrintDocument, whose PrinterSettings Print reads.
+            Print(false, wswhere[0], wswhere[1].StringToInt(0), wswhere[2].StringToInt(0), wswhere[3], docs);
         }
         #endregion
     }
