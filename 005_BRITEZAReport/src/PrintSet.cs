@@ -174,9 +174,9 @@ namespace BRITEZA.Report
                             nRet = PrinterStatus.离线;
                         else
                         {
-                            // The WMI value is a uint and must be unboxed as uint before the
+                            // The WMI value is a uint16 and must be unboxed as ushort before the
                             // switch. Values 1 to 8 map by number to the enum members above.
-                            switch ((uint)(printer.Properties["PrinterStatus"].Value))
+                            switch ((ushort)(printer.Properties["PrinterStatus"].Value))
                             {
                                 case 1: nRet = PrinterStatus.删除或脱机; break;
                                 case 2: nRet = PrinterStatus.未知; break;
