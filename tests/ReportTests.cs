@@ -174,6 +174,8 @@ namespace BRITEZA.Tests
                 Assert.Equal("-500.00", table.Select("SN='23'")[0]["dbjf"]);
                 Assert.Equal("1000.00", table.Select("SN='22'")[0]["dbjf"]);
                 Assert.Equal("1000.00", table.Select("SN='28'")[0]["dbjf"]);
+                // 导出 writes the lines of GetList, each with its line number.
+                Assert.Contains(form.GetList(), line => line.SN == "22");
             }
         }
 

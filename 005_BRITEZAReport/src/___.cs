@@ -213,6 +213,10 @@ namespace BRITEZA.Report
             // Merge with preserveChanges true keeps the rows already in the report dataset when
             // keys collide.
             reportDataSourceByRPT.Merge(dataSource, true);
+            if (dataSource.Rows.Count == 0)
+            {
+                return reportDataSourceByRPT;
+            }
             // Select(...)[0] throws IndexOutOfRangeException if the source has no row with that
             // SN.
             DataRow[] rowArray = dataSource.Select("SN='21'");
@@ -362,6 +366,8 @@ namespace BRITEZA.Report
             for (int i = 0; i < table.Rows.Count; i++)
             {
                 zcfzbModel item = new zcfzbModel();
+                item.SN = table.Rows[i]["SN"].ToString();
+                item.SN2 = table.Rows[i]["SN2"].ToString();
                 if (table.Rows[i]["displayTitle"].ToString() == "1")
                 {
                     item.displayTitle = "";
