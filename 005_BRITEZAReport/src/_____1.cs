@@ -180,11 +180,11 @@ namespace BRITEZA.Report
                             string str3 = dataSource.Name.Replace("权益变动表.", "");
                             string item = zcfzb.LstStr("权益");
                             // Assignment happens only when the field name appears in the
-                            // comma-separated list and its formula text is non-empty. The whole
-                            // list string is then used as the formula field key.
+                            // comma-separated list and its formula text is non-empty. The
+                            // matching field name is then used as the formula field key.
                             if (item.Split(new char[] { ',' }).Any<string>(p => ((p == str3) && !string.IsNullOrEmpty(s))))
                             {
-                                this.PeopleChange1.DataDefinition.FormulaFields[item].Text = this.FormatNum2(s);
+                                this.PeopleChange1.DataDefinition.FormulaFields[str3].Text = this.FormatNum2(s);
                             }
                             if (str3 == "C1")
                             {
