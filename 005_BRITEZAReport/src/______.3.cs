@@ -88,6 +88,11 @@ namespace BRITEZA.Report
             {
                 this.components.Dispose();
             }
+            if (disposing && (this.chuRuKuDanReport != null))
+            {
+                this.chuRuKuDanReport.Dispose();
+                this.chuRuKuDanReport = null;
+            }
             base.Dispose(disposing);
         }
 
@@ -196,7 +201,7 @@ namespace BRITEZA.Report
             }
             BorderFill _BorderFill = new BorderFill();
             _BorderFill = ((PaperSize)this.listBoxPapers.SelectedItem).BorderFill;
-            this.chuRuKuDanReport.PrintOptions.PaperSize = ((PaperSize)this.listBoxPapers.SelectedItem).PaperSize;
+            this.chuRuKuDanReport.PrintOptions.PaperSize = this.GetSelectedPaperSize();
             if (_BorderFill != null)
             {
                 CrystalDecisions.Shared.PageMargins margins = this.chuRuKuDanReport.PrintOptions.PageMargins;
@@ -272,8 +277,18 @@ namespace BRITEZA.Report
         /// </summary>
         private void myEvent000(object sender, EventArgs e)
         {
-            this.chuRuKuDanReport.PrintOptions.PaperSize = ((PaperSize)this.listBoxPapers.SelectedItem).PaperSize;
+            this.chuRuKuDanReport.PrintOptions.PaperSize = this.GetSelectedPaperSize();
             this.chuRuKuDanReport.PrintOptions.PrinterName = this.comboBoxPrinters.SelectedItem.ToString();
+        }
+
+        private CrystalDecisions.Shared.PaperSize GetSelectedPaperSize()
+        {
+            PaperSize item = (PaperSize)this.listBoxPapers.SelectedItem;
+            if (item.PaperKind.Equals(System.Drawing.Printing.PaperKind.Custom.ToString()))
+            {
+                return new PaperSize("PaperSize." + this.DATATABLE_NAME, 100, 0x140, (int)item.Height, (int)item.Width).PaperSize;
+            }
+            return item.PaperSize;
         }
 
         private void 出入库单统计_Load(object sender, EventArgs e)
