@@ -45,9 +45,9 @@ namespace BRITEZA.Report
         {
             get
             {
-                // FullResourceName passes through to ResourceName, whose setter discards its
-                // value. Assigning either one has no effect.
-                return this.ResourceName;
+                // FullResourceName is ResourceName qualified by the namespace, and ResourceName's
+                // setter discards its value. Assigning either one has no effect.
+                return "BRITEZA.Report." + this.ResourceName;
             }
             set
             {
