@@ -279,7 +279,17 @@ namespace BRITEZA.Model
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			return true;
+			if (ReferenceEquals(this, obj)) return true;
+			if (obj == null || obj.GetType() != this.GetType()) return false;
+			sys_article o = (sys_article)obj;
+			return _id == o._id && string.Equals(_title, o._title) && string.Equals(_subtitle, o._subtitle)
+				&& string.Equals(_color, o._color) && string.Equals(_keyword, o._keyword) && string.Equals(_con, o._con)
+				&& string.Equals(_content, o._content) && string.Equals(_articleclasscode, o._articleclasscode)
+				&& string.Equals(_author, o._author) && string.Equals(_owner, o._owner) && string.Equals(_ip, o._ip)
+				&& string.Equals(_pic, o._pic) && string.Equals(_hrefs, o._hrefs) && _addtime == o._addtime
+				&& _starttime == o._starttime && _endtime == o._endtime && _adduserid == o._adduserid
+				&& _click == o._click && _ispass == o._ispass && _ishot == o._ishot && _state == o._state
+				&& string.Equals(_remark, o._remark) && _sort == o._sort && _uc == o._uc;
 		}
 		#endregion 
 	}
