@@ -113,14 +113,18 @@ namespace BRITEZA.Model
 
         #region iData
         /// <summary>
-        /// Identity is separate from id and is not used by IsEmpty or Equals.
+        /// Identity reads and writes id, which IsEmpty and Equals use.
         /// </summary>
-        public object Identity { get; set; }
+        public object Identity
+        {
+            get { return _id; }
+            set { _id = Convert.ToInt32(value); }
+        }
         public Pub.Core.Interfaces.iData Clone()
         {
             // MemberwiseClone makes a shallow copy. The string fields, including sn and guid, are
-            // immutable, so the clone cannot change the original through them. Identity is shared
-            // by reference.
+            // immutable, so the clone cannot change the original through them. Identity is copied
+            // with id.
             return this.MemberwiseClone() as Pub.Core.Interfaces.iData;
         }
         public bool IsEmpty
