@@ -344,7 +344,13 @@ namespace BRITEZA.Model
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			return true;
+			zd_auth other = obj as zd_auth;
+			return other != null && other.GetType() == this.GetType() && other.id == this.id;
+		}
+
+		public override int GetHashCode()
+		{
+			return this.id.GetHashCode();
 		}
 		#endregion 
 	}
