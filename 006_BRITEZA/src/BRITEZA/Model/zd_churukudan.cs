@@ -321,8 +321,25 @@ namespace BRITEZA.Model
         }
         public override bool Equals(object obj)
         {
-            bool b = true;
+            zd_churukudan o = obj as zd_churukudan;
+            bool b = o != null && o.GetType() == GetType()
+                && _id == o._id && _danhaocode == o._danhaocode
+                && _billuserid == o._billuserid && _billusername == o._billusername
+                && _billdate == o._billdate && _checkuserid == o._checkuserid
+                && _checkusername == o._checkusername && _checkdate == o._checkdate
+                && _hezuofangcode == o._hezuofangcode && _hezuofangname == o._hezuofangname
+                && _itemcode == o._itemcode && _itemname == o._itemname
+                && _guige == o._guige && _danwei == o._danwei
+                && _price == o._price && _shuliang == o._shuliang && _zongjine == o._zongjine
+                && _cangkucode == o._cangkucode && _cangkuname == o._cangkuname
+                && _danjuleixing == o._danjuleixing && _adduserid == o._adduserid
+                && _ispass == o._ispass && _state == o._state && _sort == o._sort
+                && _remark == o._remark && _addtime == o._addtime;
             return b;
+        }
+        public override int GetHashCode()
+        {
+            return _id.GetHashCode();
         }
         #endregion
     }
