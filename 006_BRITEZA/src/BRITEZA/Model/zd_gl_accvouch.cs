@@ -447,7 +447,7 @@ namespace BRITEZA.Model
         }
         public override bool Equals(object obj)
         {
-            bool b = true;
+            bool b = base.Equals(obj);
             return b;
         }
         #endregion
