@@ -129,9 +129,9 @@ namespace BRITEZA.Model
         /// </summary>
         public object Identity
         {
-            // Identity is stored apart from id. Neither one updates the other.
-            get;
-            set;
+            // Identity reads and writes id.
+            get { return _id; }
+            set { _id = Convert.ToInt32(value); }
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace BRITEZA.Model
         }
         public override bool Equals(object obj)
         {
-            return true;
+            return ReferenceEquals(this, obj);
         }
     }
 }
