@@ -359,6 +359,13 @@ namespace BRITEZA.Model
             }
             return this.id == (obj as zd_person).id;
         }
+        /// <summary>
+        /// Hash code follows the id, matching Equals.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return this._id.GetHashCode();
+        }
 
 		#endregion Model
 
