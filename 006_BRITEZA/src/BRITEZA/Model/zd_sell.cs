@@ -236,7 +236,8 @@ namespace BRITEZA.Model
 		/// </summary>
 		public override bool Equals(object obj)
 		{
-			return true;
+			zd_sell other = obj as zd_sell;
+			return other != null && other.id == this.id;
 		}
 		#endregion 
 	}
