@@ -331,7 +331,7 @@ namespace BRITEZA.Model
         }
         public override bool Equals(object obj)
         {
-            return true;
+            return base.Equals(obj);
         }
     }
 }
