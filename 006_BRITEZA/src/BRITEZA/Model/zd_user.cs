@@ -268,7 +268,7 @@ namespace BRITEZA.Model
         }
         public override bool Equals(object obj)
         {
-            return true;
+            return base.Equals(obj);
         }
     }
 }
