@@ -223,6 +223,13 @@ using System;using Pub.Core;using Pub.Core.Interfaces;namespace BRITEZA.Model{
 			// true.
 			return Equals(this.id, temp.id);
 		}
+
+		/// <summary>
+		/// Hash code from id, consistent with Equals.
+		/// </summary>
+		public override int GetHashCode() {
+			return this.id.GetHashCode();
+		}
 		#endregion
 	}
 }
