@@ -23,11 +23,11 @@ namespace Zalrevia.WinformControl.ReportFramework
                 // one.
                 int __LineCount = sender.GetLineFromCharIndex(sender.TextLength); //当前行数     
 
-                int __TextHeight = TextRenderer.MeasureText(sender.Text, sender.Font).Height;  //单行文字高度
+                int __TextHeight = TextRenderer.MeasureText(sender.Text, sender.Font).Height / (__LineCount + 1);  //单行文字高度
 
                 int __SingleLineHeight;
                 if (sender.Multiline == true)
-                    __SingleLineHeight = __TextHeight / (__LineCount + 1);            // 单行区域高度
+                    __SingleLineHeight = sender.Height / (__LineCount + 1);            // 单行区域高度
                 else
                     __SingleLineHeight = sender.Height;
 
