@@ -31,8 +31,17 @@ namespace BRITEZA.WinForm
             }
             string 拼配表达式 = txtRegex.Text;
             MatchCollection mc;
-            // An invalid pattern throws ArgumentException here, with nothing to catch it.
-            Regex r = new Regex(拼配表达式);      
+            // An invalid pattern throws ArgumentException here; its message is shown and matching stops.
+            Regex r;
+            try
+            {
+                r = new Regex(拼配表达式);
+            }
+            catch (ArgumentException ex)
+            {
+                MessageBoxEx.Show(ex.Message);
+                return;
+            }
             txt2.Text = "";
             mc = r.Matches(txt1.Text);
             for (int i = 0; i < mc.Count; i++)
