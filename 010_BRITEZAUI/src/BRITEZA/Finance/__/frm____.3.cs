@@ -230,13 +230,12 @@ namespace BRITEZA.Finance.凭证
             }
             decimal mOccurs = Convert.ToDecimal(drCode["MdOccurs"]);
             decimal mcOccurs = Convert.ToDecimal(drCode["McOccurs"]);
-            // Reading the first character throws IndexOutOfRangeException if LeftRule or RightRule
-            // is an empty string.
-            if (drCarryOver["LeftRule"].ToString()[0] == '-')
+            // An empty LeftRule or RightRule counts as having no leading minus sign.
+            if (drCarryOver["LeftRule"].ToString().StartsWith("-", StringComparison.Ordinal))
             {
                 mOccurs = mOccurs * (-1);
             }
-            if (drCarryOver["RightRule"].ToString()[0] == '-')
+            if (drCarryOver["RightRule"].ToString().StartsWith("-", StringComparison.Ordinal))
             {
                 mcOccurs = mcOccurs * (-1);
             }
