@@ -84,6 +84,8 @@ namespace BRITEZA.Tests
                 Control<Button>(dialog, "btn确定").PerformClick();
                 Assert.True(dialog.IsDisposed);
                 Assert.Equal(new object[] { "3", "斤", "2.5", "goods", true }, new object[] { dialog.Model.code_Name1, dialog.Model.code_Name2, dialog.Model.code_Name3, dialog.Model.code_Name5, dialog.Model.Is金额 });
+                // With no counterpart chosen, the packed string holds only quantity and price before the product's id.
+                Assert.StartsWith("-3;2.5&", dialog.Model.code_Name8);
 
                 // The member list comes from zd_person, with nothing chosen until the user picks one.
                 DbHelperSQL.ExecuteSql("insert into zd_person (personCode, personName, isPass) values ('001', '张三', 1)");

@@ -294,12 +294,12 @@ namespace BRITEZA.Finance.凭证
             {
                 zd_catalogue zd = BaseFunFactory.Instance().NewZD_catalogue().GetModelByidentity(pp);
                 txt单价.ReadOnly = false;
-                lbl单位.Text = zd.f_Unit;
+                lbl单位.Text = zd == null ? string.Empty : zd.f_Unit;
                 lbl单位.Visible = true;
                 zd_code productModel = BaseFunFactory.Instance().NewZd_code().GetModelByidentity(pp);
                 // A blank code_Remark gives price 0; non-numeric text throws from
                 // Convert.ToDecimal.
-                decimal? 单价 = string.IsNullOrWhiteSpace(productModel.code_Remark) ? (decimal?)null : Convert.ToDecimal(productModel.code_Remark);
+                decimal? 单价 = (productModel == null || string.IsNullOrWhiteSpace(productModel.code_Remark)) ? (decimal?)null : Convert.ToDecimal(productModel.code_Remark);
 
                 txt单价.BaseDecimal = 单价 ?? 0;
             }
@@ -435,7 +435,7 @@ namespace BRITEZA.Finance.凭证
                 if (!string.IsNullOrEmpty(txt数量.Text) || !string.IsNullOrEmpty(txt单价.Text))
                 {
                     if (fzhs.Length > 0)
-                        fzhs = fzhs.Remove(0, 1);
+                        fzhs = string.Empty;
 
                     // Here department takes precedence, unlike the member-first order above.
                     if (cmb部门.SelectedValue != null && !string.IsNullOrEmpty(cmb部门.SelectedValue.ToString()))
