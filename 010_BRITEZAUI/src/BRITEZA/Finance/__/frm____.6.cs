@@ -252,6 +252,11 @@ namespace BRITEZA.Finance.凭证
             string ms1 = "";
             DataSet res = new DataSet();
             //获得源数据
+            if (bll == null)
+            {
+                MessageBox.Show("请先选择Excel文件");
+                return;
+            }
             res = GetDataSet(out ms1);
 
             if (ms1 != "")
