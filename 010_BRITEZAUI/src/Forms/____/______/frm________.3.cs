@@ -110,6 +110,11 @@ namespace BRITEZA.UI.Forms.家庭农场.生产资料采购
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
