@@ -346,17 +346,16 @@ namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
          }
          private void tsb导出Excel_Click(object sender, EventArgs e)
          {
-             // specialManageInfo is used without a null check, so a missing profile record throws
-             // here.
+             // A missing profile record leaves the profile content and config empty.
              var specialManageInfo = new sn_SystemSetBLL().GetSpecialInfoByType((int)SpecialType.特殊业务.ToPubCategoryEnum());
-             var SO_Set = specialManageInfo.specialContent;
-             var Config = BRITEZA.Common.SerializeHepler.XmlFiletoObject<configjtnc>(SO_Set);
+             var SO_Set = specialManageInfo != null ? specialManageInfo.specialContent : null;
+             var Config = specialManageInfo != null ? BRITEZA.Common.SerializeHepler.XmlFiletoObject<configjtnc>(SO_Set) : null;
              string sPC = "";
              // The product code is "1" for planting and "2" for livestock, and stays empty for any
              // other industry type.
-             if (Config.s产业类型 == DataSelect.S产业类型.种植业.ToString())
+             if (Config != null && Config.s产业类型 == DataSelect.S产业类型.种植业.ToString())
                  sPC = "1";
-             else if (Config.s产业类型 == DataSelect.S产业类型.畜牧业.ToString())
+             else if (Config != null && Config.s产业类型 == DataSelect.S产业类型.畜牧业.ToString())
                  sPC = "2";
              // Formatting is applied again so the exported grid carries the current display style.
              SetGridViewFormat();
