@@ -211,6 +211,11 @@ namespace BRITEZA.UI.Forms.家庭农场.产品收获记录
          /// </summary>
          private void btn确定_Click(object sender, EventArgs e)
          {
+             if (!string.IsNullOrEmpty(this.TableName))
+             {
+                 MessageBox.Show(this.TableName);
+                 return;
+             }
              // Only the last failing check is reported, because each later failure overwrites the
              // message and control.
              Control c = ValidateControls(this);
@@ -262,7 +267,7 @@ namespace BRITEZA.UI.Forms.家庭农场.产品收获记录
              BindHelper bindHelper = BindHelper.GetInstance();
              if (this.CurrentID > 0)
              {
-                 // TableName only stores the used message; it does not lock editing.
+                 // TableName stores the used message; saving is refused while it is set.
                  this.TableName = bindHelper.CheckDataIsUsed((int)BRITEZA.Common.DataSelect.LBBH.产品收获记录, this.CurrentID) ? "产品收获记录已被使用，不能修改" : "";
              }
              // Only the message depends on the first if; the focus call runs on its own condition.
