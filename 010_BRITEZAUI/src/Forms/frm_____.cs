@@ -173,7 +173,7 @@ namespace BRITEZA.UI.Forms
                         DataSet dataSet2 = new DataSet();
                         dataSet2 = BLL.BllFactory.Instance().NewBllSysFnc().GetSystemUserGroup(Convert.ToInt32(row));
 
-                        if (dataSet1 != null)
+                        if (dataSet1 != null && dataSet1.Tables.Count > 0)
                         {
                            
                             // Only Tables[0] row counts are compared; when they match,
