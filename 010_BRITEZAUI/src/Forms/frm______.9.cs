@@ -25,8 +25,8 @@ namespace BRITEZA.UI.Forms
         #region 事件处理器
         private void frm成员查询条件_AfterClickSelect()
         {
-            // Throws if no row is current, because CurrentRow is dereferenced unchecked.
-            m_select = dataGridViewEx1.CurrentRow.DataBoundItem as System.Data.DataRowView;
+            // With no current row the selection is null.
+            m_select = dataGridViewEx1.CurrentRow == null ? null : dataGridViewEx1.CurrentRow.DataBoundItem as System.Data.DataRowView;
         }
         private void UpdatePersonIsPass(int isPass)
         {
