@@ -102,7 +102,7 @@ namespace BRITEZA.Model
         /// <returns></returns>
         public override bool Equals(Object obj)
         {
-            return true;
+            return base.Equals(obj);
         }
 	}
 }
