@@ -163,7 +163,7 @@ namespace BRITEZA.Report
 		/// Handles the viewer's OnPrint event. Each receipt is sent straight to the printer instead
 		/// of the loaded report.
 		/// </summary>
-		private void myEvent000(object sender, System.EventArgs e)
+		private void crystalReportViewer1_OnPrint(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -446,7 +446,7 @@ namespace BRITEZA.Report
             this.crystalReportViewer1.ReportSource = this.PeopleChangeTD1;
             this.crystalReportViewer1.Size = new System.Drawing.Size(787, 453);
             this.crystalReportViewer1.TabIndex = 11;
-            this.crystalReportViewer1.OnPrint += new CrystalDecisions.Windows.Forms.PrintEventHandler(this.myEvent000);
+            this.crystalReportViewer1.OnPrint += new CrystalDecisions.Windows.Forms.PrintEventHandler(this.crystalReportViewer1_OnPrint);
             // 
             // PeopleChangeTD1
             // 

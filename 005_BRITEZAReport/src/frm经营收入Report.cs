@@ -30,7 +30,7 @@ namespace BRITEZA.Report
 
         public frm经营收入Report(DataTable dt, bool _IsExcelModel)
         {
-            base.Load += new EventHandler(this.myEvent000);
+            base.Load += new EventHandler(this.SizeToScreen);
             this.InitializeComponent();
             // SetVlaues runs before DATATABLE_NAME is assigned. In Excel mode the form is already
             // disposed when the assignment that follows runs.
@@ -151,7 +151,7 @@ namespace BRITEZA.Report
             this.DataBindData();
             this.ReplaceExportButton();
         }
-        private void myEvent000(object sender, EventArgs e)
+        private void SizeToScreen(object sender, EventArgs e)
         {
             base.Width = (Screen.PrimaryScreen.Bounds.Width - 12) - 15;
             base.Height = (Screen.PrimaryScreen.Bounds.Height - 100) - 15;

@@ -250,7 +250,7 @@ namespace BRITEZA.Report
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void myEvent000(object sender, EventArgs e)
+		private void ExportButton_Click(object sender, EventArgs e)
 		{
 			string file = GlobalUnit.PrintFile(ref GlobalUnit.OutExcel);
 			if (file != "")
@@ -269,14 +269,14 @@ namespace BRITEZA.Report
 		}
 
 		/// <summary>
-		/// Swaps the viewer's built-in export button for the form's own handler, myEvent000.
+		/// Swaps the viewer's built-in export button for the form's own handler, ExportButton_Click.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ReplaceExportButton()
 		{
 			ToolStripItem item = this.crystalReportViewer1.ToolStrip.Items[8];
-			item.Click -= new EventHandler(this.myEvent000);
-			item.Click += new EventHandler(this.myEvent000);
+			item.Click -= new EventHandler(this.ExportButton_Click);
+			item.Click += new EventHandler(this.ExportButton_Click);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -29,7 +29,7 @@ namespace BRITEZA.Report
         {
             // This is subscribed before InitializeComponent, which also adds a Load handler, so on
             // load the sizing here runs before the data is fetched.
-            base.Load += new EventHandler(this.myEvent000);
+            base.Load += new EventHandler(this.SizeToScreen);
             this.InitializeComponent();
             this.DATATABLE_NAME = "其他货币资金";
             this.codeCode = code;
@@ -132,7 +132,7 @@ namespace BRITEZA.Report
             this.CustomerDataSet();
         }
 
-        private void myEvent000(object sender, EventArgs e)
+        private void SizeToScreen(object sender, EventArgs e)
         {
             // The window fills the primary screen minus fixed margins, for example 1920x1080 gives
             // 1893x965, pinned to the top-left corner.

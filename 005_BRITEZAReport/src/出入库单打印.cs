@@ -198,7 +198,7 @@ namespace BRITEZA.Report
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void myEvent000(object sender, EventArgs e)
+		private void PrintButton_Click(object sender, EventArgs e)
 		{
 			if (this.listBoxPapers.SelectedItem != null)
 			{
@@ -217,8 +217,8 @@ namespace BRITEZA.Report
 				{
 					if (button.ToolTipText == "打印")
 					{
-						button.Click -= new EventHandler(this.myEvent000);
-						button.Click += new EventHandler(this.myEvent000);
+						button.Click -= new EventHandler(this.PrintButton_Click);
+						button.Click += new EventHandler(this.PrintButton_Click);
 					}
 				}
 			}

@@ -275,7 +275,7 @@ namespace BRITEZA.Report
         /// This runs on the viewer's print-button click and reapplies the chosen paper and printer.
         /// It assumes a report exists and both lists have a selection.
         /// </summary>
-        private void myEvent000(object sender, EventArgs e)
+        private void PrintButton_Click(object sender, EventArgs e)
         {
             this.chuRuKuDanReport.PrintOptions.PaperSize = this.GetSelectedPaperSize();
             this.chuRuKuDanReport.PrintOptions.PrinterName = this.comboBoxPrinters.SelectedItem.ToString();
@@ -344,8 +344,8 @@ namespace BRITEZA.Report
                         {
                             // The print button is matched by its Chinese tooltip text.
                             case "打印":
-                                button.Click -= new EventHandler(this.myEvent000);
-                                button.Click += new EventHandler(this.myEvent000);
+                                button.Click -= new EventHandler(this.PrintButton_Click);
+                                button.Click += new EventHandler(this.PrintButton_Click);
                                 break;
                         }
                     }

@@ -338,7 +338,7 @@ namespace BRITEZA.Report
             this.OpenReport();
         }
 
-        private void myEvent000(object sender, EventArgs e)
+        private void ExportButton_Click(object sender, EventArgs e)
         {
             this.ExplortExcel();
         }
@@ -346,8 +346,8 @@ namespace BRITEZA.Report
         private void ReplaceExportButton()
         {
             ToolStripItem item = this.crystalReportViewer1.ToolStrip.Items[8];
-            item.Click -= new EventHandler(this.myEvent000);
-            item.Click += new EventHandler(this.myEvent000);
+            item.Click -= new EventHandler(this.ExportButton_Click);
+            item.Click += new EventHandler(this.ExportButton_Click);
         }
 
         /// <summary>

@@ -218,7 +218,7 @@ namespace BRITEZA.Report
             this.cbReport.SetDataSource(this.bz);
         }
 
-        private void myEvent000(object sender, EventArgs e)
+        private void ExportButton_Click(object sender, EventArgs e)
         {
             this.ExplortExcl(GlobalUnit.PrintFile(ref GlobalUnit.OutPDF));
         }
@@ -230,8 +230,8 @@ namespace BRITEZA.Report
         private void ReplaceExportButton()
         {
             ToolStripItem item = this.crystalReportViewer1.ToolStrip.Items[8];
-            item.Click -= new EventHandler(this.myEvent000);
-            item.Click += new EventHandler(this.myEvent000);
+            item.Click -= new EventHandler(this.ExportButton_Click);
+            item.Click += new EventHandler(this.ExportButton_Click);
         }
 
         /// <summary>

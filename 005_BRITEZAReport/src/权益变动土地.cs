@@ -129,7 +129,7 @@ namespace BRITEZA.Report
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void myEvent000(object sender, EventArgs e)
+		private void ExportButton_Click(object sender, EventArgs e)
 		{
 			string file = BRITEZA.Report.GlobalUnit.PrintFile(ref BRITEZA.Report.GlobalUnit.OutExcel);
 			if (file != "")
@@ -139,14 +139,14 @@ namespace BRITEZA.Report
 		}
 
 		/// <summary>
-		/// Swaps the viewer's built-in export button for the form's own handler, myEvent000.
+		/// Swaps the viewer's built-in export button for the form's own handler, ExportButton_Click.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ReplaceExportButton()
 		{
 			ToolStripItem item = this.crystalReportViewer1.ToolStrip.Items[8];
-			item.Click -= new EventHandler(this.myEvent000);
-			item.Click += new EventHandler(this.myEvent000);
+			item.Click -= new EventHandler(this.ExportButton_Click);
+			item.Click += new EventHandler(this.ExportButton_Click);
 		}
 	}
 }

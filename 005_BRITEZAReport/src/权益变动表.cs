@@ -31,7 +31,7 @@ namespace BRITEZA.Report
         [MethodImpl(MethodImplOptions.NoInlining)]
         public 权益变动表(List<string> ls, string Year, string strBusynessDate)
         {
-            base.Load += new EventHandler(this.myEvent000);
+            base.Load += new EventHandler(this.SizeToScreen);
             this.InitializeComponent();
             this.year = Year;
             this.LIST = ls;
@@ -246,7 +246,7 @@ namespace BRITEZA.Report
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void myEvent000(object sender, EventArgs e)
+        private void SizeToScreen(object sender, EventArgs e)
         {
             base.Width = (Screen.PrimaryScreen.Bounds.Width - 12) - 15;
             base.Height = (Screen.PrimaryScreen.Bounds.Height - 100) - 15;

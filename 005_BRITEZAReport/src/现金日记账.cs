@@ -85,7 +85,7 @@ namespace BRITEZA.Report
 		    this.Name = "现金日记账";
 		    this.Load += new System.EventHandler(this.现金日记账_Load);
 		    this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.现金日记账_FormClosing);
-		    this.crystalReportViewer1.ToolStrip.Items[8].Click += new System.EventHandler(this.myEvent000);
+		    this.crystalReportViewer1.ToolStrip.Items[8].Click += new System.EventHandler(this.ExportButton_Click);
 		    this.toolStrip1_ExportClick = delegate(Object obj, EventArgs ea) { ExplortExcl(GlobalUnit.PrintFile(ref GlobalUnit.OutExcel)); };
 		    this.ResumeLayout(false);
 
@@ -543,7 +543,7 @@ namespace BRITEZA.Report
 
         }
 
-        private void myEvent000(object sender, EventArgs e)
+        private void ExportButton_Click(object sender, EventArgs e)
         {
             if (ExportButton != null)
             {

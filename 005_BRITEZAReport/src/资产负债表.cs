@@ -330,7 +330,7 @@ namespace BRITEZA.Report
             this.CustomerDataSet();
         }
 
-        private void myEvent000(object sender, EventArgs e)
+        private void crystalReportViewer1_Load(object sender, EventArgs e)
         {
             if (crystalReportViewer1.SelectedObject != null)
             {
@@ -664,7 +664,7 @@ namespace BRITEZA.Report
             this.crystalReportViewer1.Name = "crystalReportViewer1";
             this.crystalReportViewer1.Size = new System.Drawing.Size(984, 561);
             this.crystalReportViewer1.TabIndex = 0;
-            this.crystalReportViewer1.Load += new System.EventHandler(this.myEvent000);
+            this.crystalReportViewer1.Load += new System.EventHandler(this.crystalReportViewer1_Load);
             // 
             // 资产负债表
             // 
