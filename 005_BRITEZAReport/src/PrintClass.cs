@@ -83,9 +83,8 @@ namespace BRITEZA.Report
             string pavcode2 = row["SDB_new"].ToString(), sdbCode = row["SDB_id"].ToString();
             List<资产负债表.zcfzbModel> list = prt.GetList();
 
-            List<zcfzpModel> ls = new List<zcfzpModel>();
             // The zcfzbModel list is converted to zcfzpModel with ChangeType.
-            ls = list.ChangeType(new zcfzpModel());
+            List<zcfzpModel> ls = list.ChangeType(new zcfzpModel());
 
             PrintIndex = 0; dataIndex = 0;
             dataTable.Rows.Clear();

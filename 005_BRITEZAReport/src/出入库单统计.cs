@@ -199,8 +199,7 @@ namespace BRITEZA.Report
             {
                 return;
             }
-            BorderFill _BorderFill = new BorderFill();
-            _BorderFill = ((PaperSize)this.listBoxPapers.SelectedItem).BorderFill;
+            BorderFill _BorderFill = ((PaperSize)this.listBoxPapers.SelectedItem).BorderFill;
             this.chuRuKuDanReport.PrintOptions.PaperSize = this.GetSelectedPaperSize();
             if (_BorderFill != null)
             {

@@ -466,9 +466,7 @@ namespace BRITEZA.Report
             if (path.Contains("/"))
                 path = path.Replace("/", @"\");
 
-            List<string> listF = new List<string>();
-
-            listF = GetOtherList().ToStringList();
+            List<string> listF = GetOtherList().ToStringList();
 
             //xx年xx期
             int index;

@@ -170,8 +170,7 @@ namespace BRITEZA.UI.Forms
                             dataSet1 = BLL.BllFactory.Instance().NewBllSysFnc().GetSystemUserByGroupCode(strXml);
                         }
 
-                        DataSet dataSet2 = new DataSet();
-                        dataSet2 = BLL.BllFactory.Instance().NewBllSysFnc().GetSystemUserGroup(Convert.ToInt32(row));
+                        DataSet dataSet2 = BLL.BllFactory.Instance().NewBllSysFnc().GetSystemUserGroup(Convert.ToInt32(row));
 
                         if (dataSet1 != null && dataSet1.Tables.Count > 0)
                         {

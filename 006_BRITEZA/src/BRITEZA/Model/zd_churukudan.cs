@@ -322,7 +322,7 @@ namespace BRITEZA.Model
         public override bool Equals(object obj)
         {
             zd_churukudan o = obj as zd_churukudan;
-            bool b = o != null && o.GetType() == GetType()
+            return o != null && o.GetType() == GetType()
                 && _id == o._id && _danhaocode == o._danhaocode
                 && _billuserid == o._billuserid && _billusername == o._billusername
                 && _billdate == o._billdate && _checkuserid == o._checkuserid
@@ -335,7 +335,6 @@ namespace BRITEZA.Model
                 && _danjuleixing == o._danjuleixing && _adduserid == o._adduserid
                 && _ispass == o._ispass && _state == o._state && _sort == o._sort
                 && _remark == o._remark && _addtime == o._addtime;
-            return b;
         }
         public override int GetHashCode()
         {

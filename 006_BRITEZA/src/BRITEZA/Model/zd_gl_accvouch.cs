@@ -447,8 +447,7 @@ namespace BRITEZA.Model
         }
         public override bool Equals(object obj)
         {
-            bool b = base.Equals(obj);
-            return b;
+            return base.Equals(obj);
         }
         #endregion
     }
