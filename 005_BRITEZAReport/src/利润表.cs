@@ -115,7 +115,7 @@ namespace BRITEZA.Report
         /// </summary>
         private ReportsDataSet GetDataSet()
         {
-            DataTable dataSource = new incomeStatementBLL().Fetch(1, 0x7fffffff, this.year, this.year, this.LIST).Tables[0];
+            DataTable dataSource = new incomeStatementBLL().Fetch(1, int.MaxValue, this.year, this.year, this.LIST).Tables[0];
             ReportsDataSet reportDataSourceByRPT = new SqlText().GetReportDataSourceByRPT(GlobalUnit.GetReportExtName(), new string[] { this.DATATABLE_NAME });
             DataTable table2 = reportDataSourceByRPT.Tables[this.DATATABLE_NAME];
             int num = 0;

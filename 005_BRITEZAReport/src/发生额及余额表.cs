@@ -104,15 +104,14 @@ namespace BRITEZA.Report
         }
 
         /// <summary>
-        /// 0x7fffffff is int.MaxValue. Asking for page 1 with that page size fetches every row in
-        /// one page.
+        /// Asking for page 1 with a page size of int.MaxValue fetches every row in one page.
         /// </summary>
         private void SetVlaues(string code, int year, int biod, int eiod, bool isShowMdc, bool isShowMe, DataTable dt, bool _IsExcelModel)
         {
             CurrencyBreakReport report = new CurrencyBreakReport();
-            report.Update.Tables[this.DATATABLE_NAME].Load(new DataReader<AmountBalanceTableBll>(new AmountBalanceTableBll().Fetch(1, 0x7fffffff, code, year, biod, eiod, isShowMdc, isShowMe, dt)));
+            report.Update.Tables[this.DATATABLE_NAME].Load(new DataReader<AmountBalanceTableBll>(new AmountBalanceTableBll().Fetch(1, int.MaxValue, code, year, biod, eiod, isShowMdc, isShowMe, dt)));
             TableCurrency currency = new TableCurrency();
-            currency.Update.Tables["Currency"].Load(new DataReader<CurrencyRatioBLL>(new CurrencyRatioBLL().Fetch(1, 0x7fffffff, "", code, year, eiod, dt)));
+            currency.Update.Tables["Currency"].Load(new DataReader<CurrencyRatioBLL>(new CurrencyRatioBLL().Fetch(1, int.MaxValue, "", code, year, eiod, dt)));
             this.cbReport.SetDataSource(new TableCount().GetFormulaByName("文件名"));
             this.ConfigureCrystalReports();
             // In Excel mode the side panel is hidden. Otherwise the group tree panel is shown.

@@ -284,9 +284,9 @@ namespace BRITEZA.UI.Forms.家庭农场.生产作业记录
          private List<DuiXiangList> GetList()
          {
              int allCount;
-             // 2147483647 is int.MaxValue, so every row matching the current filter comes back in
-             // a single page.
-             var da = biz生产作业记录.GetDataTable(biz生产作业记录.BindingSourceList.Filter, "billTime", 1, 2147483647, out allCount);
+             // A page of int.MaxValue rows: every row matching the current filter comes back in a
+             // single page.
+             var da = biz生产作业记录.GetDataTable(biz生产作业记录.BindingSourceList.Filter, "billTime", 1, int.MaxValue, out allCount);
              List<DuiXiangList> ls = new List<DuiXiangList>();
              foreach (DataRow dr in da.Rows)
              {
