@@ -15,9 +15,9 @@ using static BRITEZA.Tests.FormsFrameworkTests;
 
 namespace BRITEZA.Tests
 {
-    /// <summary>The second group of 010's forms as the main window opens them.</summary>
+    /// <summary>010's member, trade and settings forms as the main window opens them.</summary>
     [Collection("db")]
-    public class Forms2Tests
+    public class MemberAndTradeFormsTests
     {
         /// <summary>Clicks the menu item of the main window and returns the form it opened.</summary>
         internal static Form OpenFromMenu(frmMain main, string module, string caption)

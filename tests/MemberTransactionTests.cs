@@ -8,7 +8,7 @@ using BRITEZA.UI.Forms.高级查询;
 using Maticsoft.DBUtility;
 using Xunit;
 using static BRITEZA.Tests.FormsFrameworkTests;
-using static BRITEZA.Tests.Forms2Tests;
+using static BRITEZA.Tests.MemberAndTradeFormsTests;
 
 namespace BRITEZA.Tests
 {

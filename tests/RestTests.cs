@@ -6,7 +6,7 @@ using BRITEZA.UI.Forms.公用;
 using Maticsoft.DBUtility;
 using Xunit;
 using static BRITEZA.Tests.FormsFrameworkTests;
-using static BRITEZA.Tests.Forms2Tests;
+using static BRITEZA.Tests.MemberAndTradeFormsTests;
 
 namespace BRITEZA.Tests
 {

@@ -9,7 +9,7 @@ namespace BRITEZA.Tests
 {
     /// <summary>The family farm forms 产品销售记录 and 生产资料采购, as the main window opens them.</summary>
     [Collection("db")]
-    public class FamilyFarm2Tests
+    public class SalesAndPurchaseTests
     {
         [Fact]
         public void 产品销售记录_lists_and_deletes_the_selected_sale()

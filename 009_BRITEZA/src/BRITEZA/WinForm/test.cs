@@ -23,8 +23,8 @@ namespace BRITEZA.WinForm
                 MessageBoxEx.Show("请输入正则表达式");
                 return;
             }
-            // The list of image tags is written to txt2 and then cleared at 1088, so only the
-            // regex matches are left.
+            // The list of image tags is written to txt2 and cleared again before the matches are
+            // listed, so only the regex matches are left.
             foreach (string  s in GetAllImagesSrc(txt1.Text) ?? new List<string>())
             {
                 txt2.Text += s + "\r\n";
