@@ -75,8 +75,8 @@ namespace BRITEZA.Model
         /// </summary>
         public object Identity
         {
-            get{ return null; }
-            set{ }
+            get{ return _id; }
+            set{ _id = Convert.ToInt32(value); }
         }
 
         /// <summary>

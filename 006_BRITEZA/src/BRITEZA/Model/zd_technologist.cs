@@ -307,10 +307,9 @@ namespace BRITEZA.Model
         /// </summary>
         public object Identity
         {
-            // Identity has its own storage and is separate from id. Setting one never changes the
-            // other, so code that reads Identity must have set it explicitly.
-            get;
-            set;
+            // Identity reads and writes id.
+            get { return _id; }
+            set { _id = Convert.ToInt32(value); }
         }
 
         /// <summary>
