@@ -34,6 +34,11 @@ namespace BRITEZA.UI.Forms
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
