@@ -232,13 +232,7 @@ namespace BRITEZA.Report
             // guards.
             if ((this.chuRuKuDanReport != null) && (this.chuRuKuDanReport.PrintOptions != null))
             {
-                CrystalDecisions.Shared.PaperSize paperSize = ((PaperSize)this.listBoxPapers.SelectedItem).PaperSize;
-                // A custom paper kind gets a new size built from the item's height and width,
-                // named after the report title.
-                if (((PaperSize)this.listBoxPapers.SelectedItem).PaperKind.Equals(System.Drawing.Printing.PaperKind.Custom.ToString()))
-                {
-                    paperSize = new PaperSize("PaperSize." + this.DATATABLE_NAME, 100, 0x140, (int)((PaperSize)this.listBoxPapers.SelectedItem).Height, (int)((PaperSize)this.listBoxPapers.SelectedItem).Width).PaperSize;
-                }
+                CrystalDecisions.Shared.PaperSize paperSize = this.GetSelectedPaperSize();
                 CrystalDecisions.Shared.PaperSource paperSource = ((PaperSize)this.listBoxPapers.SelectedItem).PaperSource;
                 BorderFill _BorderFill = ((PaperSize)this.listBoxPapers.SelectedItem).BorderFill;
                 this.chuRuKuDanReport.PrintOptions.PaperSize = paperSize;
@@ -280,6 +274,10 @@ namespace BRITEZA.Report
             this.chuRuKuDanReport.PrintOptions.PrinterName = this.comboBoxPrinters.SelectedItem.ToString();
         }
 
+        /// <summary>
+        /// The selected paper's size; a custom paper kind gets a new size built from the item's
+        /// height and width, named after the report title.
+        /// </summary>
         private CrystalDecisions.Shared.PaperSize GetSelectedPaperSize()
         {
             PaperSize item = (PaperSize)this.listBoxPapers.SelectedItem;
