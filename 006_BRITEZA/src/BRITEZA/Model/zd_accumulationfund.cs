@@ -286,12 +286,8 @@ namespace BRITEZA.Model
         /// <returns>哈希值</returns>
         public override int GetHashCode()
         {
-            object[] parts = { _id, _accumulationfundCode, _accumulationfundname, _py, _mnenmonic, _company, _tel, _mobiel,
-                _address, _accumulationfundcontent, _price, _accumulationfunddate, _handled, _content, _adduserid, _click,
-                _ispass, _state, _sort, _uc, _remark, _addtime, _accvouchId };
-            int h = 17;
-            foreach (object p in parts) h = unchecked(h * 31 + (p == null ? 0 : p.GetHashCode()));
-            return h;
+            // Equal records have equal ids (EqualsIDataBase compares id too), so the id's hash serves.
+            return _id.GetHashCode();
         }
         #endregion 虚方法实现
 

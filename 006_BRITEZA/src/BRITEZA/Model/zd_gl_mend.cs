@@ -152,7 +152,7 @@ namespace BRITEZA.Model
         }
         public override bool Equals(object obj)
         {
-            return ReferenceEquals(this, obj);
+            return base.Equals(obj);
         }
     }
 }
