@@ -69,7 +69,8 @@ namespace GalnoVia.Services
             return _provider.AddItem(item);
         }
 
-        iItemProvider _provider = null;
+        // Resolved by interface name, as ZALVOLORManage resolves its provider.
+        iItemProvider _provider = Pub.Core.DBUtility.DBObj.GetDBProvide("iItemProvider") as iItemProvider;
         #region 实现IService接口 成员
 
         public void Init()
