@@ -87,12 +87,12 @@ namespace Zalrevia.WinformControl.ReportFramework
                 // Replace renames every kmbm in the filter to kmbm1, while the ordering argument
                 // stays kmbm.
                 DataTable dt3 = bllsum.GetListById(sqlstr.Replace("kmbm", "kmbm1") + " and substring(kmbm1,1,1)>='1'", "kmbm").Tables[0];
-                dt1.Merge(dt3);
                 rows = dt3.Select("kjyfq>='" + min_time + "' and kjyfq<='" + reporttime + "'");
                 foreach (DataRow r in rows)
                 {
                     r["kmbm"] = r["kmbm1"];
                 }
+                dt1.Merge(dt3);
                 // ToTable makes an independent copy, so later edits to dt1 do not reach the
                 // formulas.
                 defaultAccDataTable = dt1.DefaultView.ToTable();
