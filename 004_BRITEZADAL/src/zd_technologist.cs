@@ -112,9 +112,9 @@ namespace BRITEZA.DAL
         /// </summary>
         public string CheckPersonCodeQuote(string code, out bool success)
         {
-            // Reports success while also returning an error text; callers should check both.
-            success =true;
-            return "错误";
+            // As zd_person's check: a code is never reported as referenced.
+            success = false;
+            return null;
         }
 
         /// <summary>
