@@ -76,9 +76,15 @@ namespace BRITEZA.Tests
             DbHelperSQL.ExecuteSql("insert into zd_item(itemCode,itemName,guiGe,danWei) values('C01','复合肥','50kg','袋')");
             var main = new BRITEZA.UI.Forms.公用.frmMain();
             var list = OpenFromMenu<BRITEZA.UI.Forms.家庭农场.生产资料采购.frm生产资料采购列表>(main, "家庭农场", "生产资料采购");
+            string priceOfNoQuantity = null;
             WhenModal(f =>
             {
                 if (!(f is BRITEZA.UI.Forms.家庭农场.生产资料采购.frm生产资料采购详细窗体)) return false;
+                // An amount typed while the quantity is still 0 leaves the price as typed.
+                Control<TextBox>(f, "txt单价").Text = "2.5";
+                Control<TextBox>(f, "txt金额").Text = "10";
+                ReportFunctionTests.Invoke(f, f.GetType(), "txt金额_Leave", null, System.EventArgs.Empty);
+                priceOfNoQuantity = Control<TextBox>(f, "txt单价").Text;
                 Control<ComboBox>(f, "cmb产品往来").SelectedIndex = 0;
                 Control<TextBox>(f, "txt数量").Text = "4";
                 Control<TextBox>(f, "txt单价").Text = "2.5";
@@ -87,6 +93,7 @@ namespace BRITEZA.Tests
                 return true;
             });
             list.AddNew();
+            Assert.Equal("2.5", priceOfNoQuantity);
             Assert.Equal(1, Count("select count(1) from cj_产_采购_生产资料 where 采购品编码='C01' and 采购品名称='复合肥' and 计量单位='袋' and 金额=10 and 数量=4"));
             Assert.Equal("复合肥", Grid(list).Rows[0].Cells["productName"].Value);
         }

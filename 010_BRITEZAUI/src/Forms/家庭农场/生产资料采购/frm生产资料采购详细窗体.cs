@@ -427,9 +427,9 @@ namespace BRITEZA.UI.Forms.家庭农场.生产资料采购
             {
                 this.txt单价.Text = "1";
             }
-            // Price = amount ÷ quantity, e.g. 10 ÷ 4 gives 2.5. A zero quantity yields the text of
-            // a double division by zero, such as Infinity for 10 ÷ 0 or NaN for 0 ÷ 0.
-            this.txt单价.Text = (this.txt金额.Text.ToDouble(0.0) / this.txt数量.Text.ToDouble(0.0)).ToString();
+            // Price = amount ÷ quantity, e.g. 10 ÷ 4 gives 2.5. A zero quantity leaves the price as it is.
+            if (this.txt数量.Text.ToDouble(0.0) != 0)
+                this.txt单价.Text = (this.txt金额.Text.ToDouble(0.0) / this.txt数量.Text.ToDouble(0.0)).ToString();
         }
 
         private void txt数量_Leave(object sender, EventArgs e)
