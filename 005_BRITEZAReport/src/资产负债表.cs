@@ -172,7 +172,7 @@ namespace BRITEZA.Report
 
                 viewer.SelectionFormula = "";
                 // ReportSource must already hold a ReportDocument. Otherwise reportObj is null,
-                // SetDataSource throws, and the empty catch below swallows it, leaving the viewer
+                // SetDataSource throws, and the catch below shows its message, leaving the viewer
                 // unchanged.
                 ReportDocument reportObj = this.crystalReportViewer1.ReportSource as ReportDocument;
                 //设置数据源
@@ -230,8 +230,9 @@ namespace BRITEZA.Report
 
                 viewer.Refresh();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }
