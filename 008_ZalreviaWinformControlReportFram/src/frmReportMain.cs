@@ -25,7 +25,7 @@ namespace Zalrevia.WinformControl.ReportFramework
         private System.Windows.Forms.ToolStripMenuItem contextMenuItemFormulaGuid;
 
         /// <summary>
-        /// Dispose is the place where components and the timer it holds would be released.
+        /// Releases components, with the timer it holds, and the form.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
