@@ -428,8 +428,9 @@ namespace BRITEZA.UI.Forms.家庭农场.生产资料采购
                 this.txt单价.Text = "1";
             }
             // Price = amount ÷ quantity, e.g. 10 ÷ 4 gives 2.5. A zero quantity leaves the price as it is.
-            if (this.txt数量.Text.ToDouble(0.0) != 0)
-                this.txt单价.Text = (this.txt金额.Text.ToDouble(0.0) / this.txt数量.Text.ToDouble(0.0)).ToString();
+            double quantity = this.txt数量.Text.ToDouble(0.0);
+            if (quantity != 0)
+                this.txt单价.Text = (this.txt金额.Text.ToDouble(0.0) / quantity).ToString();
         }
 
         private void txt数量_Leave(object sender, EventArgs e)
