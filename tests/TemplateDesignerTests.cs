@@ -18,7 +18,7 @@ namespace BRITEZA.Tests
         [Fact]
         public void SavedTemplateOpensAgainWithItsItemsInPlace()
         {
-            var workSpace = new ucWorkSpace { Width = 450, Height = 250, ShowGrid = true };
+            var workSpace = new ucWorkSpace { Width = 600, Height = 250, ShowGrid = true };
             workSpace.GenerateSelectedDisplayControl(Item("title", "收款收据"));
             workSpace.GenerateSelectedDisplayControl(Item("company", "[companyName]"));
             workSpace.DisplayControls[1].Location = new Point(120, 80);
@@ -31,7 +31,7 @@ namespace BRITEZA.Tests
             Assert.True(designer.Open(file));
             var opened = (ucWorkSpace)typeof(frm单据打印设计器).GetField("ucWorkSpace1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(designer);
             Assert.Equal("收据模板", opened.TemplateName);
-            Assert.Equal(new Size(450, 250), opened.Size);
+            Assert.Equal(new Size(600, 250), opened.Size);
             Assert.True(opened.ShowGrid);
             Assert.Equal(2, opened.DisplayControls.Count);
             Assert.Equal("title", opened.DisplayControls[0].ClientID);

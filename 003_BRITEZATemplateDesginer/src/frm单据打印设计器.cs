@@ -62,7 +62,8 @@ namespace BRITEZA.TemplateDesginer
             // to the workspace.
             this.isInLoading = true;
             // Width and height are limited to 50..500. Assigning a workspace size outside that
-            // range to Value throws ArgumentOutOfRangeException, both here and in Open.
+            // range to Value throws ArgumentOutOfRangeException. Open raises the maximum to the
+            // size of the template it reads, which a background image can make wider or taller.
             this.nudWidth.Maximum = 500M;
             this.nudHeight.Maximum = 500M;
             this.nudWidth.Minimum = 50M;
@@ -379,6 +380,8 @@ namespace BRITEZA.TemplateDesginer
             this.ucWorkSpace1.Open(fullpath);
             // Open does not raise the loading flag, so these assignments fire the value-changed
             // handlers. Those handlers write the same values back to the workspace.
+            this.nudWidth.Maximum = Math.Max(this.nudWidth.Maximum, this.ucWorkSpace1.Width);
+            this.nudHeight.Maximum = Math.Max(this.nudHeight.Maximum, this.ucWorkSpace1.Height);
             this.nudWidth.Value = (Decimal)this.ucWorkSpace1.Width;
             this.nudHeight.Value = (Decimal)this.ucWorkSpace1.Height;
             this.chkGrid.Checked = this.ucWorkSpace1.ShowGrid;
