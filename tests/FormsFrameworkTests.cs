@@ -14,7 +14,7 @@ namespace BRITEZA.Tests
     public class FormsFrameworkTests
     {
         /// <summary>Answers the next modal window (message box or detail form) with <paramref name="answer"/>.</summary>
-        internal static void WhenModal(Func<Form, bool> answer)
+        internal static Timer WhenModal(Func<Form, bool> answer)
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -28,6 +28,7 @@ namespace BRITEZA.Tests
                     }
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>Answers the next message box with the button.</summary>

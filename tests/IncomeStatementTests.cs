@@ -21,10 +21,11 @@ namespace BRITEZA.Tests
         }
 
         /// <summary>The statement's rows by caption: 收入 (M2) and 支出 (M3), as the grid shows them.</summary>
-        private static DataRow[] Statement(out DataTable table)
+        private static DataRow[] Statement(out DataTable table, Action<frm收入支出记录表> reload = null)
         {
             var main = new BRITEZA.UI.Forms.公用.frmMain();
             var form = OpenFromMenu<frm收入支出记录表>(main, "家庭农场", "收入支出记录表");
+            reload?.Invoke(form);
             table = (DataTable)Grid(form).DataSource;
             return table.Rows.Cast<DataRow>().Where(r => r["bill_date"] != DBNull.Value).ToArray();
         }
@@ -60,6 +61,16 @@ namespace BRITEZA.Tests
             Assert.Equal("1800", Cell(rows, "合      计", "M2"));
             Assert.Equal("500", Cell(rows, "合      计", "M3"));
             Assert.Equal(31, table.Rows.Count);
+
+            rows = Statement(out table, form =>
+            {
+                form.Controls.OfType<Pub.Controls.BaseNavigator>().Single().DateSearch = "";
+                Grid(form).DataSource = null;
+                Timer error = WhenModal(f => { f.DialogResult = DialogResult.OK; return true; });
+                form.LoadData();
+                error.Dispose();
+            });
+            Assert.Equal("1500", Cell(rows, "1.农业经营收入", "M2"));
         }
 
         [Fact]

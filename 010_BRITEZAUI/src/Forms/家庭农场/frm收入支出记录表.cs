@@ -453,16 +453,16 @@ namespace BRITEZA.UI.Forms.家庭农场
                 if (ParentForm.MdiParent != null)
                     this.UseWaitCursor = true;
                 string date = baseNavigator1.DateSearch;
+                // An empty navigator date falls back to the current month, in the navigator's own
+                // yyyyMMdd form, which the year and the page size below read.
+                if (string.IsNullOrEmpty(date))
+                    date = DateTime.Now.ToString("yyyyMM") + "01";
                 string year = date.Substring(0, 4);
 
                 // Page size grows in steps of 15 from the digit at the eighth character of the
                 // navigator date. For example, '2' gives 15 + 2 * 15 = 45 rows.
                 dgv.PageSize = 15 + Convert.ToInt32(date.Substring(7, 1)) * 15;
 
-                if (string.IsNullOrEmpty(date))
-                    date = DateTime.Now.ToString("yyyy-MM");
-                // The year comes from the first four characters of the navigator date, so that
-                // date must be at least four characters long before this point.
                 DataTable dt = bll收支表.GetListByYear(year, date).Tables[0];
                 if (isTaiZhang == true)
                 {
